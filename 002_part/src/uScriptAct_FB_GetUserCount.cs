@@ -1,0 +1,24 @@
+using UnityEngine;
+
+
+[FriendlyNameAttribute("Get User Count", "Gets the total count of Facebook users that are currently loaded. Optionally provides the count of the users that have installed this app.")]
+[NodePath("Actions/Facebook")]
+[NodeCopyright("Copyright 2014 by OblaDor LLC")]
+[NodeToolTip("Gets the total count of Facebook users that are currently loaded. Optionally provides the count of the users that have installed this app.")]
+public class uScriptAct_FB_GetUserCount : uScriptLogic
+{
+    public uScriptAct_FB_GetUserCount() {}
+    
+    public bool Out { get { return true; } }
+    
+    public void In([FriendlyNameAttribute("Friend Count", "The total count of the Facebook users that are currently loaded. ")] out int total, [FriendlyNameAttribute("Installed Count", "The total count of the Facebook users that have installed this app and are currently loaded.")] out int installed)
+    {
+        // Both counts default to zero so the outputs stay defined when no data manager instance
+        // exists.
+        total = installed = 0;
+        if (SingletonMonoBehavior<FacebookDataManager>.Instance != null)
+        {
+            SingletonMonoBehavior<FacebookDataManager>.Instance.Data.GetUserCounts(out total, out installed);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+
+[FriendlyNameAttribute("Refresh App Requests", "Requests an update to the user's Facebook App Request list from Facebook if logged in.")]
+[NodePath("Actions/Facebook")]
+[NodeCopyright("Copyright 2014 by OblaDor LLC")]
+[NodeToolTip("Requests an update to the user's Facebook App Request list from Facebook if logged in.")]
+public class uScriptAct_FB_RefreshAppRequests : uScriptLogic
+{
+    public uScriptAct_FB_RefreshAppRequests() {}
+    
+    public bool Refreshing { get { bool b = true; return (this.requestTriggered == b); } }
+    
+    [FriendlyNameAttribute("Using Cache")]
+    public bool UsingCache { get { return (this.requestTriggered == false); } }
+    
+    public void In([FriendlyNameAttribute("Force Update", "If true, a request will be made to Facebook regardless of whether the local cache has expired. ")] bool disregardCaching)
+    {
+        // Reset first, so a missing data manager reads as Using Cache.
+        this.requestTriggered = false;
+        if (SingletonMonoBehavior<FacebookDataManager>.Instance != null)
+        {
+            this.requestTriggered = SingletonMonoBehavior<FacebookDataManager>.Instance.RequestAppRequests(disregardCaching);
+        }
+    }
+    
+    protected bool requestTriggered = false;
+}
