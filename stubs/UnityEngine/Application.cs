@@ -18,7 +18,7 @@ namespace UnityEngine
 
     public enum SystemLanguage { English = 10, French = 14, German = 15, Japanese = 22, Spanish = 34, Unknown = 42 }
 
-    public static class Application
+    public static partial class Application
     {
         static string s_PersistentDataPath = Path.Combine(Path.GetTempPath(), "unity-standin-data");
 
@@ -34,12 +34,12 @@ namespace UnityEngine
         }
     }
 
-    public struct Resolution
+    public partial struct Resolution
     {
         public int width, height, refreshRate;
     }
 
-    public static class Screen
+    public static partial class Screen
     {
         public static int width { get { return Engine.ScreenWidth; } }
         public static int height { get { return Engine.ScreenHeight; } }
@@ -47,7 +47,7 @@ namespace UnityEngine
         public static Resolution currentResolution { get { return new Resolution { width = Engine.ScreenWidth, height = Engine.ScreenHeight, refreshRate = Engine.RefreshRate }; } }
     }
 
-    public static class Debug
+    public static partial class Debug
     {
         public static bool isDebugBuild { get { return Engine.DebugBuild; } }
 
@@ -60,7 +60,7 @@ namespace UnityEngine
         public static void Break() { Engine.BreakRequested = true; }
     }
 
-    public static class PlayerPrefs
+    public static partial class PlayerPrefs
     {
         static Dictionary<string, JsonElement> s_Values;
 
@@ -117,7 +117,7 @@ namespace UnityEngine
     }
 
     /// <summary>A background job that completes over a few frames.</summary>
-    public class AsyncOperation : YieldInstruction
+    public partial class AsyncOperation : YieldInstruction
     {
         readonly int m_Frames;
         readonly Action m_OnDone;
@@ -149,7 +149,7 @@ namespace UnityEngine
         }
     }
 
-    public static class Resources
+    public static partial class Resources
     {
         public static void UnloadAsset(Object assetToUnload) { }
 
@@ -157,7 +157,7 @@ namespace UnityEngine
         public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(2, null); }
     }
 
-    public class Animator : Behaviour
+    public partial class Animator : Behaviour
     {
         readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
 
@@ -174,12 +174,12 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    public struct Scene
+    public partial struct Scene
     {
         public string name { get; internal set; }
     }
 
-    public static class SceneManager
+    public static partial class SceneManager
     {
         internal static string s_ActiveScene = "Main";
 

@@ -6,7 +6,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public class Component : Object
+    public partial class Component : Object
     {
         [NonCloned] internal GameObject m_GameObject;
 
@@ -34,7 +34,7 @@ namespace UnityEngine
         internal virtual void Teardown(bool wasActive) { m_Destroyed = true; }
     }
 
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         [NonCloned] bool m_Enabled = true;
 
@@ -54,9 +54,9 @@ namespace UnityEngine
         internal virtual void OnEnabledChanged() { }
     }
 
-    public class YieldInstruction { }
+    public partial class YieldInstruction { }
 
-    public sealed class Coroutine : YieldInstruction
+    public sealed partial class Coroutine : YieldInstruction
     {
         internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         internal MonoBehaviour m_Owner;
@@ -65,15 +65,15 @@ namespace UnityEngine
         internal bool m_Done;
     }
 
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed partial class WaitForSeconds : YieldInstruction
     {
         internal readonly float m_Seconds;
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
+    public sealed partial class WaitForEndOfFrame : YieldInstruction { }
 
-    public class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Behaviour
     {
         [NonCloned] internal bool m_Awoken;
         [NonCloned] internal bool m_Started;

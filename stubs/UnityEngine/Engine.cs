@@ -6,7 +6,7 @@ using System.Diagnostics;
 
 namespace UnityEngine
 {
-    public static class Engine
+    public static partial class Engine
     {
         static readonly List<GameObject> s_Objects = new List<GameObject>();
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
@@ -198,7 +198,7 @@ namespace UnityEngine
         }
     }
 
-    public static class Time
+    public static partial class Time
     {
         static float s_Time, s_DeltaTime, s_UnscaledTime, s_UnscaledDeltaTime;
         static int s_FrameCount;

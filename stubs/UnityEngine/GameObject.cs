@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public enum SendMessageOptions { RequireReceiver = 0, DontRequireReceiver = 1 }
 
-    public sealed class GameObject : Object
+    public sealed partial class GameObject : Object
     {
         [NonCloned] internal List<Component> m_Components = new List<Component>();
         [NonCloned] internal bool m_ActiveSelf = true;

@@ -23,7 +23,7 @@ namespace UnityEngine
         JoystickButton18, JoystickButton19
     }
 
-    public static class Input
+    public static partial class Input
     {
         static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> s_HeldLastFrame = new HashSet<KeyCode>();

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public static class Mathf
+    public static partial class Mathf
     {
         public const float PI = (float)Math.PI;
         public const float Deg2Rad = PI / 180f;
@@ -64,7 +64,7 @@ namespace UnityEngine
         }
     }
 
-    public struct Color : IEquatable<Color>
+    public partial struct Color : IEquatable<Color>
     {
         public float r, g, b, a;
 
@@ -95,7 +95,7 @@ namespace UnityEngine
         public override string ToString() { return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a); }
     }
 
-    public struct Rect
+    public partial struct Rect
     {
         public float x, y, width, height;
 
@@ -111,7 +111,7 @@ namespace UnityEngine
         public override string ToString() { return string.Format("(x:{0:F2}, y:{1:F2}, width:{2:F2}, height:{3:F2})", x, y, width, height); }
     }
 
-    public struct Bounds
+    public partial struct Bounds
     {
         Vector3 m_Center, m_Extents;
 
@@ -180,7 +180,7 @@ namespace UnityEngine
         public override string ToString() { return string.Format("Center: {0}, Extents: {1}", m_Center, m_Extents); }
     }
 
-    public struct Ray
+    public partial struct Ray
     {
         Vector3 m_Origin, m_Direction;
 
@@ -191,7 +191,7 @@ namespace UnityEngine
         public Vector3 GetPoint(float distance) { return m_Origin + m_Direction * distance; }
     }
 
-    public struct LayerMask
+    public partial struct LayerMask
     {
         int m_Mask;
 
@@ -201,7 +201,7 @@ namespace UnityEngine
         public static implicit operator LayerMask(int intVal) { return new LayerMask { m_Mask = intVal }; }
     }
 
-    public struct Keyframe
+    public partial struct Keyframe
     {
         public float time, value, inTangent, outTangent;
 
@@ -209,7 +209,7 @@ namespace UnityEngine
         public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
     }
 
-    public class AnimationCurve
+    public partial class AnimationCurve
     {
         public Keyframe[] keys;
 
@@ -239,7 +239,7 @@ namespace UnityEngine
         }
     }
 
-    public static class Random
+    public static partial class Random
     {
         static System.Random s_Random = new System.Random(0);
 

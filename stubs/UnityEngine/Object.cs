@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public class Object
+    public partial class Object
     {
         static int s_NextId = 1;
         readonly int m_InstanceId = s_NextId++;
@@ -118,6 +118,19 @@ namespace UnityEngine
             GameObject go = target as GameObject ?? (target as Component)?.gameObject;
             if (go != null) go.transform.root.gameObject.m_DontDestroyOnLoad = true;
         }
+
+        /// <summary>The first live, enabled object of the type in an active GameObject, or null.</summary>
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            foreach (GameObject go in Engine.LiveObjects())
+            {
+                if (!go.activeInHierarchy) continue;
+                if (go is T found) return found;
+                foreach (Component c in go.m_Components)
+                    if (c is T t && !c.m_Destroyed && !(c is Behaviour b && !b.enabled)) return t;
+            }
+            return null;
+        }
     }
 
     /// <summary>Marks an engine-internal field that an instantiated copy must not share.</summary>
@@ -125,14 +138,14 @@ namespace UnityEngine
     internal sealed class NonClonedAttribute : Attribute { }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
-    public sealed class AddComponentMenu : Attribute
+    public sealed partial class AddComponentMenu : Attribute
     {
         public AddComponentMenu(string menuName) { componentMenu = menuName; }
         public string componentMenu { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Field)]
-    public sealed class MultilineAttribute : Attribute
+    public sealed partial class MultilineAttribute : Attribute
     {
         public MultilineAttribute() { lines = 3; }
         public MultilineAttribute(int lines) { this.lines = lines; }
@@ -140,8 +153,8 @@ namespace UnityEngine
     }
 
     [AttributeUsage(AttributeTargets.Field)]
-    public sealed class HideInInspector : Attribute { }
+    public sealed partial class HideInInspector : Attribute { }
 
     [AttributeUsage(AttributeTargets.Field)]
-    public sealed class SerializeField : Attribute { }
+    public sealed partial class SerializeField : Attribute { }
 }

@@ -5,12 +5,12 @@ namespace UnityEngine
 {
     public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
 
-    public static class Physics
+    public static partial class Physics
     {
         public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
     }
 
-    public class Rigidbody : Component
+    public partial class Rigidbody : Component
     {
         Vector3 m_Force, m_Torque;
         readonly List<KeyValuePair<Vector3, ForceMode>> m_Applied = new List<KeyValuePair<Vector3, ForceMode>>();
@@ -81,7 +81,7 @@ namespace UnityEngine
         }
     }
 
-    public class Collider : Component
+    public partial class Collider : Component
     {
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
@@ -104,21 +104,21 @@ namespace UnityEngine
         internal virtual Bounds LocalBounds() { return new Bounds(Vector3.zero, Vector3.zero); }
     }
 
-    public class BoxCollider : Collider
+    public partial class BoxCollider : Collider
     {
         public Vector3 center { get; set; }
         public Vector3 size { get; set; } = Vector3.one;
         internal override Bounds LocalBounds() { return new Bounds(center, size); }
     }
 
-    public class SphereCollider : Collider
+    public partial class SphereCollider : Collider
     {
         public Vector3 center { get; set; }
         public float radius { get; set; } = 0.5f;
         internal override Bounds LocalBounds() { return new Bounds(center, Vector3.one * (radius * 2f)); }
     }
 
-    public class CapsuleCollider : Collider
+    public partial class CapsuleCollider : Collider
     {
         public Vector3 center { get; set; }
         public float radius { get; set; } = 0.5f;
@@ -134,7 +134,7 @@ namespace UnityEngine
         }
     }
 
-    public class Collider2D : Behaviour
+    public partial class Collider2D : Behaviour
     {
         public Vector2 offset { get; set; }
         public Vector2 size { get; set; } = Vector2.one;

@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
 
-    public class Camera : Behaviour
+    public partial class Camera : Behaviour
     {
         public RenderTexture targetTexture { get; set; }
         public float fieldOfView { get; set; } = 60f;
@@ -51,12 +51,12 @@ namespace UnityEngine
         }
     }
 
-    public class Shader : Object
+    public partial class Shader : Object
     {
         public static Shader Find(string name) { return new Shader { name = name }; }
     }
 
-    public class Material : Object
+    public partial class Material : Object
     {
         readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
 
@@ -75,7 +75,7 @@ namespace UnityEngine
         internal override Object CloneAsset() { return new Material(this); }
     }
 
-    public class Renderer : Component
+    public partial class Renderer : Component
     {
         Material[] m_SharedMaterials = new Material[0];
         bool m_Instanced;
@@ -135,9 +135,9 @@ namespace UnityEngine
         }
     }
 
-    public class MeshRenderer : Renderer { }
+    public partial class MeshRenderer : Renderer { }
 
-    public class TrailRenderer : Renderer
+    public partial class TrailRenderer : Renderer
     {
         readonly List<Vector3> m_Positions = new List<Vector3>();
 
@@ -148,24 +148,24 @@ namespace UnityEngine
         public void Clear() { m_Positions.Clear(); }
     }
 
-    public class Projector : Behaviour
+    public partial class Projector : Behaviour
     {
         public Material material { get; set; }
     }
 
-    public class Skybox : Behaviour
+    public partial class Skybox : Behaviour
     {
         public Material material { get; set; }
     }
 
-    public struct CombineInstance
+    public partial struct CombineInstance
     {
         public Mesh mesh { get; set; }
         public int subMeshIndex { get; set; }
         public Matrix4x4 transform { get; set; }
     }
 
-    public sealed class Mesh : Object
+    public sealed partial class Mesh : Object
     {
         Vector3[] m_Vertices = new Vector3[0];
         int[] m_Triangles = new int[0];
@@ -202,7 +202,7 @@ namespace UnityEngine
         }
     }
 
-    public sealed class MeshFilter : Component
+    public sealed partial class MeshFilter : Component
     {
         Mesh m_Shared;
         bool m_Instanced;
@@ -227,15 +227,15 @@ namespace UnityEngine
         }
     }
 
-    public static class StaticBatchingUtility
+    public static partial class StaticBatchingUtility
     {
         /// <summary>Batching only changes how a real renderer draws; the stand-in keeps the meshes as they are.</summary>
         public static void Combine(GameObject staticBatchRoot) { }
     }
 
-    public sealed class AudioClip : Object { }
+    public sealed partial class AudioClip : Object { }
 
-    public sealed class ParticleSystem : Component
+    public sealed partial class ParticleSystem : Component
     {
         MinMaxCurve m_StartSpeed = new MinMaxCurve(5f);
 

@@ -10,7 +10,7 @@ namespace UnityEngine
     public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
     public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
 
-    public class Texture : Object
+    public partial class Texture : Object
     {
         internal int m_Width, m_Height;
         internal Color[] m_Pixels = new Color[0];
@@ -34,7 +34,7 @@ namespace UnityEngine
         }
     }
 
-    public class Texture2D : Texture
+    public partial class Texture2D : Texture
     {
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
 
@@ -151,7 +151,7 @@ namespace UnityEngine
         }
     }
 
-    public class RenderTexture : Texture
+    public partial class RenderTexture : Texture
     {
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format)
         {
