@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// Node that hands a pooled particle instance back to the ParticleManager singleton. Any null
-/// object or missing ParticleSystem on the prefab ends the call without touching the pool.
+/// object or missing ParticleSystem on either ends the call without touching the pool.
 /// </summary>
 [FriendlyName("Free Pooled Particle", "Releases a pooled Particle Effect instance for reuse if the specified instance is owned by a pool." )]
 [NodeToolTip("Releases a pooled Particle Effect instance for reuse if the specified instance is owned by a pool.")]
@@ -27,7 +27,7 @@ public class uScriptAct_FreeParticlePooled : uScriptLogic
 			return;
 
 		ParticleSystem pooledParticle = effectInstanceObject.GetComponent<ParticleSystem>();
-		if (originalParticle == null)
+		if (pooledParticle == null)
 			return;
 
 		// The prefab's ParticleSystem is passed alongside the instance's one, and the two calls

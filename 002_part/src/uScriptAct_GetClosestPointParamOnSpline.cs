@@ -14,7 +14,7 @@ public class uScriptAct_GetClosestPointParamOnSpline : uScriptLogic
     public void In( [FriendlyName("Target", "The Target Game Object that must contain a SuperSpline Spline component.")] GameObject splineObject, 
 					[FriendlyName( "Position", "The world position vector used when finding the closest parameter on the Target Spline.")] Vector3 position,
 					[DefaultValue(0.0f)][SocketState( false, false )]  [FriendlyName("Parameter Min", "The minimum Spline parameter allowed when finding the closest parameter on the Target Spline. Values between 0.0 and 1.0")] float rangeMin,
-					[SocketState( false, false )] [FriendlyName("Parameter Min", "The maximum Spline parameter allowed when finding the closest parameter on the Target Spline. Values between 0.0 and 1.0.")] [DefaultValue(1.0f)] float rangeMax,
+					[SocketState( false, false )] [FriendlyName("Parameter Max", "The maximum Spline parameter allowed when finding the closest parameter on the Target Spline. Values between 0.0 and 1.0.")] [DefaultValue(1.0f)] float rangeMax,
 					[DefaultValue(3)] [SocketState( false, false )] [FriendlyName("Iterations", "The number of iterations which defines how accurate the calculation will be. A value of 5 should be high enough for most purposes.")] int iterations,
 					[FriendlyName("Parameter", "The Spline parameter that correlates to the closest point on the Target Spline.")] out float parameter )
     {

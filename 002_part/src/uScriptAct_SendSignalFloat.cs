@@ -1,0 +1,32 @@
+using UnityEngine;
+
+
+[NodePath("Actions/Events/Signals")]
+[NodeCopyright("Copyright 2014 by Example Studio")]
+[NodeToolTip("Sends a signal to a Receive Signal (float) node.")]
+[FriendlyNameAttribute("Send Signal (Float)", "Sends a signal to a Receive Signal (float) node.")]
+public class uScriptAct_SendSignalFloat : uScriptLogic {
+    public delegate void uScriptSendSignalDelegate(GameObject objectToSignal, string name, float data);
+
+    GameObject m_Parent;
+
+    public bool Out { get { return true; } }
+
+    [FriendlyNameAttribute("Send Signal")]
+    public void SendSignal([FriendlyNameAttribute("GameObject", "The GameObject to signal (null for the current GameObject).")] [SocketState(false, false)] GameObject objectToSignal, [FriendlyNameAttribute("Signal Name", "The string-based signal name.")] string signalName, [FriendlyNameAttribute("Signal Data", "The float data to be sent with the signal.")] float signalData)
+    {
+        // A null target falls back to the owner from SetParent. SetParent must have run first, or
+        // GetComponent is called on null.
+        if( null == objectToSignal )
+            objectToSignal = m_Parent;
+
+        uScript_ReceiveSignalFloat receiver = objectToSignal.GetComponent<uScript_ReceiveSignalFloat>();
+
+        // Targets without a uScript_ReceiveSignalFloat drop the signal silently. Only the first
+        // such receiver is signalled.
+        if (null != receiver)
+            receiver.OnIncomingSignal(objectToSignal, signalName, signalData);
+    }
+
+    public override void SetParent(GameObject parent) { m_Parent = parent; }
+}
