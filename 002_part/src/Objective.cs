@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// A goal set on a Game Object: its requirements are Persistent Data int values that must reach
 /// their targets; its rewards are Persistent Data Modifiers applied once when the rewards are
-/// collected. It listens to Persistent Data and remembers when every requirement has been met.
+/// collected. While it listens to Persistent Data it remembers when every requirement has been met.
 /// </summary>
 public class Objective : MonoBehaviour
 {
@@ -40,6 +40,8 @@ public class Objective : MonoBehaviour
     /// </summary>
     public bool CollectRewards(bool disregardState, bool suppressEvent)
     {
+        Listen();
+        if (source != null) CheckRequirements();
         if (collected || (!disregardState && !requirementsMet)) return false;
 
         collected = true;
@@ -71,7 +73,6 @@ public class Objective : MonoBehaviour
         if (!listening || source != null || !PersistentData.InstanceExists) return;
         source = PersistentData.Instance;
         source.DataChanged += OnDataChanged;
-        CheckRequirements();
     }
 
     private void StopListening()
