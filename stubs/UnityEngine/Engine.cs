@@ -89,6 +89,7 @@ namespace UnityEngine
             Broadcast("Update");
             RunCoroutines(false);
             Broadcast("LateUpdate");
+            RenderCameras();
             foreach (AsyncOperation op in s_Operations.ToArray()) op.Advance();
             RunCoroutines(true);
             ProcessDestroys();
