@@ -7,10 +7,10 @@ namespace UnityEngine
 
     public partial struct RaycastHit
     {
-        public Vector3 point { get; internal set; }
-        public Vector3 normal { get; internal set; }
-        public float distance { get; internal set; }
-        public Collider collider { get; internal set; }
+        public Vector3 point { get; set; }
+        public Vector3 normal { get; set; }
+        public float distance { get; set; }
+        public Collider collider { get; set; }
         public Transform transform { get { return collider != null ? collider.transform : null; } }
     }
 
