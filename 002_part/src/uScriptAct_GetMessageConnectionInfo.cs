@@ -37,7 +37,7 @@ public class uScriptAct_GetMessageConnectionInfo : uScriptLogic {
             // When there is no manager, the comparison is made against -1.
             localConnection = connection.connectionId == ( SingletonMonoBehavior<NetworkClientManager>.Instance != null ? SingletonMonoBehavior<NetworkClientManager>.Instance.ConnectionId : -1 );
             List<PlayerController> plyrlist = connection.playerControllers;
-            if ( players != null ) {
+            if ( plyrlist != null ) {
                 for ( int i = 0; i < plyrlist.Count; i++ ) {
                     // Player controllers without a game object are skipped, so the output can be
                     // shorter than the controller list.

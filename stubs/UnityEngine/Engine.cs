@@ -78,6 +78,7 @@ namespace UnityEngine
         {
             Time.BeginFrame(dt);
             Input.BeginFrame();
+            Networking.NetworkLoopback.Pump();
             foreach (MonoBehaviour mb in s_Behaviours.ToArray())
             {
                 if (mb.m_Started || mb.m_Destroyed || !mb.isActiveAndEnabled) continue;
