@@ -21,10 +21,11 @@ public class uScriptAct_AC_ShowVideoForVC : uScriptLogic
       string zoneId = androidZoneId;
       if (!String.IsNullOrEmpty(zoneId) && SingletonMonoBehavior<AdColonyManager>.Instance != null)
       {
-         // The result of the rewarded check is discarded, so the ad is shown whether or not the
-         // zone is rewarded.
-         SingletonMonoBehavior<AdColonyManager>.Instance.IsZoneRewarded(zoneId);
-         SingletonMonoBehavior<AdColonyManager>.Instance.ShowInterstitial(zoneId);
+         // Only a rewarded zone's video is shown for virtual currency.
+         if (SingletonMonoBehavior<AdColonyManager>.Instance.IsZoneRewarded(zoneId))
+         {
+            SingletonMonoBehavior<AdColonyManager>.Instance.ShowInterstitial(zoneId);
+         }
       }
    }
 }
