@@ -62,6 +62,7 @@ namespace UnityEngine
         internal MonoBehaviour m_Owner;
         internal object m_Waiting;
         internal float m_ResumeTime;
+        internal int m_YieldFrame;
         internal bool m_Done;
     }
 

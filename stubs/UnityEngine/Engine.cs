@@ -173,6 +173,7 @@ namespace UnityEngine
                 if (co.m_Done || co.m_Owner.m_Destroyed || !co.m_Owner.gameObject.activeInHierarchy) { co.m_Done = true; continue; }
                 object w = co.m_Waiting;
                 if ((w is WaitForEndOfFrame) != endOfFrame) continue;
+                if (!endOfFrame && co.m_YieldFrame == Time.frameCount) continue;
                 if (w is WaitForSeconds && Time.time < co.m_ResumeTime) continue;
                 if (w is Coroutine inner && !inner.m_Done) continue;
                 if (w is AsyncOperation op && !op.isDone) continue;
@@ -193,6 +194,7 @@ namespace UnityEngine
                 object y = top.Current;
                 if (y is IEnumerator nested) { co.m_Stack.Push(nested); continue; }
                 co.m_Waiting = y;
+                co.m_YieldFrame = Time.frameCount;
                 if (y is WaitForSeconds ws) co.m_ResumeTime = Time.time + ws.m_Seconds;
                 return;
             }
