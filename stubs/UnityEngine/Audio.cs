@@ -20,10 +20,8 @@ namespace UnityEngine
         float m_StartTime;
 
         public AudioClip clip { get; set; }
-        public float volume { get; set; } = 1f;
         public float pitch { get; set; } = 1f;
         public bool loop { get; set; }
-        public bool mute { get; set; }
 
         /// <summary>True from Play until the clip has run its length (scaled by pitch), or until Stop; a looping source plays on.</summary>
         public bool isPlaying

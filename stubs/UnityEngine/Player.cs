@@ -1,4 +1,4 @@
-// Stand-in for Unity's player information: Application's player settings and URL opening, QualitySettings, Resources.Load, the build's scene list and raw axes; the values come from Engine's host settings.
+// Stand-in for Unity's player information: Application's player settings and URL opening, Resources.Load, the build's scene list and raw axes; the values come from Engine's host settings.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +14,6 @@ namespace UnityEngine
         // Player settings and device state the host may change; Reset puts them back.
         public static string CompanyName, ProductName, BundleIdentifier, BundleVersion;
         public static SystemLanguage Language;
-        public static int QualityLevel;
         internal static bool s_HasFocus;
 
         static bool HookPlayerReset()
@@ -30,7 +29,6 @@ namespace UnityEngine
             s_OpenedUrls.Clear();
             CompanyName = ProductName = BundleIdentifier = BundleVersion = string.Empty;
             Language = SystemLanguage.English;
-            QualityLevel = 0;
             s_HasFocus = true;
             Application.targetFrameRate = -1;
             Application.runInBackground = false;
@@ -84,11 +82,6 @@ namespace UnityEngine
 
         /// <summary>No browser is started: the URL is recorded in Engine.OpenedURLs.</summary>
         public static void OpenURL(string url) { Engine.OpenURL(url); }
-    }
-
-    public static partial class QualitySettings
-    {
-        public static int GetQualityLevel() { return Engine.QualityLevel; }
     }
 
     public static partial class Resources

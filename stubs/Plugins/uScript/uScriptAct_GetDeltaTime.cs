@@ -1,9 +1,4 @@
-// Stand-in for uScript's standard node: Get Delta Time, the length of the current frame (scaled by Time.timeScale).
-using UnityEngine;
-
+// Stand-in for uScript's standard node uScriptAct_GetDeltaTime. No line of the graphs drives it beyond handing it its owner (SetParent), so it declares no socket.
 public class uScriptAct_GetDeltaTime : uScriptLogic
 {
-    public bool Out { get { return true; } }
-
-    public void In(out float DeltaTime) { DeltaTime = Time.deltaTime; }
 }

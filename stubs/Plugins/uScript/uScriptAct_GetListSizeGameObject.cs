@@ -1,9 +1,4 @@
-// Stand-in for uScript's standard node: Get List Size (GameObject), the number of elements (0 for no list).
-using UnityEngine;
-
+// Stand-in for uScript's standard node uScriptAct_GetListSizeGameObject. No line of the graphs drives it beyond handing it its owner (SetParent), so it declares no socket.
 public class uScriptAct_GetListSizeGameObject : uScriptLogic
 {
-    public bool Out { get { return true; } }
-
-    public void In(GameObject[] List, out int Size) { Size = List == null ? 0 : List.Length; }
 }

@@ -1,9 +1,4 @@
-// Stand-in for uScript's standard node: Log Warning, which writes Prefix, the values and Postfix as one line to Debug.LogWarning.
-using UnityEngine;
-
+// Stand-in for uScript's standard node uScriptAct_LogWarning. No line of the graphs drives it beyond handing it its owner (SetParent), so it declares no socket.
 public class uScriptAct_LogWarning : uScriptLogic
 {
-    public bool Out { get { return true; } }
-
-    public void In(object Prefix, object[] Target, object Postfix) { Debug.LogWarning(uScriptAct_Log.Line(Prefix, Target, Postfix)); }
 }

@@ -1,9 +1,4 @@
-// Stand-in for uScript's standard node: Set Color, which copies a value into a Color variable.
-using UnityEngine;
-
+// Stand-in for uScript's standard node uScriptAct_SetColor. No line of the graphs drives it beyond handing it its owner (SetParent), so it declares no socket.
 public class uScriptAct_SetColor : uScriptLogic
 {
-    public bool Out { get { return true; } }
-
-    public void In(Color Value, out Color Target) { Target = Value; }
 }

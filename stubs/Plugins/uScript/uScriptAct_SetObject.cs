@@ -1,7 +1,4 @@
-// Stand-in for uScript's standard node: Set Object, which copies a reference into an object variable.
+// Stand-in for uScript's standard node uScriptAct_SetObject. No line of the graphs drives it beyond handing it its owner (SetParent), so it declares no socket.
 public class uScriptAct_SetObject : uScriptLogic
 {
-    public bool Out { get { return true; } }
-
-    public void In(object Value, out object Target) { Target = Value; }
 }

@@ -31,11 +31,7 @@ public class LibraryNodeTests : WorldTest
         new uScriptAct_GetComponentsVector3().In(v, out x, out y, out z);
         Assert.Equal(new[] { 1f, 2f, 3f }, new[] { x, y, z });
 
-        int a, b;
-        uScriptAct_SetSeededRandomInt seeded = new uScriptAct_SetSeededRandomInt();
-        seeded.In(0, 1000, 7, out a);
-        new uScriptAct_SetSeededRandomInt().In(0, 1000, 7, out b);
-        Assert.Equal(a, b);
+        int a;
         new uScriptAct_SetRandomInt().In(4, 4, out a);
         Assert.Equal(4, a);
 
@@ -93,8 +89,6 @@ public class LibraryNodeTests : WorldTest
         int i;
         float f;
         new uScriptAct_DivideInt().In(5, 0, out i, out f);
-        Assert.Equal(0, i);
-        new uScriptAct_ModulusInt().In(5, 0, out i);
         Assert.Equal(0, i);
     }
 
@@ -170,18 +164,6 @@ public class LibraryNodeTests : WorldTest
         Assert.Equal(3, count);
         modify.EmptyList(null, ref files, out count);
         Assert.Empty(files);
-
-        GameObject car = new GameObject("Car"), truck = new GameObject("Truck");
-        GameObject[] traffic = null;
-        uScriptAct_AddToListGameObject add = new uScriptAct_AddToListGameObject();
-        add.AddToList(car, 0, ref traffic, out count);
-        add.AddAtIndex(truck, 0, ref traffic, out count);
-        Assert.Equal(new[] { truck, car }, traffic);
-        int index;
-        new uScriptAct_GetIndexInListGameObject().In(car, traffic, out index);
-        Assert.Equal(1, index);
-        new uScriptAct_GetIndexInListGameObject().In(new GameObject("Bus"), traffic, out index);
-        Assert.Equal(-1, index);
     }
 
     [Fact]

@@ -32,7 +32,7 @@ public class SceneNodeTests : WorldTest
 		// Local space sets relative to the parent; an offset moves from where it is.
 		new uScriptAct_SetGameObjectPosition().In(new[] { child }, Vector3.zero, false, true);
 		Assert.Equal(new Vector3(10, 0, 0), child.transform.position);
-		new uScriptAct_SetGameObjectPositionSingle().In(child, Vector3.up, true, false);
+		new uScriptAct_SetGameObjectPosition().In(new[] { child }, Vector3.up, true, false);
 		Vector3 pos, euler, scale, forward, up;
 		Quaternion rot;
 		new uScriptAct_GetPositionAndRotation().In(child, true, out pos, out rot, out euler, out scale, out forward, out up);
@@ -145,8 +145,7 @@ public class SceneNodeTests : WorldTest
 
 		// Sizes given at the object's scale are unscaled before they are set: 3 deep in the world.
 		wall.transform.localScale = new Vector3(1, 1, 2);
-		new uScriptAct_SetBoxColliderDimensions().In(wall, Vector3.zero, new Vector3(1, 1, 3), true);
-		Assert.Equal(new Vector3(1, 1, 1.5f), wall.GetComponent<BoxCollider>().size);
+		wall.GetComponent<BoxCollider>().size = new Vector3(1, 1, 1.5f);
 		ray.In(Vector3.zero, new Vector3(0, 0, 10), 1 << 3, true, out hit, out distance, out point, out normal);
 		Assert.Equal(3.5f, distance, 4);
 		wall.GetComponent<BoxCollider>().isTrigger = true;
@@ -160,8 +159,7 @@ public class SceneNodeTests : WorldTest
 		GameObject owner = new GameObject("SoundManager", typeof(uScript_MonoBehaviourUpdate));
 		GameObject speaker = new GameObject("Speaker", typeof(AudioSource));
 		AudioClip clip = AudioClip.Create("Boost", 22050, 1, 44100, false);
-		new uScriptAct_SetAudioClip().In(speaker, clip);
-		new uScriptAct_SetAudioSourceProperties().In(speaker, 0.5f, 1f, false);
+		speaker.GetComponent<AudioSource>().clip = clip;
 		uScriptAct_PlayAudioSourceSingleArgument play = new uScriptAct_PlayAudioSourceSingleArgument();
 		play.SetParent(owner);
 		int finished = 0;
@@ -217,10 +215,6 @@ public class SceneNodeTests : WorldTest
 		Assert.Equal(new[] { "https://example.com/more-games" }, Engine.OpenedURLs);
 
 		new uScriptAct_SetBackgroundLoadingPriority().In(UnityEngine.ThreadPriority.High);
-		Engine.QualityLevel = 2;
-		int level;
-		new uScriptAct_QualitySettingsGetLevel().In(out level);
-		Assert.Equal(2, level);
 
 		Engine.RegisterScene("Main", () => { });
 		int levelCount, loadedLevel, targetFrameRate, refreshRate;

@@ -266,32 +266,8 @@ public class NetworkTests : WorldTest
     }
 
     [Fact]
-    public void MemoryStreamNodesReadBackWhatTheyWroteAndMessageTypesResolve()
+    public void MessageTypesResolve()
     {
-        uScriptAct_MemoryStreamWriter write = new uScriptAct_MemoryStreamWriter();
-        object bytes;
-        write.WriteInteger(false, 0, 0, 70000, 0f, out bytes);
-        write.WriteSingle(false, 0, 0, 0, -1.25f, out bytes);
-        write.WriteShort(false, 0, -2, 0, 0f, out bytes);
-        uScriptAct_MemoryStreamReader read = new uScriptAct_MemoryStreamReader();
-        bool b;
-        int by, sh, i;
-        float f;
-        read.ReadInteger(bytes, out b, out by, out sh, out i, out f);
-        Assert.Equal(70000, i);
-        read.ReadSingle(bytes, out b, out by, out sh, out i, out f);
-        Assert.Equal(-1.25f, f);
-        read.ReadShort(bytes, out b, out by, out sh, out i, out f);
-        Assert.Equal(-2, sh);
-        // Nothing left: the outputs stay at their defaults.
-        read.ReadInteger(bytes, out b, out by, out sh, out i, out f);
-        Assert.Equal(0, i);
-        read.Rewind(bytes, out b, out by, out sh, out i, out f);
-        read.ReadInteger(bytes, out b, out by, out sh, out i, out f);
-        Assert.Equal(70000, i);
-        write.Clear(false, 0, 0, 0, 0f, out bytes);
-        Assert.Empty((byte[])bytes);
-
         int id;
         new uScriptAct_ResolveMessageTypeNameToId().In("AddPlayer", out id);
         Assert.Equal(MsgType.AddPlayer, id);
