@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using UnityEngine;
+
+/// <summary>
+/// The host's part: builds the GameObjects of one graph's scene (the class &lt;Graph&gt;Scene in Scenes/),
+/// runs frames, and reads the player's actions from standard input:
+///   frames N | signal &lt;object&gt; &lt;name&gt; [value] | event &lt;name&gt; [value] | click &lt;object&gt; | key &lt;KeyCode&gt; | quit
+/// Saved data lives in the data folder beside the program, so a second run sees what the first stored.
+/// </summary>
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        string graph = args.Length > 0 ? args[0] : "Load";
+        Type scene = Type.GetType(graph + "Scene");
+        if (scene == null)
+        {
+            Console.Error.WriteLine("No scene for graph '" + graph + "'.");
+            return 2;
+        }
+        Engine.Reset();
+        Application.persistentDataPath = Path.Combine(AppContext.BaseDirectory, "data");
+        scene.GetMethod("Build").Invoke(null, null);
+        Dictionary<GameObject, bool> seen = Snapshot();
+        Step(1, seen);
+
+        string line;
+        while ((line = Console.ReadLine()) != null)
+        {
+            string[] words = line.Trim().Split(new[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length == 0) continue;
+            if (words[0] == "quit") break;
+            try
+            {
+                if (!Act(words)) Console.WriteLine("? frames N | signal <object> <name> [value] | event <name> [value] | click <object> | key <KeyCode> | quit");
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("? " + e.Message);
+            }
+            Step(1, seen);
+        }
+        return 0;
+    }
+
+    static bool Act(string[] w)
+    {
+        switch (w[0])
+        {
+            case "frames":
+                Engine.Step(int.Parse(w[1], CultureInfo.InvariantCulture) - 1);
+                return true;
+            case "signal":
+                Actions.Signal(Actions.Find(w[1]), w[2], w.Length > 3 ? w[3] : null);
+                return true;
+            case "event":
+                Actions.CustomEvent(w[1], w.Length > 2 ? string.Join(" ", w, 2, w.Length - 2) : null);
+                return true;
+            case "click":
+                UICamera.Click(Actions.Find(w[1]));
+                return true;
+            case "key":
+                KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), w[1]);
+                Engine.SetKey(key, true);
+                Engine.Step(1);
+                Engine.SetKey(key, false);
+                return true;
+        }
+        return false;
+    }
+
+    /// <summary>Runs frames and prints the objects that appeared, went or changed their active state.</summary>
+    static void Step(int frames, Dictionary<GameObject, bool> seen)
+    {
+        Engine.Step(frames);
+        Dictionary<GameObject, bool> now = Snapshot();
+        foreach (KeyValuePair<GameObject, bool> o in now)
+        {
+            bool was;
+            if (!seen.TryGetValue(o.Key, out was)) Console.WriteLine("+ " + o.Key.name + (o.Value ? "" : " (inactive)"));
+            else if (was != o.Value) Console.WriteLine("* " + o.Key.name + (o.Value ? " shown" : " hidden"));
+        }
+        foreach (GameObject go in seen.Keys)
+            if (!now.ContainsKey(go)) Console.WriteLine("- " + go.name);
+        seen.Clear();
+        foreach (KeyValuePair<GameObject, bool> o in now) seen[o.Key] = o.Value;
+    }
+
+    static Dictionary<GameObject, bool> Snapshot()
+    {
+        Dictionary<GameObject, bool> all = new Dictionary<GameObject, bool>();
+        foreach (GameObject go in Engine.LiveObjects()) all[go] = go.activeInHierarchy;
+        return all;
+    }
+}
