@@ -25,8 +25,8 @@ public class uScriptAct_GC_GetNextHighestScore : uScriptLogic
         sortedIndex = -1;
         if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
         {
-            // Always empty, so the Exclude Local User input has no effect on the search.
-            string excludedId = string.Empty;
+            // The local user's id is passed only when excludeLocalUser is set.
+            string excludedId = excludeLocalUser ? SingletonMonoBehavior<GameCenterDataManager>.Instance.LocalUserId : string.Empty;
             int scoreOut = 0;
             id = SingletonMonoBehavior<GameCenterDataManager>.Instance.Data.GetIdOfUserWithNextHighestScore(score, excludedId, out scoreOut, out sortedIndex);
             if (includeRequest)

@@ -60,10 +60,8 @@ public class uScriptAct_GC_Login : uScriptLogic
 			return;
 		}
 		
-		const bool IS_0_BASED = true;
-
-		// The constant is always true, so only LoginSucceed is raised.
-		if(IS_0_BASED)
+		// The login state decides which event fires, as in the Facebook twin.
+		if(GameCenterDataManager.LoggedIn)
 		{
 			if (LoginSucceed != null)
 			{
