@@ -92,11 +92,15 @@ public class SocialNodeTests : WorldTest
     }
 
     [Fact]
-    public void NotificationIsCancelledById()
+    public void NotificationIsScheduledAndCancelledById()
     {
-        // The schedule node waits for the device bridge (issue 4): two notifications are put in as it puts them.
-        EtceteraAndroid.scheduleNotification(new AndroidNotificationConfiguration(3600, "Play", "Ready", "Play") { requestCode = 7 });
-        EtceteraAndroid.scheduleNotification(new AndroidNotificationConfiguration(60, "Play", "Come back", "Play") { requestCode = 8 });
+        uScriptAct_ScheduleLocalNotification schedule = new uScriptAct_ScheduleLocalNotification();
+        schedule.In("Your hovercraft is ready", "Play", 3600, 0, new[] { "garage", "daily" }, 7);
+        schedule.In("Come back", "Play", 60, 0, null, 8);
+        AndroidNotificationConfiguration first = EtceteraAndroid.Scheduled[0];
+        Assert.Equal(3600, first.secondsFromNow);
+        Assert.Equal("Your hovercraft is ready", first.subtitle);
+        Assert.Equal("garage,daily", first.extraData);
 
         new uScriptAct_CancelLocalNotificationWithId().In(7);
         Assert.Equal(8, Assert.Single(EtceteraAndroid.Scheduled).requestCode);
