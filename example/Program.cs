@@ -24,7 +24,7 @@ public static class Program
         Engine.Reset();
         Application.persistentDataPath = Path.Combine(AppContext.BaseDirectory, "data");
         scene.GetMethod("Build").Invoke(null, null);
-        Dictionary<GameObject, bool> seen = Snapshot();
+        Dictionary<GameObject, bool> seen = new Dictionary<GameObject, bool>();
         Step(1, seen);
 
         string line;
