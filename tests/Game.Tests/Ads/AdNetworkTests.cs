@@ -7,7 +7,7 @@ using Xunit;
 public class AdNetworkTests : WorldTest
 {
     readonly List<string> m_Log = new List<string>();
-    readonly GameObject m_Listener;
+    GameObject m_Listener;
 
     public AdNetworkTests() { m_Listener = new GameObject("EventListener"); }
 
@@ -184,8 +184,7 @@ public class AdNetworkTests : WorldTest
     [Fact]
     public void AudienceNetwork()
     {
-        // The FBA action nodes share Actions_Facebook.cs with the social nodes, out of the build for now: the manager is driven as they drive it.
-        var manager = m_Listener.AddComponent<AudienceNetworkAdsManager>();
+        m_Listener.AddComponent<AudienceNetworkAdsManager>();
         var events = m_Listener.AddComponent<uScript_FacebookAudienceNetwork>();
         events.InterstitialAdDidLoadEvent += (o, e) => m_Log.Add("loaded " + e.Placement);
         events.InterstitialAdDidFailWithErrorEvent += (o, e) => m_Log.Add("failed " + e.Error);
@@ -193,13 +192,14 @@ public class AdNetworkTests : WorldTest
         var loaded = new uScriptCon_FBA_HasLoadedInterstitial();
         string placement;
 
-        manager.LoadInterstitial("");
-        Assert.Equal(new[] { "failed Invalid placement id" }, Frame());
-        manager.LoadInterstitial("place");
+        // An empty placement is never passed on: the node skips it.
+        new uScriptAct_FBA_LoadInterstitial().In("ios", "", out placement);
+        Assert.Empty(Frame());
+        new uScriptAct_FBA_LoadInterstitial().In("ios", "place", out placement);
         Assert.Equal(new[] { "loaded place" }, Frame());
         loaded.In("ios", "place", out placement);
         Assert.True(loaded.True);
-        manager.PresentInterstitial("place");
+        new uScriptAct_FBA_ShowInterstitial().In("ios", "place", out placement);
         Assert.Empty(Frame());
         Assert.Equal(new[] { "closed place" }, Frame());
         loaded.In("ios", "place", out placement);
@@ -254,20 +254,23 @@ public class AdNetworkTests : WorldTest
         events.OnVideoFailedEvent += (o, e) => m_Log.Add("failed");
         var ready = new uScriptCon_UAds_IsAdReady();
 
-        // UAds_Initialize and UAds_ShowAd act only in a build for a platform (UNITY_ANDROID / UNITY_IOS);
-        // here Unity Ads is started and the manager called as those nodes do on Android.
-        new uScriptAct_UAds_Initialize().In("ios", "game");
-        Advertisement.Initialize("", false);
-        UnityAdsManager.Instance.ShowAd("video");
+        new uScriptAct_UAds_Initialize().In("ios", "");
+        new uScriptAct_UAds_ShowAd().In("ios", "video");
         Assert.Equal(new[] { "failed" }, Frame());
 
-        Advertisement.Initialize("game", false);
+        Engine.Reset();
+        m_Listener = new GameObject("Listener");
+        m_Listener.AddComponent<UnityAdsManager>();
+        events = m_Listener.AddComponent<uScript_UnityAds>();
+        events.OnVideoStartedEvent += (o, e) => m_Log.Add("started");
+        events.OnVideoCompletedEvent += (o, e) => m_Log.Add("completed");
+        new uScriptAct_UAds_Initialize().In("ios", "game");
         ready.In("ios", "video");
         Assert.True(ready.False);
         Engine.Step();
         ready.In("ios", "video");
         Assert.True(ready.True);
-        UnityAdsManager.Instance.ShowAd("video");
+        new uScriptAct_UAds_ShowAd().In("ios", "video");
         Assert.Equal(new[] { "started" }, Frame());
         Assert.Equal(new[] { "completed" }, Frame());
     }
