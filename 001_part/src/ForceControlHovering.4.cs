@@ -1,7 +1,4 @@
 using UnityEngine;
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Force Control Hovering","")]
 public partial class ForceControlHovering : uScriptLogic
 {
    /// <summary>

@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 
 
-[FriendlyName("Force Control Hovering","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class ForceControlHovering : uScriptLogic
 {
 	/// <summary>
