@@ -7,7 +7,8 @@ using UnityEngine;
 /// <summary>
 /// The host's part: builds the GameObjects of one graph's scene (the class &lt;Graph&gt;Scene in Scenes/),
 /// runs frames, and reads the player's actions from standard input:
-///   frames N | signal &lt;object&gt; &lt;name&gt; [value] | event &lt;name&gt; [value] | click &lt;object&gt; | key &lt;KeyCode&gt; | quit
+///   frames N | signal &lt;object&gt; &lt;name&gt; [value] | event &lt;name&gt; [value] | click &lt;object&gt; |
+///   key &lt;KeyCode&gt; [down|up] (a tap without down/up) | axis &lt;name&gt; &lt;value&gt; | quit
 /// Saved data lives in the data folder beside the program, so a second run sees what the first stored.
 /// </summary>
 public static class Program
@@ -35,7 +36,7 @@ public static class Program
             if (words[0] == "quit") break;
             try
             {
-                if (!Act(words)) Console.WriteLine("? frames N | signal <object> <name> [value] | event <name> [value] | click <object> | key <KeyCode> | quit");
+                if (!Act(words)) Console.WriteLine("? frames N | signal <object> <name> [value] | event <name> [value] | click <object> | key <KeyCode> [down|up] | axis <name> <value> | quit");
             }
             catch (Exception e)
             {
@@ -64,9 +65,15 @@ public static class Program
                 return true;
             case "key":
                 KeyCode key = (KeyCode)Enum.Parse(typeof(KeyCode), w[1]);
-                Engine.SetKey(key, true);
-                Engine.Step(1);
-                Engine.SetKey(key, false);
+                Engine.SetKey(key, w.Length < 3 || w[2] == "down");
+                if (w.Length < 3)
+                {
+                    Engine.Step(1);
+                    Engine.SetKey(key, false);
+                }
+                return true;
+            case "axis":
+                Engine.SetAxis(w[1], float.Parse(w[2], CultureInfo.InvariantCulture));
                 return true;
         }
         return false;
