@@ -521,9 +521,9 @@ public partial class Settings : uScriptLogic {
         string local_Default_System_String = (string)(string.Empty);
         string local_Value_System_String = (string)(string.Empty);
         {
-            // The value is returned through ref, and the default string is supplied for the case
+            // The value is returned through out, and the default string is supplied for the case
             // where nothing is stored.
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_Uid_System_String, local_ObjectName_System_String, local_DataType_GetPersistentData, local_Default_System_String, ref local_Value_System_String);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_Uid_System_String, local_ObjectName_System_String, local_DataType_GetPersistentData, local_Default_System_String, out local_Value_System_String);
         }
         // The field is assigned before Out is checked, so it is overwritten even when Out is
         // false.
@@ -709,7 +709,7 @@ public partial class Settings : uScriptLogic {
         bool local_23_System_Boolean = false;
         bool local_26_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_19_System_String, local_20_System_String, local_20_GetPersistentData, local_23_System_Boolean, ref local_26_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_19_System_String, local_20_System_String, local_20_GetPersistentData, local_23_System_Boolean, out local_26_System_Boolean);
         }
         // The value read is stored in MusicOff before Out is checked, so the field changes even
         // when Out is false.
@@ -748,7 +748,7 @@ public partial class Settings : uScriptLogic {
         bool local_73_System_Boolean = false;
         bool local_75_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(local_68_System_String, local_71_System_String, local_71_GetPersistentData, local_73_System_Boolean, ref local_75_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(local_68_System_String, local_71_System_String, local_71_GetPersistentData, local_73_System_Boolean, out local_75_System_Boolean);
         }
         // TutorialOn is assigned before the Out check, so it is updated even when Out is false.
         local_TutorialOn__System_Boolean = local_75_System_Boolean;
