@@ -1,7 +1,4 @@
 using System;
-[NodePath("Graphs")]
-[FriendlyName("Score System", "")]
-[System.Serializable]
 public partial class ScoreSystem : uScriptLogic
 {
    
@@ -174,7 +171,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       float uScriptAct_ConvertFloatToInt_Input_8 = (System.Single) local_TotalScore_System_Single;
       System.Int32 uScriptAct_ConvertFloatToInt_Value_8 = (System.Int32) 0;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_8.In(uScriptAct_ConvertFloatToInt_Input_8, ref uScriptAct_ConvertFloatToInt_Value_8);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_8.In(uScriptAct_ConvertFloatToInt_Input_8, out uScriptAct_ConvertFloatToInt_Value_8);
       local_DistScore_System_Int32 = (System.Int32) uScriptAct_ConvertFloatToInt_Value_8;
       if (true == logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_8.Out)
       {
@@ -190,7 +187,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Int32 uScriptAct_ConvertIntToString_IntegerValue_10 = (System.Int32) local_DistScore_System_Int32;
       System.String uScriptAct_ConvertIntToString_StringValue_10 = (System.String) "";
-      logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_10.In(uScriptAct_ConvertIntToString_IntegerValue_10, ref uScriptAct_ConvertIntToString_StringValue_10);
+      logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_10.In(uScriptAct_ConvertIntToString_IntegerValue_10, out uScriptAct_ConvertIntToString_StringValue_10);
       local_DistString_System_String = (System.String) uScriptAct_ConvertIntToString_StringValue_10;
       if (true == logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_10.Out)
       {
@@ -230,7 +227,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Int32 uScriptAct_ConvertIntToString_IntegerValue_23 = (System.Int32) local_MultiInt_System_Int32;
       System.String uScriptAct_ConvertIntToString_StringValue_23 = (System.String) "";
-      logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_23.In(uScriptAct_ConvertIntToString_IntegerValue_23, ref uScriptAct_ConvertIntToString_StringValue_23);
+      logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_23.In(uScriptAct_ConvertIntToString_IntegerValue_23, out uScriptAct_ConvertIntToString_StringValue_23);
       local_MultiString_System_String = (System.String) uScriptAct_ConvertIntToString_StringValue_23;
       if (true == logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_23.Out)
       {
@@ -246,7 +243,7 @@ public partial class ScoreSystem : uScriptLogic
       object[] uScriptAct_Concatenate_AdditionalInputs_24 = new object[]{local_26_System_String};
       System.String uScriptAct_Concatenate_Separator_24 = (System.String) "";
       System.String uScriptAct_Concatenate_Result_24 = (System.String) "";
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_24.In(uScriptAct_Concatenate_InputValues_24, uScriptAct_Concatenate_AdditionalInputs_24, uScriptAct_Concatenate_Separator_24, ref uScriptAct_Concatenate_Result_24);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_24.In(uScriptAct_Concatenate_InputValues_24, uScriptAct_Concatenate_AdditionalInputs_24, uScriptAct_Concatenate_Separator_24, out uScriptAct_Concatenate_Result_24);
       local_MultiString_System_String = (System.String) uScriptAct_Concatenate_Result_24;
       if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_24.Out)
       {
@@ -309,7 +306,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_DivideFloat_B_37 = (System.Single) DistDivider;
       System.Single uScriptAct_DivideFloat_Result_37 = (System.Single) 0f;
       System.Int32 uScriptAct_DivideFloat_FloatToInt_37 = (System.Int32) 0;
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_37.In(uScriptAct_DivideFloat_A_37, uScriptAct_DivideFloat_B_37, ref uScriptAct_DivideFloat_Result_37, ref uScriptAct_DivideFloat_FloatToInt_37);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_37.In(uScriptAct_DivideFloat_A_37, uScriptAct_DivideFloat_B_37, out uScriptAct_DivideFloat_Result_37, out uScriptAct_DivideFloat_FloatToInt_37);
       local_Dist_System_Single = (System.Single) uScriptAct_DivideFloat_Result_37;
       if (true == logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_37.Out)
       {
@@ -326,7 +323,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_SubtractFloat_B_38 = (System.Single) local_PrevDist_System_Single;
       System.Single uScriptAct_SubtractFloat_Result_38 = (System.Single) 0f;
       System.Int32 uScriptAct_SubtractFloat_FloatToInt_38 = (System.Int32) 0;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_38.In(uScriptAct_SubtractFloat_A_38, uScriptAct_SubtractFloat_B_38, ref uScriptAct_SubtractFloat_Result_38, ref uScriptAct_SubtractFloat_FloatToInt_38);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_38.In(uScriptAct_SubtractFloat_A_38, uScriptAct_SubtractFloat_B_38, out uScriptAct_SubtractFloat_Result_38, out uScriptAct_SubtractFloat_FloatToInt_38);
       local_DeltaDist_System_Single = (System.Single) uScriptAct_SubtractFloat_Result_38;
       if (true == logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_38.Out)
       {
@@ -339,7 +336,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_MultiplyTwoFloats_FloatA_39 = (System.Single) local_DeltaDist_System_Single;
       System.Single uScriptAct_MultiplyTwoFloats_FloatB_39 = (System.Single) local_Multi_System_Single;
       System.Single uScriptAct_MultiplyTwoFloats_FloatResult_39 = (System.Single) 0f;
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_39.In(uScriptAct_MultiplyTwoFloats_FloatA_39, uScriptAct_MultiplyTwoFloats_FloatB_39, ref uScriptAct_MultiplyTwoFloats_FloatResult_39);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_39.In(uScriptAct_MultiplyTwoFloats_FloatA_39, uScriptAct_MultiplyTwoFloats_FloatB_39, out uScriptAct_MultiplyTwoFloats_FloatResult_39);
       local_DeltaMultied_System_Single = (System.Single) uScriptAct_MultiplyTwoFloats_FloatResult_39;
       // The multiplied delta is computed even while braking; Relay_In_120 only decides whether it
       // is added.
@@ -358,7 +355,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_AddTwoFloats_A_40 = (System.Single) local_TotalScore_System_Single;
       System.Single uScriptAct_AddTwoFloats_B_40 = (System.Single) local_DeltaMultied_System_Single;
       System.Single uScriptAct_AddTwoFloats_FloatResult_40 = (System.Single) 0f;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_40.In(uScriptAct_AddTwoFloats_A_40, uScriptAct_AddTwoFloats_B_40, ref uScriptAct_AddTwoFloats_FloatResult_40);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_40.In(uScriptAct_AddTwoFloats_A_40, uScriptAct_AddTwoFloats_B_40, out uScriptAct_AddTwoFloats_FloatResult_40);
       local_TotalScore_System_Single = (System.Single) uScriptAct_AddTwoFloats_FloatResult_40;
       if (true == logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_40.Out)
       {
@@ -374,7 +371,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Single uScriptAct_SetFloat_Target_41 = (System.Single) local_Dist_System_Single;
       System.Single uScriptAct_SetFloat_Value_41 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.In(uScriptAct_SetFloat_Target_41, ref uScriptAct_SetFloat_Value_41);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.In(uScriptAct_SetFloat_Target_41, out uScriptAct_SetFloat_Value_41);
       local_PrevDist_System_Single = (System.Single) uScriptAct_SetFloat_Value_41;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.Out)
       {
@@ -411,7 +408,7 @@ public partial class ScoreSystem : uScriptLogic
       PersistentData.DataType uScriptAct_GetPersistentDataFloat_Type_54 = PersistentData.DataType.Local;
       System.Single uScriptAct_GetPersistentDataFloat_DefaultValue_54 = (System.Single) 0f;
       System.Single uScriptAct_GetPersistentDataFloat_Value_54 = (System.Single) 0f;
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_54.In(uScriptAct_GetPersistentDataFloat_Key_54, uScriptAct_GetPersistentDataFloat_Bundle_54, uScriptAct_GetPersistentDataFloat_Type_54, uScriptAct_GetPersistentDataFloat_DefaultValue_54, ref uScriptAct_GetPersistentDataFloat_Value_54);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_54.In(uScriptAct_GetPersistentDataFloat_Key_54, uScriptAct_GetPersistentDataFloat_Bundle_54, uScriptAct_GetPersistentDataFloat_Type_54, uScriptAct_GetPersistentDataFloat_DefaultValue_54, out uScriptAct_GetPersistentDataFloat_Value_54);
       local_Multi_System_Single = (System.Single) uScriptAct_GetPersistentDataFloat_Value_54;
       if (true == logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_54.Out)
       {
@@ -426,7 +423,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Single uScriptAct_ConvertFloatToInt_Input_56 = (System.Single) local_Multi_System_Single;
       System.Int32 uScriptAct_ConvertFloatToInt_Value_56 = (System.Int32) 0;
-      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_56.In(uScriptAct_ConvertFloatToInt_Input_56, ref uScriptAct_ConvertFloatToInt_Value_56);
+      logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_56.In(uScriptAct_ConvertFloatToInt_Input_56, out uScriptAct_ConvertFloatToInt_Value_56);
       local_MultiInt_System_Int32 = (System.Int32) uScriptAct_ConvertFloatToInt_Value_56;
       if (true == logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_56.Out)
       {
@@ -475,7 +472,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Single uScriptAct_SetFloat_Target_65 = (System.Single) 1f;
       System.Single uScriptAct_SetFloat_Value_65 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(uScriptAct_SetFloat_Target_65, ref uScriptAct_SetFloat_Value_65);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(uScriptAct_SetFloat_Target_65, out uScriptAct_SetFloat_Value_65);
       local_Multi_System_Single = (System.Single) uScriptAct_SetFloat_Value_65;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.Out)
       {
@@ -489,7 +486,7 @@ public partial class ScoreSystem : uScriptLogic
       // 0, and Relay_In_115 only raises it to 1 when the summary is shown.
       System.Single uScriptAct_SetFloat_Target_67 = (System.Single) 0f;
       System.Single uScriptAct_SetFloat_Value_67 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.In(uScriptAct_SetFloat_Target_67, ref uScriptAct_SetFloat_Value_67);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.In(uScriptAct_SetFloat_Target_67, out uScriptAct_SetFloat_Value_67);
       local_DeltaDist_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
       local_DeltaMultied_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
       local_Dist_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
@@ -545,7 +542,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Single uScriptAct_SetFloat_Target_79 = (System.Single) local_Multi_System_Single;
       System.Single uScriptAct_SetFloat_Value_79 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(uScriptAct_SetFloat_Target_79, ref uScriptAct_SetFloat_Value_79);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(uScriptAct_SetFloat_Target_79, out uScriptAct_SetFloat_Value_79);
       local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Value_79;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.Out)
       {
@@ -606,7 +603,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_Delay_Length_93 = (System.Single) WrapUpDelay;
       System.Single uScriptAct_Delay_Remaining_93 = (System.Single) 0f;
       bool uScriptAct_Delay_PauseOnNext_93 = (System.Boolean) false;
-      logic_uScriptAct_Delay_uScriptAct_Delay_93.In(uScriptAct_Delay_Length_93, ref uScriptAct_Delay_Remaining_93, uScriptAct_Delay_PauseOnNext_93);
+      logic_uScriptAct_Delay_uScriptAct_Delay_93.In(uScriptAct_Delay_Length_93, out uScriptAct_Delay_Remaining_93, uScriptAct_Delay_PauseOnNext_93);
       // The flag marks the delay as driven. Relay_DrivenDelay_93 overwrites it with DrivenDelay's
       // result and fires the output only when that result and AfterDelay are both true.
       logic_uScriptAct_Delay_DrivenDelay_93 = true;
@@ -625,7 +622,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_Delay_Length_93 = (System.Single) WrapUpDelay;
       System.Single uScriptAct_Delay_Remaining_93 = (System.Single) 0f;
       bool uScriptAct_Delay_PauseOnNext_93 = (System.Boolean) false;
-      logic_uScriptAct_Delay_uScriptAct_Delay_93.Stop(uScriptAct_Delay_Length_93, ref uScriptAct_Delay_Remaining_93, uScriptAct_Delay_PauseOnNext_93);
+      logic_uScriptAct_Delay_uScriptAct_Delay_93.Stop(uScriptAct_Delay_Length_93, out uScriptAct_Delay_Remaining_93, uScriptAct_Delay_PauseOnNext_93);
       logic_uScriptAct_Delay_DrivenDelay_93 = true;
       if (true == logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
       {
@@ -638,7 +635,7 @@ public partial class ScoreSystem : uScriptLogic
       System.Single uScriptAct_Delay_Length_93 = (System.Single) WrapUpDelay;
       System.Single uScriptAct_Delay_Remaining_93 = (System.Single) 0f;
       bool uScriptAct_Delay_PauseOnNext_93 = (System.Boolean) false;
-      logic_uScriptAct_Delay_uScriptAct_Delay_93.Remaining(uScriptAct_Delay_Length_93, ref uScriptAct_Delay_Remaining_93, uScriptAct_Delay_PauseOnNext_93);
+      logic_uScriptAct_Delay_uScriptAct_Delay_93.Remaining(uScriptAct_Delay_Length_93, out uScriptAct_Delay_Remaining_93, uScriptAct_Delay_PauseOnNext_93);
       logic_uScriptAct_Delay_DrivenDelay_93 = true;
       if (true == logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
       {
@@ -649,7 +646,7 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_DrivenDelay_93()
    {
       System.Single uScriptAct_Delay_Time_93 = (System.Single) 0f;
-      logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay(ref uScriptAct_Delay_Time_93);
+      logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay(out uScriptAct_Delay_Time_93);
       if(logic_uScriptAct_Delay_DrivenDelay_93 && true == logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
       {
          Relay_False_249();
@@ -682,7 +679,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Single uScriptAct_SetFloat_Target_98 = (System.Single) local_TotalScore_System_Single;
       System.Single uScriptAct_SetFloat_Value_98 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.In(uScriptAct_SetFloat_Target_98, ref uScriptAct_SetFloat_Value_98);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.In(uScriptAct_SetFloat_Target_98, out uScriptAct_SetFloat_Value_98);
       local_HighScore_System_Single = (System.Single) uScriptAct_SetFloat_Value_98;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.Out)
       {
@@ -726,7 +723,7 @@ public partial class ScoreSystem : uScriptLogic
       object[] uScriptAct_Concatenate_AdditionalInputs_107 = new object[]{local_108_System_String};
       System.String uScriptAct_Concatenate_Separator_107 = (System.String) "";
       System.String uScriptAct_Concatenate_Result_107 = (System.String) "";
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_107.In(uScriptAct_Concatenate_InputValues_107, uScriptAct_Concatenate_AdditionalInputs_107, uScriptAct_Concatenate_Separator_107, ref uScriptAct_Concatenate_Result_107);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_107.In(uScriptAct_Concatenate_InputValues_107, uScriptAct_Concatenate_AdditionalInputs_107, uScriptAct_Concatenate_Separator_107, out uScriptAct_Concatenate_Result_107);
       local_MultiText_System_String = (System.String) uScriptAct_Concatenate_Result_107;
       if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_107.Out)
       {
@@ -796,7 +793,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.Single uScriptAct_SetFloat_Target_117 = (System.Single) 1f;
       System.Single uScriptAct_SetFloat_Value_117 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(uScriptAct_SetFloat_Target_117, ref uScriptAct_SetFloat_Value_117);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(uScriptAct_SetFloat_Target_117, out uScriptAct_SetFloat_Value_117);
       local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Value_117;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.Out)
       {
@@ -870,14 +867,14 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_True_129()
    {
       System.Boolean uScriptAct_SetBool_Target_129 = (System.Boolean) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(ref uScriptAct_SetBool_Target_129);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(out uScriptAct_SetBool_Target_129);
       local_Braking_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_129;
    }
 
    private void Relay_False_129()
    {
       System.Boolean uScriptAct_SetBool_Target_129 = (System.Boolean) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(ref uScriptAct_SetBool_Target_129);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(out uScriptAct_SetBool_Target_129);
       local_Braking_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_129;
    }
 
@@ -905,7 +902,7 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_True_134()
    {
       System.Boolean uScriptAct_SetBool_Target_134 = (System.Boolean) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_134.True(ref uScriptAct_SetBool_Target_134);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_134.True(out uScriptAct_SetBool_Target_134);
       local_Braking_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_134;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_134.Out)
       {
@@ -916,7 +913,7 @@ public partial class ScoreSystem : uScriptLogic
    private void Relay_False_134()
    {
       System.Boolean uScriptAct_SetBool_Target_134 = (System.Boolean) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_134.False(ref uScriptAct_SetBool_Target_134);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_134.False(out uScriptAct_SetBool_Target_134);
       local_Braking_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_134;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_134.Out)
       {
@@ -969,7 +966,7 @@ public partial class ScoreSystem : uScriptLogic
       System.String uScriptAct_IntToString_customFormat_143 = (System.String) "";
       System.String uScriptAct_IntToString_culture_143 = (System.String) "";
       System.String uScriptAct_IntToString_output_143 = (System.String) "";
-      logic_uScriptAct_IntToString_uScriptAct_IntToString_143.In(uScriptAct_IntToString_input_143, uScriptAct_IntToString_format_143, uScriptAct_IntToString_customFormat_143, uScriptAct_IntToString_culture_143, ref uScriptAct_IntToString_output_143);
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_143.In(uScriptAct_IntToString_input_143, uScriptAct_IntToString_format_143, uScriptAct_IntToString_customFormat_143, uScriptAct_IntToString_culture_143, out uScriptAct_IntToString_output_143);
       local_CoinTxtSession_System_String = (System.String) uScriptAct_IntToString_output_143;
       if (true == logic_uScriptAct_IntToString_uScriptAct_IntToString_143.Out)
       {
@@ -1005,7 +1002,7 @@ public partial class ScoreSystem : uScriptLogic
       PersistentData.DataType uScriptAct_GetPersistentDataInt_Type_149 = PersistentData.DataType.Cloud;
       System.Int32 uScriptAct_GetPersistentDataInt_DefaultValue_149 = (System.Int32) 0;
       System.Int32 uScriptAct_GetPersistentDataInt_Value_149 = (System.Int32) 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_149.In(uScriptAct_GetPersistentDataInt_Key_149, uScriptAct_GetPersistentDataInt_Bundle_149, uScriptAct_GetPersistentDataInt_Type_149, uScriptAct_GetPersistentDataInt_DefaultValue_149, ref uScriptAct_GetPersistentDataInt_Value_149);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_149.In(uScriptAct_GetPersistentDataInt_Key_149, uScriptAct_GetPersistentDataInt_Bundle_149, uScriptAct_GetPersistentDataInt_Type_149, uScriptAct_GetPersistentDataInt_DefaultValue_149, out uScriptAct_GetPersistentDataInt_Value_149);
       local_Coins_System_Int32 = (System.Int32) uScriptAct_GetPersistentDataInt_Value_149;
       if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_149.Out)
       {

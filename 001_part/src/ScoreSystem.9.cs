@@ -1193,7 +1193,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       string local_StringA_p0 = string.Empty;
       string local_StringB_p1 = string.Empty;
-      local_StringA_p0 = this.local_Signal_System_String;
+      local_StringA_p0 = this.local_String_System_String;
       local_StringB_p1 = this.local_SetAccumulation_System_String;
       {
          logic_uScriptCon_CompareString_uScriptCon_CompareString_513.In(local_StringA_p0, local_StringB_p1);
