@@ -64,7 +64,7 @@ Relay_In_108();
       local_433_System_Boolean = (bool) false;
       local_436_System_Boolean = (bool) false;
       local_438_System_Boolean = (bool) false;
-      logic_uScriptAct_SetString_uScriptAct_SetString_110.In(local_432_System_String, local_433_System_Boolean, local_436_System_Boolean, local_438_System_Boolean, ref local_437_System_String);
+      logic_uScriptAct_SetString_uScriptAct_SetString_110.In(local_432_System_String, local_433_System_Boolean, local_436_System_Boolean, local_438_System_Boolean, out local_437_System_String);
       
       // The current file name is updated before the Out check, so later load, edit and delete
       // signals all send this value.
@@ -114,7 +114,7 @@ Relay_In_108();
    {
       System.Boolean local_439_System_Boolean = (bool) false;
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_117.True(ref local_439_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_117.True(out local_439_System_Boolean);
       
       local_IsUserFile_System_Boolean = local_439_System_Boolean;
       
@@ -133,7 +133,7 @@ Relay_In_108();
    {
       System.Boolean local_443_System_Boolean = (bool) false;
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_117.False(ref local_443_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_117.False(out local_443_System_Boolean);
       
       local_IsUserFile_System_Boolean = local_443_System_Boolean;
       
@@ -882,7 +882,7 @@ if (Name_previous != Name || m_RegisteredForEvents == false)
       local_580_System_String = local_189_System_String;
       local_581_System_String = local_CurrentFileName_System_String;
       local_583_System_String = string.Empty;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_187.In(local_580_System_String, local_581_System_String, local_582_DataType, local_583_System_String, ref local_584_System_String);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_187.In(local_580_System_String, local_581_System_String, local_582_DataType, local_583_System_String, out local_584_System_String);
       
       // The file name is overwritten before the Out check, so the label in Relay_In_179 shows the
       // value just read.
@@ -1450,7 +1450,7 @@ if (BuyVariantButton_previous != BuyVariantButton || m_RegisteredForEvents == fa
       local_729_System_Boolean = (bool) false;
       local_732_System_Boolean = (bool) false;
       local_734_System_Boolean = (bool) false;
-      logic_uScriptAct_SetString_uScriptAct_SetString_223.In(local_728_System_String, local_729_System_Boolean, local_732_System_Boolean, local_734_System_Boolean, ref local_733_System_String);
+      logic_uScriptAct_SetString_uScriptAct_SetString_223.In(local_728_System_String, local_729_System_Boolean, local_732_System_Boolean, local_734_System_Boolean, out local_733_System_String);
       
       // The assignment runs before the save, so Relay_In_210 stores the base model name and not
       // the previous file.

@@ -22,7 +22,7 @@ public partial class GarageMenu : uScriptLogic
 		// last.
 		logic_uScriptAct_GetPersistentDataString_UIName_226 = local_224_System_String;
 		logic_uScriptAct_GetPersistentDataString_ProfileName_226 = local_CurrentFileName_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_226.In(logic_uScriptAct_GetPersistentDataString_UIName_226, logic_uScriptAct_GetPersistentDataString_ProfileName_226, logic_uScriptAct_GetPersistentDataString_DataType_226, logic_uScriptAct_GetPersistentDataString_DefaultValue_226, ref logic_uScriptAct_GetPersistentDataString_Value_226);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_226.In(logic_uScriptAct_GetPersistentDataString_UIName_226, logic_uScriptAct_GetPersistentDataString_ProfileName_226, logic_uScriptAct_GetPersistentDataString_DataType_226, logic_uScriptAct_GetPersistentDataString_DefaultValue_226, out logic_uScriptAct_GetPersistentDataString_Value_226);
 		// The base model is stored before Out is checked, so it is overwritten even if the chain
 		// stops here.
 		local_BaseModel_System_String = logic_uScriptAct_GetPersistentDataString_Value_226;
@@ -72,7 +72,7 @@ public partial class GarageMenu : uScriptLogic
 		// The variant string becomes the current file name. Any later persistent-data read then
 		// uses it as the profile name.
 		logic_uScriptAct_SetString_Value_233 = local_Variant_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_233.In(logic_uScriptAct_SetString_Value_233, logic_uScriptAct_SetString_CheckIfEmpty_233, logic_uScriptAct_SetString_ClearIfNull_233, logic_uScriptAct_SetString_SendSetEvent_233, ref logic_uScriptAct_SetString_Get_233);
+		logic_uScriptAct_SetString_uScriptAct_SetString_233.In(logic_uScriptAct_SetString_Value_233, logic_uScriptAct_SetString_CheckIfEmpty_233, logic_uScriptAct_SetString_ClearIfNull_233, logic_uScriptAct_SetString_SendSetEvent_233, out logic_uScriptAct_SetString_Get_233);
 		local_CurrentFileName_System_String = logic_uScriptAct_SetString_Get_233;
 		bool logic_uScriptAct_SetString_Out_233 = logic_uScriptAct_SetString_uScriptAct_SetString_233.Out;
 		if (logic_uScriptAct_SetString_Out_233 == true)
@@ -123,7 +123,7 @@ public partial class GarageMenu : uScriptLogic
 		// profile.
 		logic_uScriptAct_GetPersistentDataString_UIName_237 = local_SelectedVariant_System_String;
 		logic_uScriptAct_GetPersistentDataString_ProfileName_237 = local_CurrentFileName_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_237.In(logic_uScriptAct_GetPersistentDataString_UIName_237, logic_uScriptAct_GetPersistentDataString_ProfileName_237, logic_uScriptAct_GetPersistentDataString_DataType_237, logic_uScriptAct_GetPersistentDataString_DefaultValue_237, ref logic_uScriptAct_GetPersistentDataString_Value_237);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_237.In(logic_uScriptAct_GetPersistentDataString_UIName_237, logic_uScriptAct_GetPersistentDataString_ProfileName_237, logic_uScriptAct_GetPersistentDataString_DataType_237, logic_uScriptAct_GetPersistentDataString_DefaultValue_237, out logic_uScriptAct_GetPersistentDataString_Value_237);
 		local_Variant_System_String = logic_uScriptAct_GetPersistentDataString_Value_237;
 		bool logic_uScriptAct_GetPersistentDataString_Out_237 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_237.Out;
 		if (logic_uScriptAct_GetPersistentDataString_Out_237 == true)
@@ -175,7 +175,7 @@ public partial class GarageMenu : uScriptLogic
 			local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
 		}
 		logic_uScriptAct_SetGameObject_GameObject_247 = local_EventSender_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_247.In(logic_uScriptAct_SetGameObject_GameObject_247, ref logic_uScriptAct_SetGameObject_Set_247);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_247.In(logic_uScriptAct_SetGameObject_GameObject_247, out logic_uScriptAct_SetGameObject_Set_247);
 		local_SelectedItem_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_Set_247;
 		// The handlers move only when the selected item differs from the last one seen, or when
 		// events are not registered yet. Without this guard, each pass would add the fifteen
@@ -530,7 +530,7 @@ public partial class GarageMenu : uScriptLogic
 		// of the 236/233/169 chain.
 		logic_uScriptAct_GetPersistentDataString_UIName_274 = local_SelectedVariant_System_String;
 		logic_uScriptAct_GetPersistentDataString_ProfileName_274 = local_CurrentFileName_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_274.In(logic_uScriptAct_GetPersistentDataString_UIName_274, logic_uScriptAct_GetPersistentDataString_ProfileName_274, logic_uScriptAct_GetPersistentDataString_DataType_274, logic_uScriptAct_GetPersistentDataString_DefaultValue_274, ref logic_uScriptAct_GetPersistentDataString_Value_274);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_274.In(logic_uScriptAct_GetPersistentDataString_UIName_274, logic_uScriptAct_GetPersistentDataString_ProfileName_274, logic_uScriptAct_GetPersistentDataString_DataType_274, logic_uScriptAct_GetPersistentDataString_DefaultValue_274, out logic_uScriptAct_GetPersistentDataString_Value_274);
 		local_Variant_System_String = logic_uScriptAct_GetPersistentDataString_Value_274;
 		bool logic_uScriptAct_GetPersistentDataString_Out_274 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_274.Out;
 		if (logic_uScriptAct_GetPersistentDataString_Out_274 == true)
@@ -551,7 +551,7 @@ public partial class GarageMenu : uScriptLogic
 		
 		
 		logic_uScriptAct_SetString_Value_276 = local_Variant_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_276.In(logic_uScriptAct_SetString_Value_276, logic_uScriptAct_SetString_CheckIfEmpty_276, logic_uScriptAct_SetString_ClearIfNull_276, logic_uScriptAct_SetString_SendSetEvent_276, ref logic_uScriptAct_SetString_Get_276);
+		logic_uScriptAct_SetString_uScriptAct_SetString_276.In(logic_uScriptAct_SetString_Value_276, logic_uScriptAct_SetString_CheckIfEmpty_276, logic_uScriptAct_SetString_ClearIfNull_276, logic_uScriptAct_SetString_SendSetEvent_276, out logic_uScriptAct_SetString_Get_276);
 		// The file name is replaced before signal 160 is sent, so whatever handles it reads the
 		// new profile.
 		local_CurrentFileName_System_String = logic_uScriptAct_SetString_Get_276;
@@ -673,7 +673,7 @@ public partial class GarageMenu : uScriptLogic
 		// The owner connection becomes the model signal handler, so signals from that object reach
 		// Instance_OnReceiveSignal_257 and Instance_OnReceiveSignal_1.
 		logic_uScriptAct_SetGameObject_GameObject_296 = owner_Connection_297;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_296.In(logic_uScriptAct_SetGameObject_GameObject_296, ref logic_uScriptAct_SetGameObject_Set_296);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_296.In(logic_uScriptAct_SetGameObject_GameObject_296, out logic_uScriptAct_SetGameObject_Set_296);
 		local_ModelSignalHandler_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_Set_296;
 		// Rebinding happens only on a change or before registration, so opening the menu twice
 		// does not add the same two handlers twice.
@@ -731,7 +731,7 @@ public partial class GarageMenu : uScriptLogic
 		
 		// No input is assigned, so the handler is set to the default GameObject. That unhooks the
 		// previous handler object, and the null check then skips subscribing.
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_300.In(logic_uScriptAct_SetGameObject_GameObject_300, ref logic_uScriptAct_SetGameObject_Set_300);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_300.In(logic_uScriptAct_SetGameObject_GameObject_300, out logic_uScriptAct_SetGameObject_Set_300);
 		local_ModelSignalHandler_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_Set_300;
 		if (local_ModelSignalHandler_UnityEngine_GameObject_previous != local_ModelSignalHandler_UnityEngine_GameObject || m_RegisteredForEvents == false)
 		{

@@ -3,8 +3,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.EventSystems;
 using Prime31;
-using uScriptAct;
-using uScriptCode;
 
 	[FriendlyName("Garage Menu","")]
 	[NodePath("Graphs")]

@@ -62,7 +62,7 @@ public class IAPHandler : uScriptLogic
     private string local_232_System_String = "StarterPackPurchased";
     private string local_236_System_String = "StarterPackPurchased";
     private string local_240_System_String = "CoinDoublerPurchased";
-    private string local_250_System_String = "ModelPurchasedDirectConfirm";
+    private string local_250_System_String = "ModelPurchased";
     private string local_28_System_String = "RefreshPurchases";
     private bool local_SaveAndNotify_System_Boolean = new bool();
     private string local_88_System_String = "CoinValues";
@@ -202,7 +202,7 @@ public class IAPHandler : uScriptLogic
     uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_239 = new uScriptAct_GetPersistentDataBool( );
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_242 = new uScriptCon_CompareBool( );
     uScriptCon_ComparePlatformEquality logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_247 = new uScriptCon_ComparePlatformEquality( );
-    uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_248 = new uScriptAct_SendSignalString( );
+    uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_248 = new uScriptAct_SendSignal( );
     uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_252 = new uScriptCon_SequentialGate3Way( );
     uScriptAct_UIAP_Init logic_uScriptAct_UIAP_Init_uScriptAct_UIAP_Init_255 = new uScriptAct_UIAP_Init( );
     uScriptAct_UIAP_SetPurchaseQueuing logic_uScriptAct_UIAP_SetPurchaseQueuing_uScriptAct_UIAP_SetPurchaseQueuing_256 = new uScriptAct_UIAP_SetPurchaseQueuing( );
@@ -528,7 +528,7 @@ public class IAPHandler : uScriptLogic
        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_239.SetParent(g);
        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_242.SetParent(g);
        logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_247.SetParent(g);
-       logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_248.SetParent(g);
+       logic_uScriptAct_SendSignal_uScriptAct_SendSignal_248.SetParent(g);
        logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_252.SetParent(g);
        logic_uScriptAct_UIAP_Init_uScriptAct_UIAP_Init_255.SetParent(g);
        logic_uScriptAct_UIAP_SetPurchaseQueuing_uScriptAct_UIAP_SetPurchaseQueuing_256.SetParent(g);
@@ -2025,9 +2025,9 @@ public class IAPHandler : uScriptLogic
         {
             GarageMenu_previous = (GarageMenu);
         }
-        logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_248.SendSignal(GarageMenu, local_250_System_String, local_DataKey_System_String);
+        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_248.SendSignal(GarageMenu, local_250_System_String);
         {
-            bool test = logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_248.Out;
+            bool test = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_248.Out;
             if (test == true)
             {
                 Relay_True_70();

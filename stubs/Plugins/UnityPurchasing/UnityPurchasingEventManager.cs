@@ -7,7 +7,7 @@ using UnityEngine.Purchasing;
 /// <summary>
 /// Answers come on the manager's next Update. A purchase fails with a reason unless a test has called
 /// ApproveNextPurchaseForTest on this object; restore finds nothing. While QueuePurchaseEvents is set,
-/// purchase answers are held and raised when it is cleared. The store has no catalogue: product data is empty.
+/// purchase answers are held and raised when it is cleared. The store has no catalogue: product data is empty unless a test gives it.
 /// </summary>
 public class UnityPurchasingEventManager : MonoBehaviour
 {
@@ -36,6 +36,7 @@ public class UnityPurchasingEventManager : MonoBehaviour
 
     readonly Dictionary<string, ProductType> m_Added = new Dictionary<string, ProductType>();
     readonly HashSet<string> m_Valid = new HashSet<string>();
+    readonly Dictionary<string, string[]> m_Catalogue = new Dictionary<string, string[]>();
     readonly List<Action> m_Pending = new List<Action>();
     readonly List<KeyValuePair<string, Action>> m_Held = new List<KeyValuePair<string, Action>>();
     bool m_Initialized;
@@ -60,6 +61,12 @@ public class UnityPurchasingEventManager : MonoBehaviour
     /// <summary>Test only: the next purchase of an available product is answered paid.</summary>
     public void ApproveNextPurchaseForTest() { m_Approvals++; }
 
+    /// <summary>Test only: the store's title, description and prices of a product, as its catalogue would give them.</summary>
+    public void SetProductDataForTest(string productId, string title, string description, string price, string priceFormatted)
+    {
+        m_Catalogue[productId] = new[] { title, description, price, priceFormatted };
+    }
+
     public void AddProducts(string[] productIds, ProductType type)
     {
         if (productIds == null) return;
@@ -82,7 +89,12 @@ public class UnityPurchasingEventManager : MonoBehaviour
 
     public void GetProductData(string productId, out string title, out string description, out string price, out string priceFormatted)
     {
-        title = description = price = priceFormatted = string.Empty;
+        string[] data;
+        if (!IsProductValid(productId) || !m_Catalogue.TryGetValue(productId, out data)) data = new[] { string.Empty, string.Empty, string.Empty, string.Empty };
+        title = data[0];
+        description = data[1];
+        price = data[2];
+        priceFormatted = data[3];
     }
 
     public bool GetProductSubscriptionDates(string productId, out DateTime start, out DateTime expire, bool localTime)
