@@ -8,7 +8,7 @@ using UnityEngine;
 /// The host's part: builds the GameObjects of one graph's scene (the class &lt;Graph&gt;Scene in Scenes/),
 /// runs frames, and reads the player's actions from standard input:
 ///   frames N | signal &lt;object&gt; &lt;name&gt; [value] | event &lt;name&gt; [value] | click &lt;object&gt; |
-///   key &lt;KeyCode&gt; [down|up] (a tap without down/up) | axis &lt;name&gt; &lt;value&gt; | quit
+///   active &lt;object&gt; true|false | key &lt;KeyCode&gt; [down|up] (a tap without down/up) | axis &lt;name&gt; &lt;value&gt; | quit
 /// Saved data lives in the data folder beside the program, so a second run sees what the first stored.
 /// </summary>
 public static class Program
@@ -31,12 +31,12 @@ public static class Program
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            string[] words = line.Trim().Split(new[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = Words(line);
             if (words.Length == 0) continue;
             if (words[0] == "quit") break;
             try
             {
-                if (!Act(words)) Console.WriteLine("? frames N | signal <object> <name> [value] | event <name> [value] | click <object> | key <KeyCode> [down|up] | axis <name> <value> | quit");
+                if (!Act(words)) Console.WriteLine("? frames N | signal <object> <name> [value] | event <name> [value] | click <object> | active <object> true|false | key <KeyCode> [down|up] | axis <name> <value> | quit (names with spaces in double quotes)");
             }
             catch (Exception e)
             {
@@ -58,7 +58,10 @@ public static class Program
                 Actions.Signal(Actions.Find(w[1]), w[2], w.Length > 3 ? w[3] : null);
                 return true;
             case "event":
-                Actions.CustomEvent(w[1], w.Length > 2 ? string.Join(" ", w, 2, w.Length - 2) : null);
+                Actions.CustomEvent(w[1], w.Length > 2 ? w[2] : null);
+                return true;
+            case "active":
+                Actions.Find(w[1]).SetActive(bool.Parse(w[2]));
                 return true;
             case "click":
                 UICamera.Click(Actions.Find(w[1]));
@@ -77,6 +80,19 @@ public static class Program
                 return true;
         }
         return false;
+    }
+
+    /// <summary>The line's words; a name with spaces is written in double quotes.</summary>
+    static string[] Words(string line)
+    {
+        List<string> words = new List<string>();
+        string[] parts = line.Trim().Split('"');
+        for (int i = 0; i < parts.Length; i++)
+        {
+            if (i % 2 == 1) words.Add(parts[i]);
+            else words.AddRange(parts[i].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+        return words.ToArray();
     }
 
     /// <summary>Runs frames and prints the objects that appeared, went or changed their active state.</summary>
