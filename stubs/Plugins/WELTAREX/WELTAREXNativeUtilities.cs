@@ -45,6 +45,13 @@ public static class WELTAREXNativeUtilities
         return sent;
     }
 
+    /// <summary>Asks the OS to apply Android's system UI visibility flags; only an Android player has them.</summary>
+    public static void SetSystemUIVisibility(int flags)
+    {
+        bool applied = Application.platform == RuntimePlatform.Android;
+        Debug.Log("WELTAREXNativeUtilities: system UI visibility 0x" + flags.ToString("X") + ": " + (applied ? "applied" : "not supported on " + Application.platform));
+    }
+
     public static void ClearApplicationBadge()
     {
         BadgeClears++;
