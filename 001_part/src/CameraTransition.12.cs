@@ -36,7 +36,7 @@ public partial class CameraTransition : uScriptLogic
          }
          System.Int32 value_materialIndex = (System.Int32)0;
          UnityEngine.Material value_material;
-         bool result = logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_648.In(value_target, value_materialIndex, out value_material);
+         logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_648.In(value_target, value_materialIndex, out value_material, false);
          local_651_UnityEngine_Material = value_material;
          bool test_0 = logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_648.Out;
          
@@ -141,12 +141,11 @@ public partial class CameraTransition : uScriptLogic
             StateHandler_previous = StateHandler;
          }
          UnityEngine.GameObject value_rhs = (UnityEngine.GameObject)null;
-         System.Boolean test_0;
-         System.Boolean test_1;
-         System.Boolean test_2;
+         System.Boolean test_0 = false;
+         System.Boolean test_1 = false;
+         System.Boolean test_2 = false;
          System.Boolean test_3;
-         // Only Same and Different are read afterwards; the three out values are not used.
-         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_661.In(value_lhs, value_rhs, out test_0, out test_1, out test_2);
+         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_661.In(value_lhs, value_rhs, test_0, test_1, test_2);
          test_3 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_661.Same;
          
          if ( test_3 == true )
@@ -192,7 +191,7 @@ public partial class CameraTransition : uScriptLogic
       {
          UnityEngine.GameObject value_target = (UnityEngine.GameObject)null;
          UnityEngine.GameObject result;
-         bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_667.In(value_target, out result );
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_667.In(value_target, out result );
          local_SnapShotCam_UnityEngine_GameObject = (UnityEngine.GameObject)result;
          if ( !(local_SnapShotCam_UnityEngine_GameObject_previous == local_SnapShotCam_UnityEngine_GameObject) || !m_RegisteredForEvents )
          {

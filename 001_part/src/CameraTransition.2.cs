@@ -254,8 +254,8 @@ public partial class CameraTransition : uScriptLogic
     uScriptAct_NGUI_Set_TextureValue logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_371 = new uScriptAct_NGUI_Set_TextureValue( );
     uScriptAct_NGUI_Set_TextureValue logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_375 = new uScriptAct_NGUI_Set_TextureValue( );
     uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_377 = new uScriptCon_StringSwitchSingleArgument( );
-    uScriptAct_CameraForceRender logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_383 = new uScriptAct_CameraForceRender( );
-    uScriptAct_CameraForceRender logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_385 = new uScriptAct_CameraForceRender( );
+    uScriptAct_CameraForceRenderToTexture2D logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_383 = new uScriptAct_CameraForceRenderToTexture2D( );
+    uScriptAct_CameraForceRenderToTexture2D logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_385 = new uScriptAct_CameraForceRenderToTexture2D( );
     uScriptAct_SaveTexture2DToPNG logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_387 = new uScriptAct_SaveTexture2DToPNG( );
     uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_392 = new uScriptCon_StringSwitchSingleArgument( );
     uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_397 = new uScriptCon_StringNullOrEmpty( );

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.CodeDom.Compiler;
 using System.CodeDom;
 
-using uScript;
 
 public partial class CameraTransition:uScriptLogic
 {

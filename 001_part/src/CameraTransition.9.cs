@@ -653,7 +653,7 @@ public partial class CameraTransition : uScriptLogic
       }
       local_TakeDisplay_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
       local_ReturnTexture_UnityEngine_RenderTexture_previous = (UnityEngine.RenderTexture)ScreenBuffer1;
-      logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_383.In(local_TakeDisplay_UnityEngine_GameObject_previous, local_ReturnTexture_UnityEngine_RenderTexture_previous);
+      logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_383.In(local_TakeDisplay_UnityEngine_GameObject_previous, local_ReturnTexture_UnityEngine_RenderTexture_previous, out UnityEngine.Texture2D local_ResultTexture_UnityEngine_Texture2D);
    }
    
    /// <summary>
@@ -668,7 +668,7 @@ public partial class CameraTransition : uScriptLogic
       }
       local_TakeDisplay_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
       local_ReturnTexture_UnityEngine_RenderTexture_previous = (UnityEngine.RenderTexture)ScreenBuffer2;
-      logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_385.In(local_TakeDisplay_UnityEngine_GameObject_previous, local_ReturnTexture_UnityEngine_RenderTexture_previous);
+      logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_385.In(local_TakeDisplay_UnityEngine_GameObject_previous, local_ReturnTexture_UnityEngine_RenderTexture_previous, out UnityEngine.Texture2D local_ResultTexture_UnityEngine_Texture2D);
    }
    
    /// <summary>

@@ -614,7 +614,7 @@ public class CrossPromoSystem : uScriptLogic
         GameObject local_UnityEngine_GameObject = null;
         GameObject local_UnityEngine_GameObject_previous = null;
         GameObject local_UnityEngine_GameObject_1 = null;
-        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_3.In(ref local_UnityEngine_GameObject, ref local_UnityEngine_GameObject_previous, ref local_UnityEngine_GameObject_1);
+        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_3.In(out local_UnityEngine_GameObject, out local_UnityEngine_GameObject_previous, out local_UnityEngine_GameObject_1);
         // Only the "previous" output of the input-objects query is kept. That output is the object
         // selected before the panel took focus, and it is the one to restore later.
         local_PreviousSelection_UnityEngine_GameObject = local_UnityEngine_GameObject_previous;
@@ -771,7 +771,7 @@ public class CrossPromoSystem : uScriptLogic
         string local_Value_System_String = (string) string.Empty;
         string local_ValueOut_System_String = string.Empty;
         local_Name_System_String = (string) local_24_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, ref local_ValueOut_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
         local_Promo1_System_String = (string) local_ValueOut_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.Out;
         if ( test_0 == true )
@@ -789,7 +789,7 @@ public class CrossPromoSystem : uScriptLogic
     )
     {
         RuntimePlatform local_PlatformOut_UnityEngine_RuntimePlatform = RuntimePlatform.OSXEditor;
-        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_20.In(ref local_PlatformOut_UnityEngine_RuntimePlatform);
+        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_20.In(out local_PlatformOut_UnityEngine_RuntimePlatform);
         local_Platform_UnityEngine_RuntimePlatform = (RuntimePlatform) local_PlatformOut_UnityEngine_RuntimePlatform;
         bool test_0 = logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_20.Out;
         if ( test_0 == true )
@@ -856,7 +856,7 @@ public class CrossPromoSystem : uScriptLogic
         string local_Value_System_String = (string) string.Empty;
         string local_ValueOut_System_String = string.Empty;
         local_Name_System_String = (string) local_26_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, ref local_ValueOut_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
         local_Promo1_System_String = (string) local_ValueOut_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.Out;
         if ( test_0 == true )
@@ -876,7 +876,7 @@ public class CrossPromoSystem : uScriptLogic
         string local_Value_System_String = (string) string.Empty;
         string local_ValueOut_System_String = string.Empty;
         local_Name_System_String = (string) local_28_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_27.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, ref local_ValueOut_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_27.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
         local_Promo1_System_String = (string) local_ValueOut_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_27.Out;
         if ( test_0 == true )
@@ -900,7 +900,7 @@ public class CrossPromoSystem : uScriptLogic
         string local_Value_System_String = (string) string.Empty;
         string local_ValueOut_System_String = string.Empty;
         local_Name_System_String = (string) local_31_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_30.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, ref local_ValueOut_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_30.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
         local_Promo2_System_String = (string) local_ValueOut_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_30.Out;
         if ( test_0 == true )
@@ -920,7 +920,7 @@ public class CrossPromoSystem : uScriptLogic
         string local_Value_System_String = (string) string.Empty;
         string local_ValueOut_System_String = string.Empty;
         local_Name_System_String = (string) local_34_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, ref local_ValueOut_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
         local_Promo2_System_String = (string) local_ValueOut_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.Out;
         if ( test_0 == true )
@@ -940,7 +940,7 @@ public class CrossPromoSystem : uScriptLogic
         string local_Value_System_String = (string) string.Empty;
         string local_ValueOut_System_String = string.Empty;
         local_Name_System_String = (string) local_32_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_35.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, ref local_ValueOut_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_35.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
         local_Promo2_System_String = (string) local_ValueOut_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_35.Out;
         if ( test_0 == true )
@@ -984,7 +984,7 @@ public class CrossPromoSystem : uScriptLogic
         bool local_ToEmpty_System_Boolean = (bool) false;
         string local_OutValue_System_String = string.Empty;
         local_InValue_System_String = (string) local_Promo1_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_41.In(local_InValue_System_String, local_True_System_Boolean, local_ToNull_System_Boolean, local_ToEmpty_System_Boolean, ref local_OutValue_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_41.In(local_InValue_System_String, local_True_System_Boolean, local_ToNull_System_Boolean, local_ToEmpty_System_Boolean, out local_OutValue_System_String);
         local_CrossPromo1_System_String = (string) local_OutValue_System_String;
         bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_41.Out;
         if ( test_0 == true )
@@ -1004,7 +1004,7 @@ public class CrossPromoSystem : uScriptLogic
         bool local_ToEmpty_System_Boolean = (bool) false;
         string local_OutValue_System_String = string.Empty;
         local_InValue_System_String = (string) local_Promo2_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_43.In(local_InValue_System_String, local_True_System_Boolean, local_ToNull_System_Boolean, local_ToEmpty_System_Boolean, ref local_OutValue_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_43.In(local_InValue_System_String, local_True_System_Boolean, local_ToNull_System_Boolean, local_ToEmpty_System_Boolean, out local_OutValue_System_String);
         local_CrossPromo2_System_String = (string) local_OutValue_System_String;
     }
     
@@ -1024,7 +1024,7 @@ public class CrossPromoSystem : uScriptLogic
         bool local_Value_System_Boolean = (bool) false;
         local_Name_System_String = (string) local_LowMemoryDevice_System_String;
         local_Container_System_String = (string) local_Settings_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_51.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_Boolean, ref local_Value_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_51.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_Boolean, out local_Value_System_Boolean);
         local_DynamicLoad_System_Boolean = (bool) local_Value_System_Boolean;
         bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_51.Out;
         if ( test_0 == true )
