@@ -20,7 +20,7 @@ public partial class AdsManagerStatic : uScriptLogic
             PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_Type_347 = PersistentData.DataType.Binary;
             bool logic_uScriptAct_GetPersistentDataBool_FalseDefault_347 = (bool) false;
             bool logic_uScriptAct_GetPersistentDataBool_ReturnVal_347 = (bool) false;
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_347.In(logic_uScriptAct_GetPersistentDataBool_Key_347, logic_uScriptAct_GetPersistentDataBool_Filename_347, logic_uScriptAct_GetPersistentDataBool_Type_347, logic_uScriptAct_GetPersistentDataBool_FalseDefault_347, ref logic_uScriptAct_GetPersistentDataBool_ReturnVal_347);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_347.In(logic_uScriptAct_GetPersistentDataBool_Key_347, logic_uScriptAct_GetPersistentDataBool_Filename_347, logic_uScriptAct_GetPersistentDataBool_Type_347, logic_uScriptAct_GetPersistentDataBool_FalseDefault_347, out logic_uScriptAct_GetPersistentDataBool_ReturnVal_347);
             // The flag is stored before the Out check. Later steps 358, 363 and 368 read this
             // field even when the flow stops here.
             local_ReducedAdsSupport_System_Boolean = logic_uScriptAct_GetPersistentDataBool_ReturnVal_347;
@@ -342,7 +342,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         {
             bool logic_uScriptAct_SetBool_Target_399 = (bool) false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_399.True(ref logic_uScriptAct_SetBool_Target_399);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_399.True(out logic_uScriptAct_SetBool_Target_399);
             local_CBError_System_Boolean = logic_uScriptAct_SetBool_Target_399;
             bool logic_uScriptAct_SetBool_SetTrue_399 = logic_uScriptAct_SetBool_uScriptAct_SetBool_399.Out;
             if (logic_uScriptAct_SetBool_SetTrue_399 == true)
@@ -356,7 +356,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         {
             bool logic_uScriptAct_SetBool_Target_399 = (bool) false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_399.False(ref logic_uScriptAct_SetBool_Target_399);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_399.False(out logic_uScriptAct_SetBool_Target_399);
             local_CBError_System_Boolean = logic_uScriptAct_SetBool_Target_399;
             bool logic_uScriptAct_SetBool_SetTrue_399 = logic_uScriptAct_SetBool_uScriptAct_SetBool_399.Out;
             if (logic_uScriptAct_SetBool_SetTrue_399 == true)
@@ -533,7 +533,7 @@ public partial class AdsManagerStatic : uScriptLogic
             PersistentData.DataType logic_uScriptAct_GetPersistentDataString_Type_425 = PersistentData.DataType.Binary;
             string logic_uScriptAct_GetPersistentDataString_DefaultValue_425 = string.Empty;
             string logic_uScriptAct_GetPersistentDataString_ReturnVal_425 = string.Empty;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_425.In(logic_uScriptAct_GetPersistentDataString_Key_425, logic_uScriptAct_GetPersistentDataString_Filename_425, logic_uScriptAct_GetPersistentDataString_Type_425, logic_uScriptAct_GetPersistentDataString_DefaultValue_425, ref logic_uScriptAct_GetPersistentDataString_ReturnVal_425);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_425.In(logic_uScriptAct_GetPersistentDataString_Key_425, logic_uScriptAct_GetPersistentDataString_Filename_425, logic_uScriptAct_GetPersistentDataString_Type_425, logic_uScriptAct_GetPersistentDataString_DefaultValue_425, out logic_uScriptAct_GetPersistentDataString_ReturnVal_425);
             // This overwrites the shared SignalString. Every later step that reads it sees the
             // stored fallback value instead of the received event data.
             local_SignalString_System_String = logic_uScriptAct_GetPersistentDataString_ReturnVal_425;
@@ -555,7 +555,7 @@ public partial class AdsManagerStatic : uScriptLogic
             PersistentData.DataType logic_uScriptAct_GetPersistentDataString_Type_427 = PersistentData.DataType.Binary;
             string logic_uScriptAct_GetPersistentDataString_DefaultValue_427 = string.Empty;
             string logic_uScriptAct_GetPersistentDataString_ReturnVal_427 = string.Empty;
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_427.In(logic_uScriptAct_GetPersistentDataString_Key_427, logic_uScriptAct_GetPersistentDataString_Filename_427, logic_uScriptAct_GetPersistentDataString_Type_427, logic_uScriptAct_GetPersistentDataString_DefaultValue_427, ref logic_uScriptAct_GetPersistentDataString_ReturnVal_427);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_427.In(logic_uScriptAct_GetPersistentDataString_Key_427, logic_uScriptAct_GetPersistentDataString_Filename_427, logic_uScriptAct_GetPersistentDataString_Type_427, logic_uScriptAct_GetPersistentDataString_DefaultValue_427, out logic_uScriptAct_GetPersistentDataString_ReturnVal_427);
             // Same overwrite as in 425. Any step after this reads the fallback value from
             // SignalString.
             local_SignalString_System_String = logic_uScriptAct_GetPersistentDataString_ReturnVal_427;
@@ -600,7 +600,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         {
             bool logic_uScriptAct_SetBool_Target_440 = (bool) false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_440.True(ref logic_uScriptAct_SetBool_Target_440);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_440.True(out logic_uScriptAct_SetBool_Target_440);
             local_AppLovinError_System_Boolean = logic_uScriptAct_SetBool_Target_440;
             bool logic_uScriptAct_SetBool_SetFalse_440 = logic_uScriptAct_SetBool_uScriptAct_SetBool_440.SetFalse;
             if (logic_uScriptAct_SetBool_SetFalse_440 == true)
@@ -614,7 +614,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         {
             bool logic_uScriptAct_SetBool_Target_440 = (bool) false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_440.False(ref logic_uScriptAct_SetBool_Target_440);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_440.False(out logic_uScriptAct_SetBool_Target_440);
             local_AppLovinError_System_Boolean = logic_uScriptAct_SetBool_Target_440;
             bool logic_uScriptAct_SetBool_SetFalse_440 = logic_uScriptAct_SetBool_uScriptAct_SetBool_440.SetFalse;
             if (logic_uScriptAct_SetBool_SetFalse_440 == true)

@@ -496,7 +496,7 @@ public partial class AdsManagerStatic : uScriptLogic
       // passes an object name.
       local_478_System_String_AdUnitID = local_AdMobiOSSummary_System_String;
       
-      logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_478.In( local_478_System_String_AdUnitID, local_478_System_String_ObjectName, ref local_478_System_String_OutAdUnitID );
+      logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_478.In( local_478_System_String_AdUnitID, local_478_System_String_ObjectName, out local_478_System_String_OutAdUnitID );
       // StaticAdUnit is overwritten before Out is checked, so it takes the release's output even
       // when Out is false. Relay_In_481 writes the same field, so it holds the result of whichever
       // release ran last.
@@ -523,7 +523,7 @@ public partial class AdsManagerStatic : uScriptLogic
       local_481_System_String_AdUnitID = local_AdMobiOSMain_System_String;
       local_481_System_String_ObjectName = local_AdMobAndMain_System_String;
       
-      logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_481.In( local_481_System_String_AdUnitID, local_481_System_String_ObjectName, ref local_481_System_String_OutAdUnitID );
+      logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_481.In( local_481_System_String_AdUnitID, local_481_System_String_ObjectName, out local_481_System_String_OutAdUnitID );
       local_StaticAdUnit_System_String = local_481_System_String_OutAdUnitID;
       
       bool local_481_System_Boolean_Out = logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_481.Out;

@@ -157,7 +157,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Ad_Unit_Override_System_String_previous = string.Empty;
       string local_OUT_ScriptNone_System_String_previous = string.Empty;
       local_ID_ZoneIDPlacementID_System_String_previous = local_FBiOSSummary_System_String;
-      logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_512.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, ref local_OUT_ScriptNone_System_String_previous);
+      logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_512.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, out local_OUT_ScriptNone_System_String_previous);
       // This replaces the shared static ad unit with the value returned by the release.
       local_StaticAdUnit_System_String = local_OUT_ScriptNone_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_512.Out;
@@ -173,7 +173,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Ad_Unit_Override_System_String_previous = string.Empty;
       string local_OUT_ScriptNone_System_String_previous = string.Empty;
       local_ID_ZoneIDPlacementID_System_String_previous = local_FBiOSSummary_System_String;
-      logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_514.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, ref local_OUT_ScriptNone_System_String_previous);
+      logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_514.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, out local_OUT_ScriptNone_System_String_previous);
    }
    
    private void Relay_In_519()
@@ -214,7 +214,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_OUT_ScriptNone_System_String_previous = string.Empty;
       local_ID_ZoneIDPlacementID_System_String_previous = local_FBiOSMain_System_String;
       local_Ad_Unit_Override_System_String_previous = local_FBAndMain_System_String;
-      logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_521.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, ref local_OUT_ScriptNone_System_String_previous);
+      logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_521.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, out local_OUT_ScriptNone_System_String_previous);
       // This replaces the shared static ad unit with the value returned by the release.
       local_StaticAdUnit_System_String = local_OUT_ScriptNone_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_521.Out;
@@ -231,7 +231,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_OUT_ScriptNone_System_String_previous = string.Empty;
       local_ID_ZoneIDPlacementID_System_String_previous = local_FBiOSMain_System_String;
       local_Ad_Unit_Override_System_String_previous = local_FBAndMain_System_String;
-      logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_522.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, ref local_OUT_ScriptNone_System_String_previous);
+      logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_522.In(local_ID_ZoneIDPlacementID_System_String_previous, local_Ad_Unit_Override_System_String_previous, out local_OUT_ScriptNone_System_String_previous);
    }
    
    /// <summary>
@@ -351,7 +351,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_OUT_ScriptNone_System_String_previous = string.Empty;
       local_ZoneIDPlacementID_System_String_previous = local_FBiOSMain_System_String;
       local_EasyAccessName_System_String_previous = local_FBAndMain_System_String;
-      logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.In(local_ZoneIDPlacementID_System_String_previous, local_EasyAccessName_System_String_previous, ref local_OUT_ScriptNone_System_String_previous);
+      logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.In(local_ZoneIDPlacementID_System_String_previous, local_EasyAccessName_System_String_previous, out local_OUT_ScriptNone_System_String_previous);
       bool local_True_System_Boolean_previous = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.True;
       bool local_False_System_Boolean_previous = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.False;
       if ( local_True_System_Boolean_previous == true )
@@ -370,7 +370,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_EasyAccessName_System_String_previous = string.Empty;
       string local_OUT_ScriptNone_System_String_previous = string.Empty;
       local_ZoneIDPlacementID_System_String_previous = local_FBiOSSummary_System_String;
-      logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.In(local_ZoneIDPlacementID_System_String_previous, local_EasyAccessName_System_String_previous, ref local_OUT_ScriptNone_System_String_previous);
+      logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.In(local_ZoneIDPlacementID_System_String_previous, local_EasyAccessName_System_String_previous, out local_OUT_ScriptNone_System_String_previous);
       bool local_True_System_Boolean_previous = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.True;
       bool local_False_System_Boolean_previous = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.False;
       if ( local_True_System_Boolean_previous == true )
@@ -390,7 +390,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_OUT_Inter_Ad_ID_System_String_previous = string.Empty;
       local_Level_Play_IDAd_Unit_ID_System_String_previous = local_AdMobiOSMain_System_String;
       local_Easy_Access_Name_System_String_previous = local_AdMobAndMain_System_String;
-      logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.In(local_Level_Play_IDAd_Unit_ID_System_String_previous, local_Easy_Access_Name_System_String_previous, ref local_OUT_Inter_Ad_ID_System_String_previous);
+      logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.In(local_Level_Play_IDAd_Unit_ID_System_String_previous, local_Easy_Access_Name_System_String_previous, out local_OUT_Inter_Ad_ID_System_String_previous);
       bool local_True_System_Boolean_previous = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.True;
       bool local_False_System_Boolean_previous = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.False;
       if ( local_True_System_Boolean_previous == true )
@@ -409,7 +409,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Easy_Access_Name_System_String_previous = string.Empty;
       string local_OUT_Inter_Ad_ID_System_String_previous = string.Empty;
       local_Level_Play_IDAd_Unit_ID_System_String_previous = local_AdMobiOSSummary_System_String;
-      logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.In(local_Level_Play_IDAd_Unit_ID_System_String_previous, local_Easy_Access_Name_System_String_previous, ref local_OUT_Inter_Ad_ID_System_String_previous);
+      logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.In(local_Level_Play_IDAd_Unit_ID_System_String_previous, local_Easy_Access_Name_System_String_previous, out local_OUT_Inter_Ad_ID_System_String_previous);
       bool local_True_System_Boolean_previous = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.True;
       bool local_False_System_Boolean_previous = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.False;
       if ( local_True_System_Boolean_previous == true )
@@ -490,7 +490,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_SDKKey_System_String;
       local_gameObject_System_String_previous = local_Applovin_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_579.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_579.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_AppLovinSDKKey_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_579.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -508,7 +508,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_LoadCompiOS_System_String;
       local_gameObject_System_String_previous = local_Chartboost_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_583.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_583.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_CBLoad_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_583.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -528,7 +528,7 @@ public partial class AdsManagerStatic : uScriptLogic
       local_StorageKey_System_String_previous = local_MainMenuiOS_System_String;
       // A signal whose data names any other network stops here, so no summary load is requested.
       local_gameObject_System_String_previous = local_Chartboost_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_590.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_590.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_CBMain_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_590.Out;
       // In reduced-ads mode the summary load runs only for signals whose data equals the Facebook
@@ -556,7 +556,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_SummaryiOS_System_String;
       local_gameObject_System_String_previous = local_Chartboost_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_592.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_592.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_CBSummary_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_592.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -581,7 +581,7 @@ public partial class AdsManagerStatic : uScriptLogic
       local_StorageKey_System_String_previous = local_LoadCompiOS_System_String;
       // Any other network name stops the chain, so the key is not read and the SDK is not started.
       local_gameObject_System_String_previous = local_AdMob_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_595.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_595.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       // With reduced-ads mode on, the SDK key is read only when the signal data equals the
       // AppLovin name. With the mode off, every recognised signal goes on to read the key.
       local_AdMobiOSLoad_System_String = local_Data_System_String_previous;
@@ -613,7 +613,7 @@ public partial class AdsManagerStatic : uScriptLogic
       local_gameObject_System_String_previous = local_AdMob_System_String;
       // The signal goes out only when the Chartboost error flag is false. With the flag set, this
       // step sends nothing.
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_605.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_605.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_AdMobAndLoad_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_605.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -634,7 +634,7 @@ public partial class AdsManagerStatic : uScriptLogic
       // start call reads. This read has to finish first, and the SDK start runs only when the read
       // reports Out.
       local_gameObject_System_String_previous = local_AdMob_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_607.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_607.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_AdMobiOSMain_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_607.Out;
       // The Chartboost chain reads only the iOS keys, in the order load, main menu, summary. Each
@@ -658,7 +658,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_MainMenuGoogle_System_String;
       local_gameObject_System_String_previous = local_AdMob_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_610.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_610.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_AdMobAndMain_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_610.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -677,7 +677,7 @@ public partial class AdsManagerStatic : uScriptLogic
       local_StorageKey_System_String_previous = local_SummaryiOS_System_String;
       local_gameObject_System_String_previous = local_AdMob_System_String;
       // This is the last AdMob read. No Out check follows, so the chain ends here.
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_613.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_613.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_AdMobiOSSummary_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_613.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -699,7 +699,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_SummaryGoogle_System_String;
       local_gameObject_System_String_previous = local_AdMob_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_616.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_616.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_AdMobAndSummary_System_String = local_Data_System_String_previous;
    }
    
@@ -715,7 +715,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_LoadCompGoogle_System_String;
       local_gameObject_System_String_previous = local_Facebook_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_FBAndLoad_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.Out;
       // A stored value equal to the none name takes one branch. Any other value sends the signal
@@ -735,7 +735,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_MainMenuGoogle_System_String;
       local_gameObject_System_String_previous = local_Facebook_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_FBAndMain_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -753,7 +753,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_MainMenuiOS_System_String;
       local_gameObject_System_String_previous = local_Facebook_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_FBiOSMain_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -771,7 +771,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_SummaryiOS_System_String;
       local_gameObject_System_String_previous = local_Facebook_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_FBiOSSummary_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -789,7 +789,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_LoadCompiOS_System_String;
       local_gameObject_System_String_previous = local_Facebook_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_FBiOSLoad_System_String = local_Data_System_String_previous;
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.Out;
       if ( local_Out_System_Boolean_previous == true )
@@ -807,7 +807,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_SummaryGoogle_System_String;
       local_gameObject_System_String_previous = local_Facebook_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_630.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_630.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       local_FBAndSummary_System_String = local_Data_System_String_previous;
    }
    
@@ -820,7 +820,7 @@ public partial class AdsManagerStatic : uScriptLogic
       string local_Data_System_String_previous = string.Empty;
       local_StorageKey_System_String_previous = local_AdStaticFallback_System_String;
       local_gameObject_System_String_previous = local_AdActiveCollection_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, ref local_Data_System_String_previous);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.In(local_StorageKey_System_String_previous, local_gameObject_System_String_previous, local_SaveType_PersistentData_DataType_previous, local_Value_System_String_previous, out local_Data_System_String_previous);
       // This overwrites the same field that holds the data of the last received signal. Any
       // reduced-ads comparison that runs after this step tests the stored fallback network name,
       // not the signal's data.

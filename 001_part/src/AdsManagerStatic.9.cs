@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Ads Manager Static","")]
-[System.Serializable]
 public partial class AdsManagerStatic : uScriptLogic
 {
    private void Relay_In_203 ()

@@ -513,7 +513,7 @@ private void Relay_In_217()
     local_Compare_System_String = local_AdMobAndVid_System_String;
 
     // Call Action Node
-    logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.In(local_Source_System_String, local_Compare_System_String, ref local_SignalString_System_String_1);
+    logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.In(local_Source_System_String, local_Compare_System_String, out local_SignalString_System_String_1);
 
     // Check Comparison Status To Fire Proper Relay
     bool test = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.True;
@@ -545,7 +545,7 @@ private void Relay_In_218()
     local_Type_System_String = local_AdMobAndVid_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_218.In(local_Target_System_String, local_Type_System_String, ref local_SignalString_System_String_1);
+    logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_218.In(local_Target_System_String, local_Type_System_String, out local_SignalString_System_String_1);
 
     // Check Each Relay for Fire
     bool test = logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_218.Out;
@@ -604,7 +604,7 @@ private void Relay_In_240()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_240.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_240.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -635,7 +635,7 @@ private void Relay_In_248()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_248.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_248.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -661,7 +661,7 @@ private void Relay_In_257()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -692,7 +692,7 @@ private void Relay_In_258()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -723,7 +723,7 @@ private void Relay_In_259()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -754,7 +754,7 @@ private void Relay_In_260()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -785,7 +785,7 @@ private void Relay_In_263()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -816,7 +816,7 @@ private void Relay_In_265()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -847,7 +847,7 @@ private void Relay_In_282()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_282.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_282.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -872,7 +872,7 @@ private void Relay_In_284()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -905,7 +905,7 @@ private void Relay_In_293()
     local_Collection_System_String = local_Chartboost_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -936,7 +936,7 @@ private void Relay_In_295()
     local_Collection_System_String = local_Applovin_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -971,7 +971,7 @@ private void Relay_In_301()
     local_Collection_System_String = local_AdMob_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -1002,7 +1002,7 @@ private void Relay_In_302()
     local_Collection_System_String = local_AdMob_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_302.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_302.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -1137,7 +1137,7 @@ private void Relay_In_320()
     local_Collection_System_String = local_AdsCollection_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Boolean, ref local_Value_System_Boolean_1);
+    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Boolean, out local_Value_System_Boolean_1);
 
     // Set Local Variables
     {
@@ -1168,7 +1168,7 @@ private void Relay_In_339()
     local_Collection_System_String = local_Supersonic_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_339.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, ref local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_339.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -1383,7 +1383,7 @@ private void Relay_In_353()
     local_Key_System_String = local_VidTimerMins_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Int32, out local_Value_System_Int32);
 
     // Set Local Variables
     {
@@ -1410,7 +1410,7 @@ private void Relay_In_360()
     bool local_UseTimeScale_System_Boolean = (bool) true;
 
     // Call Action Node
-    logic_uScriptAct_Delay_uScriptAct_Delay_360.In(local_Duration_System_Single, ref local_Delay_System_Single, local_UseTimeScale_System_Boolean);
+    logic_uScriptAct_Delay_uScriptAct_Delay_360.In(local_Duration_System_Single, out local_Delay_System_Single, local_UseTimeScale_System_Boolean);
 
     // Set Local Variables
     {
@@ -1439,7 +1439,7 @@ private void Relay_Stop_360()
     bool local_UseTimeScale_System_Boolean = (bool) true;
 
     // Call Action Node
-    logic_uScriptAct_Delay_uScriptAct_Delay_360.Stop(local_Duration_System_Single, ref local_Delay_System_Single, local_UseTimeScale_System_Boolean);
+    logic_uScriptAct_Delay_uScriptAct_Delay_360.Stop(local_Duration_System_Single, out local_Delay_System_Single, local_UseTimeScale_System_Boolean);
 
     // Set Local Variables
     {
@@ -1466,7 +1466,7 @@ private void Relay_Remaining_360()
     bool local_UseTimeScale_System_Boolean = (bool) true;
 
     // Call Action Node
-    logic_uScriptAct_Delay_uScriptAct_Delay_360.Remaining(local_Duration_System_Single, ref local_Delay_System_Single, local_UseTimeScale_System_Boolean);
+    logic_uScriptAct_Delay_uScriptAct_Delay_360.Remaining(local_Duration_System_Single, out local_Delay_System_Single, local_UseTimeScale_System_Boolean);
 
     // Set Local Variables
     {
@@ -1492,7 +1492,7 @@ private void Relay_DrivenDelay_360()
     float local_Duration_System_Single = (float) 0f;
 
     // Get Parameter Values
-    logic_uScriptAct_Delay_DrivenDelay_360 = logic_uScriptAct_Delay_uScriptAct_Delay_360.DrivenDelay(ref local_Duration_System_Single);
+    logic_uScriptAct_Delay_DrivenDelay_360 = logic_uScriptAct_Delay_uScriptAct_Delay_360.DrivenDelay(out local_Duration_System_Single);
 
     // Check Each Relay for Fire
     if ( logic_uScriptAct_Delay_DrivenDelay_360 == true )
@@ -1617,7 +1617,7 @@ private void Relay_In_366()
     local_Key_System_String = local_VidTimerSecs_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Int32, out local_Value_System_Int32);
 
     // Set Local Variables
     {

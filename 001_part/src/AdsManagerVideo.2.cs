@@ -1,9 +1,6 @@
 using UnityEngine;
 
 
-[FriendlyName("Ad Manager Video","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class AdsManagerVideo : uScriptLogic
 {
 

@@ -1,6 +1,3 @@
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Ad Manager Video", "")]
 public partial class AdsManagerVideo : uScriptLogic
 {
     public override void SetParent(UnityEngine.GameObject g)
@@ -387,7 +384,7 @@ public partial class AdsManagerVideo : uScriptLogic
 	{
 		event_UnityEngine_GameObject_Location_11 = (System.String)e.Location;
 		event_UnityEngine_GameObject_Reward_11 = (System.Int32)e.Reward;
-		event_UnityEngine_GameObject_Error_11 = (System.String)e.Error;
+		event_UnityEngine_GameObject_Error_11 = (System.Int32)e.Error;
 		
 		Relay_DidFailToLoadRewardedVideoEvent_11();
 	}
@@ -400,7 +397,7 @@ public partial class AdsManagerVideo : uScriptLogic
 	{
 		event_UnityEngine_GameObject_Location_11 = (System.String)e.Location;
 		event_UnityEngine_GameObject_Reward_11 = (System.Int32)e.Reward;
-		event_UnityEngine_GameObject_Error_11 = (System.String)e.Error;
+		event_UnityEngine_GameObject_Error_11 = (System.Int32)e.Error;
 		
 		Relay_DidDismissRewardedVideoEvent_11();
 	}
@@ -413,7 +410,7 @@ public partial class AdsManagerVideo : uScriptLogic
 	{
 		event_UnityEngine_GameObject_Location_11 = (System.String)e.Location;
 		event_UnityEngine_GameObject_Reward_11 = (System.Int32)e.Reward;
-		event_UnityEngine_GameObject_Error_11 = (System.String)e.Error;
+		event_UnityEngine_GameObject_Error_11 = (System.Int32)e.Error;
 		
 		Relay_DidCloseRewardedVideoEvent_11();
 	}
@@ -426,7 +423,7 @@ public partial class AdsManagerVideo : uScriptLogic
 	{
 		event_UnityEngine_GameObject_Location_11 = (System.String)e.Location;
 		event_UnityEngine_GameObject_Reward_11 = (System.Int32)e.Reward;
-		event_UnityEngine_GameObject_Error_11 = (System.String)e.Error;
+		event_UnityEngine_GameObject_Error_11 = (System.Int32)e.Error;
 		
 		Relay_DidClickRewardedVideoEvent_11();
 	}
@@ -439,7 +436,7 @@ public partial class AdsManagerVideo : uScriptLogic
 	{
 		event_UnityEngine_GameObject_Location_11 = (System.String)e.Location;
 		event_UnityEngine_GameObject_Reward_11 = (System.Int32)e.Reward;
-		event_UnityEngine_GameObject_Error_11 = (System.String)e.Error;
+		event_UnityEngine_GameObject_Error_11 = (System.Int32)e.Error;
 		
 		Relay_DidCacheRewardedVideoEvent_11();
 	}

@@ -183,7 +183,7 @@ public partial class AdsManagerVideo : uScriptLogic
         // The delay is zero seconds. Setting the driven flag to true lets the per-update driven
         // call keep polling until AfterDelay holds. The next step runs only once AfterDelay is
         // true, from here or from the driven call.
-        logic_uScriptAct_Delay_uScriptAct_Delay_41.In(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_41.In(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_41 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
         {
@@ -196,7 +196,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float timeLeft = 0f;
         // Stop and Remaining also re-arm the driven flag and can fire the next step if the delay
         // has already elapsed.
-        logic_uScriptAct_Delay_uScriptAct_Delay_41.Stop(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_41.Stop(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_41 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
         {
@@ -207,7 +207,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Remaining_41()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_41.Remaining(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_41.Remaining(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_41 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
         {
@@ -220,7 +220,7 @@ public partial class AdsManagerVideo : uScriptLogic
         float timeLeft = 0f;
         // The driven flag is reassigned from the delay's own result. The chain continues only
         // while the delay is still being driven and has finished.
-        logic_uScriptAct_Delay_DrivenDelay_41 = logic_uScriptAct_Delay_uScriptAct_Delay_41.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_41 = logic_uScriptAct_Delay_uScriptAct_Delay_41.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_41 && logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
         {
             Relay_In_1();
@@ -230,7 +230,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_In_42()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_42.In(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_42.In(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_42 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay)
         {
@@ -241,7 +241,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Stop_42()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_42.Stop(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_42.Stop(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_42 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay)
         {
@@ -252,7 +252,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Remaining_42()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_42.Remaining(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_42.Remaining(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_42 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay)
         {
@@ -263,7 +263,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_42()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_42 = logic_uScriptAct_Delay_uScriptAct_Delay_42.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_42 = logic_uScriptAct_Delay_uScriptAct_Delay_42.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_42 && logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay)
         {
             Relay_In_18();
@@ -273,7 +273,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_In_43()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_43.In(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.In(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_43 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay)
         {
@@ -284,7 +284,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Stop_43()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_43 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay)
         {
@@ -295,7 +295,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Remaining_43()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_43.Remaining(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.Remaining(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_43 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay)
         {
@@ -306,7 +306,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_43()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_43 && logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay)
         {
             Relay_In_19();
@@ -516,7 +516,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_In_64()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_64.In(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_64.In(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_64 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay)
         {
@@ -527,7 +527,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Stop_64()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_64.Stop(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_64.Stop(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_64 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay)
         {
@@ -538,7 +538,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Remaining_64()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_64.Remaining(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_64.Remaining(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_64 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay)
         {
@@ -549,7 +549,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_64()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_64 = logic_uScriptAct_Delay_uScriptAct_Delay_64.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_64 = logic_uScriptAct_Delay_uScriptAct_Delay_64.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_64 && logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay)
         {
             Relay_In_68();
@@ -561,7 +561,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string adUnitId = string.Empty;
         // Both platform ids are passed to the show call. The ad unit it returns through the ref
         // argument is held in a local and dropped.
-        logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_68.In(local_AdMobiOSVid_System_String, local_AdMobAndVid_System_String, ref adUnitId);
+        logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_68.In(local_AdMobiOSVid_System_String, local_AdMobAndVid_System_String, out adUnitId);
         if (logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_68.Out)
         {
             Relay_In_120();
@@ -638,7 +638,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string adUnitId = string.Empty;
         // The ad unit returned by the load call is likewise discarded, and nothing follows the
         // load here.
-        logic_uScriptAct_GMA_LoadInterstitial_uScriptAct_GMA_LoadInterstitial_78.In(local_AdMobiOSVid_System_String, local_AdMobAndVid_System_String, ref adUnitId);
+        logic_uScriptAct_GMA_LoadInterstitial_uScriptAct_GMA_LoadInterstitial_78.In(local_AdMobiOSVid_System_String, local_AdMobAndVid_System_String, out adUnitId);
     }
 
     private void Relay_OnAdInterstitialLoaded_85()
@@ -751,7 +751,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_In_94()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_94.In(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_94.In(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_94 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay)
         {
@@ -762,7 +762,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Stop_94()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_94.Stop(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_94.Stop(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_94 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay)
         {
@@ -773,7 +773,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_Remaining_94()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_94.Remaining(0f, ref timeLeft, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_94.Remaining(0f, out timeLeft, true);
         logic_uScriptAct_Delay_DrivenDelay_94 = true;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay)
         {
@@ -784,7 +784,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_94()
     {
         float timeLeft = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_94 = logic_uScriptAct_Delay_uScriptAct_Delay_94.DrivenDelay(ref timeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_94 = logic_uScriptAct_Delay_uScriptAct_Delay_94.DrivenDelay(out timeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_94 && logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay)
         {
             Relay_In_96();

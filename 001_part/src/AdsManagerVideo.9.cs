@@ -53,7 +53,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // Starts at the enum default and holds the real platform only after the action has filled it
       // through the ref argument.
       UnityEngine.RuntimePlatform logic_uScriptAct_GetRuntimePlatform_Platform_105 = default(UnityEngine.RuntimePlatform);
-      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_105.In(ref logic_uScriptAct_GetRuntimePlatform_Platform_105);
+      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_105.In(out logic_uScriptAct_GetRuntimePlatform_Platform_105);
       this.local_Platform_UnityEngine_RuntimePlatform = logic_uScriptAct_GetRuntimePlatform_Platform_105;
       
       // The stored-preference chain (107, then 111, then 123, then 320) starts only after the
@@ -98,7 +98,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Boolean logic_uScriptAct_GetPersistentDataBool_DefaultValue_107 = false;
       System.Boolean logic_uScriptAct_GetPersistentDataBool_Value_107 = false;
       logic_uScriptAct_GetPersistentDataBool_Key_107 = this.local_104_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107.In(logic_uScriptAct_GetPersistentDataBool_Key_107, logic_uScriptAct_GetPersistentDataBool_SubCategory_107, logic_uScriptAct_GetPersistentDataBool_Start_107, logic_uScriptAct_GetPersistentDataBool_DefaultValue_107, ref logic_uScriptAct_GetPersistentDataBool_Value_107);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107.In(logic_uScriptAct_GetPersistentDataBool_Key_107, logic_uScriptAct_GetPersistentDataBool_SubCategory_107, logic_uScriptAct_GetPersistentDataBool_Start_107, logic_uScriptAct_GetPersistentDataBool_DefaultValue_107, out logic_uScriptAct_GetPersistentDataBool_Value_107);
       // Copied into the field before the Out check, so the value is kept even when the chain stops
       // here.
       this.local_iOSShowMain_System_Boolean = logic_uScriptAct_GetPersistentDataBool_Value_107;
@@ -120,7 +120,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Boolean logic_uScriptAct_GetPersistentDataBool_DefaultValue_111 = false;
       System.Boolean logic_uScriptAct_GetPersistentDataBool_Value_111 = false;
       logic_uScriptAct_GetPersistentDataBool_Key_111 = this.local_109_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.In(logic_uScriptAct_GetPersistentDataBool_Key_111, logic_uScriptAct_GetPersistentDataBool_SubCategory_111, logic_uScriptAct_GetPersistentDataBool_Start_111, logic_uScriptAct_GetPersistentDataBool_DefaultValue_111, ref logic_uScriptAct_GetPersistentDataBool_Value_111);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.In(logic_uScriptAct_GetPersistentDataBool_Key_111, logic_uScriptAct_GetPersistentDataBool_SubCategory_111, logic_uScriptAct_GetPersistentDataBool_Start_111, logic_uScriptAct_GetPersistentDataBool_DefaultValue_111, out logic_uScriptAct_GetPersistentDataBool_Value_111);
       // Stored before the Out check, as in Relay_In_107.
       this.local_iOSShowSummary_System_Boolean = logic_uScriptAct_GetPersistentDataBool_Value_111;
       
@@ -241,7 +241,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Boolean logic_uScriptAct_GetPersistentDataBool_DefaultValue_123 = false;
       System.Boolean logic_uScriptAct_GetPersistentDataBool_Value_123 = false;
       logic_uScriptAct_GetPersistentDataBool_Key_123 = this.local_ReducedAdsDevice_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123.In(logic_uScriptAct_GetPersistentDataBool_Key_123, logic_uScriptAct_GetPersistentDataBool_SubCategory_123, logic_uScriptAct_GetPersistentDataBool_Start_123, logic_uScriptAct_GetPersistentDataBool_DefaultValue_123, ref logic_uScriptAct_GetPersistentDataBool_Value_123);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123.In(logic_uScriptAct_GetPersistentDataBool_Key_123, logic_uScriptAct_GetPersistentDataBool_SubCategory_123, logic_uScriptAct_GetPersistentDataBool_Start_123, logic_uScriptAct_GetPersistentDataBool_DefaultValue_123, out logic_uScriptAct_GetPersistentDataBool_Value_123);
       // The reduced-ads flag for the device comes from the key held in the ReducedAdsDevice local.
       // Only a successful read continues to 320.
       this.local_ReducedAdsSupport_System_Boolean = logic_uScriptAct_GetPersistentDataBool_Value_123;
