@@ -828,7 +828,7 @@ public partial class AdsManagerStatic : uScriptLogic
       bool local_Out_System_Boolean_previous = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.Out;
       if ( local_Out_System_Boolean_previous == true )
       {
-         Relay_In_650();
+         Relay_In_652();
       }
    }
    

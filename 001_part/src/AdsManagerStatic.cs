@@ -9,7 +9,7 @@ using UnityEngine.Networking;
 public partial class AdsManagerStatic : uScriptLogic
 {
    /// <summary>
-   /// Starts null and is not assigned anywhere in this class.
+   /// Starts null; SetParent sets it to the owner.
    /// </summary>
    private UnityEngine.GameObject parentGameObject;
    private uScript_GUI thisScriptsOnGuiListener;
