@@ -278,7 +278,8 @@ public partial class AdsManagerVideo : uScriptLogic
         local_2_System_String = local_425_System_String;
         
         
-        // A match against local_425_System_String leads to Relay_In_353.
+        // A match against local_425_System_String grants the coin reward (Relay_In_398, which
+        // sets the reward that Relay_SendSignal_497 sends), then leads to Relay_In_353.
         logic_uScriptCon_CompareString_uScriptCon_CompareString_424.In(local_1_System_String, local_2_System_String);
         
         bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_424.Same;
@@ -286,6 +287,7 @@ public partial class AdsManagerVideo : uScriptLogic
         
         if (test)
         {
+            Relay_In_398();
             Relay_In_353();
         }
     }
