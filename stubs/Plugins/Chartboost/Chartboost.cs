@@ -18,7 +18,17 @@ namespace ChartboostSDK
         public override string ToString() { return m_Name; }
     }
 
-    /// <summary>The SDK's one object; Create without an id stands for the project's Chartboost settings, which hold none here.</summary>
+    /// <summary>The project's Chartboost settings, which Create uses (a host setting; they hold no id unless the host sets one).</summary>
+    public static class CBSettings
+    {
+        internal static string AppId, AppSignature;
+
+        static CBSettings() { Engine.Resetting += () => AppId = AppSignature = null; }
+
+        public static void setAppId(string appId, string appSignature) { AppId = appId; AppSignature = appSignature; }
+    }
+
+    /// <summary>The SDK's one object; Create without an id takes the project's Chartboost settings (CBSettings).</summary>
     public class Chartboost : MonoBehaviour
     {
         static Chartboost s_Instance;
@@ -55,7 +65,7 @@ namespace ChartboostSDK
 
         public string CancelInputAxisName { get; set; }
 
-        public static Chartboost Create() { return CreateWithAppId(string.Empty, string.Empty); }
+        public static Chartboost Create() { return CreateWithAppId(CBSettings.AppId ?? string.Empty, CBSettings.AppSignature ?? string.Empty); }
 
         public static Chartboost CreateWithAppId(string appId, string appSignature)
         {
