@@ -31,25 +31,18 @@ public static class LoadScene
         GameObject owner = new GameObject("Load");
         owner.SetActive(false);
         Load_Component graph = owner.AddComponent<Load_Component>();
-        graph.Camera = Child(owner, "Camera");
+        graph.Camera = SceneObjects.Child(owner, "Camera");
         graph.Camera.AddComponent<Camera>();
-        graph.ScreenWidget = Child(owner, "Splash");
+        graph.ScreenWidget = SceneObjects.Child(owner, "Splash");
         graph.ScreenWidget.AddComponent<UITexture>();
-        graph.ScreenProgressBar = Child(owner, "Progress Bar");
+        graph.ScreenProgressBar = SceneObjects.Child(owner, "Progress Bar");
         graph.ScreenProgressBar.AddComponent<UISlider>();
-        graph.GameplayVoxels = Child(owner, "Gameplay Voxels");
-        graph.ModelingVoxels = Child(owner, "Modeling Voxels");
+        graph.GameplayVoxels = SceneObjects.Child(owner, "Gameplay Voxels");
+        graph.ModelingVoxels = SceneObjects.Child(owner, "Modeling Voxels");
         graph.Screen0480 = "Splash/Screen0480";
         graph.Screen1280 = "Splash/Screen1280";
         graph.ScreenMax = "Splash/ScreenMax";
         owner.SetActive(true);
         return owner;
-    }
-
-    static GameObject Child(GameObject parent, string name)
-    {
-        GameObject child = new GameObject(name);
-        child.transform.SetParent(parent.transform);
-        return child;
     }
 }

@@ -22,37 +22,30 @@ public static class SettingsScene
         owner.SetActive(false);
         Settings_Component graph = owner.AddComponent<Settings_Component>();
         graph.SettingsMenu = menu;
-        graph.CheckboxMusic = Child(menu, "CheckboxMusic");
-        graph.MusicCheck = Child(graph.CheckboxMusic, "MusicCheck");
-        graph.CheckboxSFX = Child(menu, "CheckboxSFX");
-        graph.SFXCheck = Child(graph.CheckboxSFX, "SFXCheck");
-        graph.CheckboxTutorial = Child(menu, "CheckboxTutorial");
-        graph.TutorialCheck = Child(graph.CheckboxTutorial, "TutorialCheck");
-        graph.CheckboxReminders = Child(menu, "CheckboxReminders");
-        graph.RemindersCheck = Child(graph.CheckboxReminders, "RemindersCheck");
-        graph.RemindersButton = Child(menu, "RemindersButton");
-        graph.CheckboxReplay = Child(menu, "CheckboxReplay");
-        graph.ReplayCheck = Child(graph.CheckboxReplay, "ReplayCheck");
-        graph.VersionLabel = Child(menu, "VersionLabel");
+        graph.CheckboxMusic = SceneObjects.Child(menu, "CheckboxMusic");
+        graph.MusicCheck = SceneObjects.Child(graph.CheckboxMusic, "MusicCheck");
+        graph.CheckboxSFX = SceneObjects.Child(menu, "CheckboxSFX");
+        graph.SFXCheck = SceneObjects.Child(graph.CheckboxSFX, "SFXCheck");
+        graph.CheckboxTutorial = SceneObjects.Child(menu, "CheckboxTutorial");
+        graph.TutorialCheck = SceneObjects.Child(graph.CheckboxTutorial, "TutorialCheck");
+        graph.CheckboxReminders = SceneObjects.Child(menu, "CheckboxReminders");
+        graph.RemindersCheck = SceneObjects.Child(graph.CheckboxReminders, "RemindersCheck");
+        graph.RemindersButton = SceneObjects.Child(menu, "RemindersButton");
+        graph.CheckboxReplay = SceneObjects.Child(menu, "CheckboxReplay");
+        graph.ReplayCheck = SceneObjects.Child(graph.CheckboxReplay, "ReplayCheck");
+        graph.VersionLabel = SceneObjects.Child(menu, "VersionLabel");
         graph.VersionLabel.AddComponent<UILabel>();
-        graph.BuildInfoLabel = Child(menu, "BuildInfoLabel");
+        graph.BuildInfoLabel = SceneObjects.Child(menu, "BuildInfoLabel");
         graph.BuildInfoLabel.AddComponent<UILabel>();
-        graph.AboutButton = Child(menu, "AboutButton");
-        graph.PrivacyButton = Child(menu, "PrivacyButton");
-        graph.FaceBookButton = Child(menu, "FaceBookButton");
-        graph.PurchasesButton = Child(menu, "PurchasesButton");
-        graph.GooglePlayLoginButton = Child(menu, "GooglePlayLoginButton");
-        graph.GooglePlayLogoutButton = Child(menu, "GooglePlayLogoutButton");
+        graph.AboutButton = SceneObjects.Child(menu, "AboutButton");
+        graph.PrivacyButton = SceneObjects.Child(menu, "PrivacyButton");
+        graph.FaceBookButton = SceneObjects.Child(menu, "FaceBookButton");
+        graph.PurchasesButton = SceneObjects.Child(menu, "PurchasesButton");
+        graph.GooglePlayLoginButton = SceneObjects.Child(menu, "GooglePlayLoginButton");
+        graph.GooglePlayLogoutButton = SceneObjects.Child(menu, "GooglePlayLogoutButton");
         owner.SetActive(true);
 
         menu.SetActive(true);
         return owner;
-    }
-
-    static GameObject Child(GameObject parent, string name)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.SetParent(parent.transform);
-        return go;
     }
 }

@@ -19,30 +19,23 @@ public static class UpgradePurchaseScene
         graph.UpgradeMenu = menu;
         graph.UpgradeGroup = group;
         graph.CurrencyHUD = hud;
-        graph.DamageButton = Child(group, "DamageButton");
-        graph.DamageButtonMax = Child(group, "DamageButtonMax");
-        graph.DamageLabel = Child(group, "DamageLabel");
-        graph.DamageNotif = Child(group, "DamageNotif");
-        graph.DurabilityButton = Child(group, "DurabilityButton");
-        graph.DurabilityButtonMax = Child(group, "DurabilityButtonMax");
-        graph.DurabilityLabel = Child(group, "DurabilityLabel");
-        graph.DurabilityNotif = Child(group, "DurabilityNotif");
-        graph.HandlingButton = Child(group, "HandlingButton");
-        graph.HandlingButtonMax = Child(group, "HandlingButtonMax");
-        graph.HandlingLabel = Child(group, "HandlingLabel");
-        graph.HandlingNotif = Child(group, "HandlingNotif");
-        graph.RangeButton = Child(group, "RangeButton");
-        graph.RangeButtonMax = Child(group, "RangeButtonMax");
-        graph.RangeLabel = Child(group, "RangeLabel");
-        graph.RangeNotif = Child(group, "RangeNotif");
+        graph.DamageButton = SceneObjects.Child(group, "DamageButton");
+        graph.DamageButtonMax = SceneObjects.Child(group, "DamageButtonMax");
+        graph.DamageLabel = SceneObjects.Child(group, "DamageLabel");
+        graph.DamageNotif = SceneObjects.Child(group, "DamageNotif");
+        graph.DurabilityButton = SceneObjects.Child(group, "DurabilityButton");
+        graph.DurabilityButtonMax = SceneObjects.Child(group, "DurabilityButtonMax");
+        graph.DurabilityLabel = SceneObjects.Child(group, "DurabilityLabel");
+        graph.DurabilityNotif = SceneObjects.Child(group, "DurabilityNotif");
+        graph.HandlingButton = SceneObjects.Child(group, "HandlingButton");
+        graph.HandlingButtonMax = SceneObjects.Child(group, "HandlingButtonMax");
+        graph.HandlingLabel = SceneObjects.Child(group, "HandlingLabel");
+        graph.HandlingNotif = SceneObjects.Child(group, "HandlingNotif");
+        graph.RangeButton = SceneObjects.Child(group, "RangeButton");
+        graph.RangeButtonMax = SceneObjects.Child(group, "RangeButtonMax");
+        graph.RangeLabel = SceneObjects.Child(group, "RangeLabel");
+        graph.RangeNotif = SceneObjects.Child(group, "RangeNotif");
         owner.SetActive(true);
         return owner;
-    }
-
-    static GameObject Child(GameObject parent, string name)
-    {
-        GameObject child = new GameObject(name);
-        child.transform.SetParent(parent.transform);
-        return child;
     }
 }
