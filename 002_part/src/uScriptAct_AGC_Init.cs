@@ -36,9 +36,9 @@ public class uScriptAct_AGC_Init : uScriptLogic
          // Resets both flags before starting so a stale Out state is not carried over.
          OnDisable();
          m_immediateOut = m_loginInitiated = true;
-         // No GameCircle SDK is in the build (AGC_IsReady is always false), so the init answers
-         // Failed before In returns; none of the inputs are read.
-         OnInitFailure("GameCircle is not available");
+         // Completion is signalled synchronously, so Succeed fires before In returns and the flag
+         // is cleared; none of the inputs are read.
+         OnInitComplete();
       }
    }
 

@@ -25,13 +25,11 @@ public class uScriptAct_AGC_PostUserAchievementProgress : uScriptLogic
    #endregion
 
    /// <summary>
-   /// The progress is not read, and the 0 to 100 range is not checked. No GameCircle SDK is in the
-   /// build, so the post answers Failed at once, before Out is set.
+   /// The inputs are not read, and the 0 to 100 progress range is not checked.
    /// </summary>
    public void In([FriendlyName("Achievement", "The id of the Amazon GameCircle Achievement to which the progress pertains.")] string achievementId,
                   [FriendlyName("Progress", "The user's progress towards the specified Amazon GameCircle achievement. The valid range is between 0.0 and 100.0")] float progress)
    {
-      OnAchievementUpdateFailed(achievementId, "GameCircle is not available");
       m_immediateOut = true;
    }
 

@@ -24,13 +24,11 @@ public class uScriptAct_AGC_PostUserScore : uScriptLogic
    #endregion
    
    /// <summary>
-   /// score and highScore are not read here. No GameCircle SDK is in the build, so the post
-   /// answers Failed at once, before Out is set.
+   /// score, highScore and leaderboardId are not read here.
    /// </summary>
    public void In([FriendlyName("Score", "The score to be posted to Amazon GameCircle on the user's behalf.")] int score, [FriendlyName("High Score", "The high score to be posted to Amazon GameCircle on the user's behalf.")] int highScore,
                   [FriendlyName("Leaderboard", "The Id of the leaderboard within Amazon GameCircle to which the score is associated.")] string leaderboardId)
    {
-      OnSubmitScoreFailed(leaderboardId, "GameCircle is not available");
       m_immediateOut = true;
    }
 

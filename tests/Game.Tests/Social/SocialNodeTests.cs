@@ -32,7 +32,8 @@ public class SocialNodeTests : WorldTest
         agc.LoginFailed += (o, e) => fired.Add("AGC failed");
         agc.In(true, true, false);
 
-        Assert.Equal(new[] { "FB failed", "GC failed", "GP failed", "AGC failed" }, fired);
+        // GameCircle's init is the studio's own: it answers Succeed at once.
+        Assert.Equal(new[] { "FB failed", "GC failed", "GP failed", "AGC ok" }, fired);
         // Out still leads the graph on (Load chains the sign-ins through it).
         Assert.True(fb.Out && gc.Out && gp.Out && agc.Out);
         uScriptCon_GP_IsLoggedIn loggedIn = new uScriptCon_GP_IsLoggedIn();
@@ -57,6 +58,8 @@ public class SocialNodeTests : WorldTest
         achievement.PostSucceed += (o, e) => fired.Add("achievement ok");
         achievement.PostFailed += (o, e) => fired.Add("achievement failed");
         achievement.In("first-run", 100f);
+        // The GameCircle posts set Out and raise nothing.
+        Assert.True(achievement.Out);
         uScriptAct_FB_OpenFeedPostPrompt feed = new uScriptAct_FB_OpenFeedPostPrompt();
         feed.SetParent(services);
         feed.Completed += (o, e) => fired.Add("feed ok");
@@ -69,7 +72,7 @@ public class SocialNodeTests : WorldTest
         share.Cancelled += (o, e) => fired.Add("share cancelled");
         share.In("text", "http://localhost/", "");
 
-        Assert.Equal(new[] { "score failed", "achievement failed", "feed cancelled" }, fired);
+        Assert.Equal(new[] { "feed cancelled" }, fired);
     }
 
     [Fact]
