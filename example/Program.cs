@@ -95,7 +95,9 @@ public static class Program
         return words.ToArray();
     }
 
-    /// <summary>Runs frames and prints the objects that appeared, went or changed their active state.</summary>
+    static readonly Dictionary<GameObject, string> texts = new Dictionary<GameObject, string>();
+
+    /// <summary>Runs frames and prints the objects that appeared, went or changed their active state, and label texts that changed.</summary>
     static void Step(int frames, Dictionary<GameObject, bool> seen)
     {
         Engine.Step(frames);
@@ -105,6 +107,10 @@ public static class Program
             bool was;
             if (!seen.TryGetValue(o.Key, out was)) Console.WriteLine("+ " + o.Key.name + (o.Value ? "" : " (inactive)"));
             else if (was != o.Value) Console.WriteLine("* " + o.Key.name + (o.Value ? " shown" : " hidden"));
+            UILabel label = o.Key.GetComponent<UILabel>();
+            string text;
+            if (label != null && label.text != "" && (!texts.TryGetValue(o.Key, out text) || text != label.text))
+                Console.WriteLine("= " + o.Key.name + " \"" + (texts[o.Key] = label.text) + "\"");
         }
         foreach (GameObject go in seen.Keys)
             if (!now.ContainsKey(go)) Console.WriteLine("- " + go.name);

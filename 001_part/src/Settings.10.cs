@@ -5,6 +5,61 @@ public partial class Settings : uScriptLogic {
     // The relays of nodes 21 to 156 and 181 on, which the first commit lacks. A relay whose node's
     // inputs or outputs no surviving line shows is written as an unconnected socket: an empty body.
     // Of the NGUI events only clicks lead anywhere, as on nodes 13 and 170.
+    /// <summary>
+    /// Stores the music as off (MusicOff true), then hides the music check mark.
+    /// </summary>
+    void Relay_In_21() {
+        string local_22_System_String = (string)(local_117_System_String);
+        string local_23_System_String = (string)("Default");
+        PersistentData.DataType local_23_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_24_System_Boolean = true;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_21.In(local_22_System_String, local_23_System_String, local_23_SetPersistentData, local_24_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_21.Out;
+        if (test_5 == true) {
+            Relay_TurnOff_115();
+        }
+    }
+    /// <summary>
+    /// Shows the bundle version Relay_In_118 read on the VersionLabel, then reads the build
+    /// date and time.
+    /// </summary>
+    void Relay_In_22() {
+        if ((VersionLabel != VersionLabel_previous) || (m_RegisteredForEvents == false)) {
+            VersionLabel_previous = VersionLabel;
+        }
+        UnityEngine.GameObject local_23_UnityEngine_GameObject = (UnityEngine.GameObject)VersionLabel;
+        string local_24_System_String = (string)(local_BundleVersion_System_String);
+        object[] local_25_SystemObjectArray = new object[] {};
+        UnityEngine.Object[] local_26_UnityEngineObjectArray = new UnityEngine.Object[] {};
+        {
+            logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_22.In(local_23_UnityEngine_GameObject, local_24_System_String, local_25_SystemObjectArray, local_26_UnityEngineObjectArray);
+        }
+        bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_22.Out;
+        if (test_0 == true) {
+            Relay_In_65();
+        }
+    }
+    /// <summary>
+    /// Applies the sound-effects flag Relay_In_96 read to its check mark: hidden when the
+    /// effects are off, shown when on.
+    /// </summary>
+    void Relay_In_23() {
+        bool local_24_System_Boolean = false;
+        local_24_System_Boolean = (bool)(local_SFXOff__System_Boolean);
+        {
+            logic_uScriptCon_CompareBool_uScriptCon_CompareBool_23.In(local_24_System_Boolean);
+        }
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_23.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_23.False;
+        if (test_0 == true) {
+            Relay_TurnOff_92();
+        }
+        if (test_1 == true) {
+            Relay_TurnOn_92();
+        }
+    }
     void Relay_SelectEvent_32() {
     }
     void Relay_HoverEvent_32() {
@@ -29,7 +84,11 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_DropEvent_32() {
     }
+    /// <summary>
+    /// A click on the reminders checkbox reads the stored choice (111), which Relay_In_9 flips.
+    /// </summary>
     void Relay_ClickEvent_32() {
+        Relay_In_111();
     }
     void Relay_DoubleClickEvent_32() {
     }
@@ -78,11 +137,82 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_DropEvent_39() {
     }
+    /// <summary>
+    /// A click on the sound-effects checkbox reads the stored choice (90), which Relay_In_8 flips.
+    /// </summary>
     void Relay_ClickEvent_39() {
+        Relay_In_90();
     }
     void Relay_DoubleClickEvent_39() {
     }
     void Relay_TooltipEvent_39() {
+    }
+    /// <summary>
+    /// Shows the build date and time that Relay_In_48 joined on the BuildInfoLabel.
+    /// </summary>
+    void Relay_In_43() {
+        if ((BuildInfoLabel != BuildInfoLabel_previous) || (m_RegisteredForEvents == false)) {
+            BuildInfoLabel_previous = BuildInfoLabel;
+        }
+        UnityEngine.GameObject local_44_UnityEngine_GameObject = (UnityEngine.GameObject)BuildInfoLabel;
+        string local_45_System_String = (string)(local_BuildInfo_System_String);
+        object[] local_46_SystemObjectArray = new object[] {};
+        UnityEngine.Object[] local_47_UnityEngineObjectArray = new UnityEngine.Object[] {};
+        {
+            logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_43.In(local_44_UnityEngine_GameObject, local_45_System_String, local_46_SystemObjectArray, local_47_UnityEngineObjectArray);
+        }
+    }
+    /// <summary>
+    /// Joins the build date and time of Relay_In_65 with a space, then shows them.
+    /// </summary>
+    void Relay_In_48() {
+        string local_49_System_String = "";
+        {
+            logic_uScriptAct_Concatenate_uScriptAct_Concatenate_48.In(new object[] {local_BuildDate_System_String}, new object[] {local_BuildTime_System_String}, " ", out local_49_System_String);
+        }
+        local_BuildInfo_System_String = local_49_System_String;
+        bool test_1 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_48.Out;
+        if (test_1 == true) {
+            Relay_In_43();
+        }
+    }
+    /// <summary>
+    /// Flips the tutorial flag Relay_In_103 just read: when it is on, Relay_In_75 stores false;
+    /// when off, Relay_In_121 stores true.
+    /// </summary>
+    void Relay_In_50() {
+        bool local_51_System_Boolean = false;
+        local_51_System_Boolean = (bool)(local_TutorialOn__System_Boolean);
+        {
+            logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.In(local_51_System_Boolean);
+        }
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.False;
+        if (test_0 == true) {
+            Relay_In_75();
+        }
+        if (test_1 == true) {
+            Relay_In_121();
+        }
+    }
+    /// <summary>
+    /// Applies the reminders flag Relay_In_135 read to its check mark: hidden when the
+    /// reminders are off, shown when on.
+    /// </summary>
+    void Relay_In_57() {
+        bool local_58_System_Boolean = false;
+        local_58_System_Boolean = (bool)(local_RemindersOff__System_Boolean);
+        {
+            logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.In(local_58_System_Boolean);
+        }
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.False;
+        if (test_0 == true) {
+            Relay_TurnOff_105();
+        }
+        if (test_1 == true) {
+            Relay_TurnOn_105();
+        }
     }
     void Relay_SelectEvent_58() {
     }
@@ -126,20 +256,92 @@ public partial class Settings : uScriptLogic {
     void Relay_ToggleOut_59() {
     }
     /// <summary>
-    /// Opening the menu starts the parts of the open-time chain that survive: the tutorial flag onto
-    /// its check mark (17, 38, 12, then the bundle version at 118) and the replay checkbox with its
-    /// check mark and the platform step (158, 159, 156, 136). The relays between them are lost, so
-    /// each is started here in node order.
+    /// Opening the menu reads each stored flag onto its check mark: the tutorial (17, 38, 12, then
+    /// the version and build labels from 118), the music (63, 1), the sound effects (96, 23) and the
+    /// reminders (135, 57), then the replay checkbox with its check mark and the platform step (158,
+    /// 159, 156, 136). The relays between them are lost, so each is started here in node order.
     /// </summary>
     void Relay_EnableEvent_61() {
         Relay_In_17();
+        Relay_In_63();
+        Relay_In_96();
+        Relay_In_135();
         Relay_In_158();
     }
     void Relay_DisableEvent_61() {
     }
     void Relay_DestroyEvent_61() {
     }
+    /// <summary>
+    /// Reads the stored music choice when the menu opens; Relay_In_1 sets the music check mark from it.
+    /// </summary>
+    void Relay_In_63() {
+        string local_64_System_String = (string)(local_98_System_String);
+        string local_65_System_String = (string)("Default");
+        PersistentData.DataType local_65_GetPersistentData = (PersistentData.DataType)(0);
+        bool local_66_System_Boolean = false;
+        bool local_67_System_Boolean = false;
+        {
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_63.In(local_64_System_String, local_65_System_String, local_65_GetPersistentData, local_66_System_Boolean, out local_67_System_Boolean);
+        }
+        local_MusicOff__System_Boolean = local_67_System_Boolean;
+        bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_63.Out;
+        if (test_1 == true) {
+            Relay_In_1();
+        }
+    }
+    /// <summary>
+    /// Reads the build date and time, then joins them for the BuildInfoLabel.
+    /// </summary>
+    void Relay_In_65() {
+        string local_66_System_String = "";
+        string local_67_System_String = "";
+        {
+            logic_uScriptAct_GetBuildDateTime_uScriptAct_GetBuildDateTime_65.In(out local_66_System_String, out local_67_System_String);
+        }
+        local_BuildDate_System_String = local_66_System_String;
+        local_BuildTime_System_String = local_67_System_String;
+        bool test_2 = logic_uScriptAct_GetBuildDateTime_uScriptAct_GetBuildDateTime_65.Out;
+        if (test_2 == true) {
+            Relay_In_48();
+        }
+    }
+    /// <summary>
+    /// Flips the music flag Relay_In_15 just read: when the music is off, Relay_In_16 stores
+    /// false and the check mark shows (16 goes on to 142, whose step is lost); when on,
+    /// Relay_In_21 stores true and hides it.
+    /// </summary>
     void Relay_In_70() {
+        bool local_71_System_Boolean = false;
+        local_71_System_Boolean = (bool)(local_MusicOff__System_Boolean);
+        {
+            logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.In(local_71_System_Boolean);
+        }
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.False;
+        if (test_0 == true) {
+            Relay_In_16();
+            Relay_TurnOn_115();
+        }
+        if (test_1 == true) {
+            Relay_In_21();
+        }
+    }
+    /// <summary>
+    /// Stores the tutorial as off (TutorialOn false), then hides the tutorial check mark.
+    /// </summary>
+    void Relay_In_75() {
+        string local_76_System_String = (string)(local_69_System_String);
+        string local_77_System_String = (string)("Default");
+        PersistentData.DataType local_77_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_78_System_Boolean = false;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_75.In(local_76_System_String, local_77_System_String, local_77_SetPersistentData, local_78_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_75.Out;
+        if (test_5 == true) {
+            Relay_TurnOff_12();
+        }
     }
     void Relay_SelectEvent_77() {
     }
@@ -165,7 +367,11 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_DropEvent_77() {
     }
+    /// <summary>
+    /// A click on the tutorial checkbox reads the stored choice (103), which Relay_In_50 flips.
+    /// </summary>
     void Relay_ClickEvent_77() {
+        Relay_In_103();
     }
     void Relay_DoubleClickEvent_77() {
     }
@@ -244,6 +450,24 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_TooltipEvent_84() {
     }
+    /// <summary>
+    /// Reads the stored sound-effects choice for a click; Relay_In_8 flips it.
+    /// </summary>
+    void Relay_In_90() {
+        string local_91_System_String = (string)(local_SFXOff_System_String);
+        string local_92_System_String = (string)("Default");
+        PersistentData.DataType local_92_GetPersistentData = (PersistentData.DataType)(0);
+        bool local_93_System_Boolean = false;
+        bool local_94_System_Boolean = false;
+        {
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_90.In(local_91_System_String, local_92_System_String, local_92_GetPersistentData, local_93_System_Boolean, out local_94_System_Boolean);
+        }
+        local_SFXOff__System_Boolean = local_94_System_Boolean;
+        bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_90.Out;
+        if (test_1 == true) {
+            Relay_In_8();
+        }
+    }
     void Relay_OnOut_92() {
     }
     void Relay_OffOut_92() {
@@ -251,12 +475,108 @@ public partial class Settings : uScriptLogic {
     void Relay_ToggleOut_92() {
     }
     /// <summary>
-    /// The writes of the sound-effects and reminders flags (95, 128, 100, 114) and the one after
-    /// Relay_In_16 (142): their keys and values are lost with the field piece, so they stay empty.
+    /// Node 92 shows or hides the sound-effects check mark.
+    /// </summary>
+    void Relay_TurnOn_92() {
+        UnityEngine.GameObject[] local_93_UnityEngineGameObjectArray = new UnityEngine.GameObject[] {
+                };
+        bool local_94_System_Boolean = false;
+        int count_93 = 0;
+        if ((SFXCheck != SFXCheck_previous) || (m_RegisteredForEvents == false)) {
+            SFXCheck_previous = SFXCheck;
+        }
+        if (local_93_UnityEngineGameObjectArray.Length <= count_93) {
+            Array.Resize(ref local_93_UnityEngineGameObjectArray, count_93 + 1);
+        }
+        local_93_UnityEngineGameObjectArray[count_93++] = (UnityEngine.GameObject)SFXCheck;
+        {
+            logic_uScriptAct_Toggle_uScriptAct_Toggle_92.TurnOn(local_93_UnityEngineGameObjectArray, local_94_System_Boolean);
+        }
+    }
+    void Relay_TurnOff_92() {
+        UnityEngine.GameObject[] local_93_UnityEngineGameObjectArray = new UnityEngine.GameObject[] {
+                };
+        bool local_94_System_Boolean = false;
+        int count_93 = 0;
+        if ((SFXCheck != SFXCheck_previous) || (m_RegisteredForEvents == false)) {
+            SFXCheck_previous = SFXCheck;
+        }
+        if (local_93_UnityEngineGameObjectArray.Length <= count_93) {
+            Array.Resize(ref local_93_UnityEngineGameObjectArray, count_93 + 1);
+        }
+        local_93_UnityEngineGameObjectArray[count_93++] = (UnityEngine.GameObject)SFXCheck;
+        {
+            logic_uScriptAct_Toggle_uScriptAct_Toggle_92.TurnOff(local_93_UnityEngineGameObjectArray, local_94_System_Boolean);
+        }
+    }
+    /// <summary>
+    /// Stores the sound effects as off (SFXOff true), then hides their check mark.
     /// </summary>
     void Relay_In_95() {
+        string local_96_System_String = (string)(local_SFXOff_System_String);
+        string local_97_System_String = (string)("Default");
+        PersistentData.DataType local_97_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_98_System_Boolean = true;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95.In(local_96_System_String, local_97_System_String, local_97_SetPersistentData, local_98_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95.Out;
+        if (test_5 == true) {
+            Relay_TurnOff_92();
+        }
     }
+    /// <summary>
+    /// Reads the stored sound-effects choice when the menu opens; Relay_In_23 sets the check
+    /// mark from it.
+    /// </summary>
+    void Relay_In_96() {
+        string local_97_System_String = (string)(local_SFXOff_System_String);
+        string local_99_System_String = (string)("Default");
+        PersistentData.DataType local_99_GetPersistentData = (PersistentData.DataType)(0);
+        bool local_99_System_Boolean = false;
+        bool local_100_System_Boolean = false;
+        {
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_96.In(local_97_System_String, local_99_System_String, local_99_GetPersistentData, local_99_System_Boolean, out local_100_System_Boolean);
+        }
+        local_SFXOff__System_Boolean = local_100_System_Boolean;
+        bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_96.Out;
+        if (test_1 == true) {
+            Relay_In_23();
+        }
+    }
+    /// <summary>
+    /// Stores the reminders as on (RemindersOff false), then shows their check mark.
+    /// </summary>
     void Relay_In_100() {
+        string local_101_System_String = (string)(local_RemindersOff_System_String);
+        string local_102_System_String = (string)("Default");
+        PersistentData.DataType local_102_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_103_System_Boolean = false;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_100.In(local_101_System_String, local_102_System_String, local_102_SetPersistentData, local_103_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_100.Out;
+        if (test_5 == true) {
+            Relay_TurnOn_105();
+        }
+    }
+    /// <summary>
+    /// Reads the stored tutorial choice for a click; Relay_In_50 flips it.
+    /// </summary>
+    void Relay_In_103() {
+        string local_104_System_String = (string)(local_69_System_String);
+        string local_105_System_String = (string)("Default");
+        PersistentData.DataType local_105_GetPersistentData = (PersistentData.DataType)(0);
+        bool local_106_System_Boolean = false;
+        bool local_107_System_Boolean = false;
+        {
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.In(local_104_System_String, local_105_System_String, local_105_GetPersistentData, local_106_System_Boolean, out local_107_System_Boolean);
+        }
+        local_TutorialOn__System_Boolean = local_107_System_Boolean;
+        bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.Out;
+        if (test_1 == true) {
+            Relay_In_50();
+        }
     }
     void Relay_OnOut_105() {
     }
@@ -264,7 +584,74 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_ToggleOut_105() {
     }
+    /// <summary>
+    /// Node 105 shows or hides the reminders check mark.
+    /// </summary>
+    void Relay_TurnOn_105() {
+        UnityEngine.GameObject[] local_106_UnityEngineGameObjectArray = new UnityEngine.GameObject[] {
+                };
+        bool local_107_System_Boolean = false;
+        int count_106 = 0;
+        if ((RemindersCheck != RemindersCheck_previous) || (m_RegisteredForEvents == false)) {
+            RemindersCheck_previous = RemindersCheck;
+        }
+        if (local_106_UnityEngineGameObjectArray.Length <= count_106) {
+            Array.Resize(ref local_106_UnityEngineGameObjectArray, count_106 + 1);
+        }
+        local_106_UnityEngineGameObjectArray[count_106++] = (UnityEngine.GameObject)RemindersCheck;
+        {
+            logic_uScriptAct_Toggle_uScriptAct_Toggle_105.TurnOn(local_106_UnityEngineGameObjectArray, local_107_System_Boolean);
+        }
+    }
+    void Relay_TurnOff_105() {
+        UnityEngine.GameObject[] local_106_UnityEngineGameObjectArray = new UnityEngine.GameObject[] {
+                };
+        bool local_107_System_Boolean = false;
+        int count_106 = 0;
+        if ((RemindersCheck != RemindersCheck_previous) || (m_RegisteredForEvents == false)) {
+            RemindersCheck_previous = RemindersCheck;
+        }
+        if (local_106_UnityEngineGameObjectArray.Length <= count_106) {
+            Array.Resize(ref local_106_UnityEngineGameObjectArray, count_106 + 1);
+        }
+        local_106_UnityEngineGameObjectArray[count_106++] = (UnityEngine.GameObject)RemindersCheck;
+        {
+            logic_uScriptAct_Toggle_uScriptAct_Toggle_105.TurnOff(local_106_UnityEngineGameObjectArray, local_107_System_Boolean);
+        }
+    }
+    /// <summary>
+    /// Reads the stored reminders choice for a click; Relay_In_9 flips it.
+    /// </summary>
+    void Relay_In_111() {
+        string local_112_System_String = (string)(local_RemindersOff_System_String);
+        string local_113_System_String = (string)("Default");
+        PersistentData.DataType local_113_GetPersistentData = (PersistentData.DataType)(0);
+        bool local_114_System_Boolean = false;
+        bool local_115_System_Boolean = false;
+        {
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.In(local_112_System_String, local_113_System_String, local_113_GetPersistentData, local_114_System_Boolean, out local_115_System_Boolean);
+        }
+        local_RemindersOff__System_Boolean = local_115_System_Boolean;
+        bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.Out;
+        if (test_1 == true) {
+            Relay_In_9();
+        }
+    }
+    /// <summary>
+    /// Stores the reminders as off (RemindersOff true), then hides their check mark.
+    /// </summary>
     void Relay_In_114() {
+        string local_115_System_String = (string)(local_RemindersOff_System_String);
+        string local_116_System_String = (string)("Default");
+        PersistentData.DataType local_116_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_117_System_Boolean = true;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_114.In(local_115_System_String, local_116_System_String, local_116_SetPersistentData, local_117_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_114.Out;
+        if (test_5 == true) {
+            Relay_TurnOff_105();
+        }
     }
     void Relay_OnOut_115() {
     }
@@ -308,16 +695,55 @@ public partial class Settings : uScriptLogic {
         }
     }
     /// <summary>
-    /// The bundle version follows the tutorial check mark; where it went (the labels) is lost.
+    /// The bundle version follows the tutorial check mark and goes on to the VersionLabel.
     /// </summary>
     void Relay_In_118() {
+        string local_119_System_String = "";
+        {
+            logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_118.In(out local_119_System_String);
+        }
+        local_BundleVersion_System_String = local_119_System_String;
+        bool test_1 = logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_118.Out;
+        if (test_1 == true) {
+            Relay_In_22();
+        }
+    }
+    /// <summary>
+    /// Stores the tutorial as on (TutorialOn true), then shows the tutorial check mark.
+    /// </summary>
+    void Relay_In_121() {
+        string local_122_System_String = (string)(local_69_System_String);
+        string local_123_System_String = (string)("Default");
+        PersistentData.DataType local_123_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_124_System_Boolean = true;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_121.In(local_122_System_String, local_123_System_String, local_123_SetPersistentData, local_124_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_121.Out;
+        if (test_5 == true) {
+            Relay_TurnOn_12();
+        }
     }
     /// <summary>
     /// The platform branch's objects (126, 192) and its next comparison (190) are lost.
     /// </summary>
     void Relay_SetInActive_126() {
     }
+    /// <summary>
+    /// Stores the sound effects as on (SFXOff false), then shows their check mark.
+    /// </summary>
     void Relay_In_128() {
+        string local_129_System_String = (string)(local_SFXOff_System_String);
+        string local_131_System_String = (string)("Default");
+        PersistentData.DataType local_131_SetPersistentData = (PersistentData.DataType)(0);
+        bool local_131_System_Boolean = false;
+        {
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_128.In(local_129_System_String, local_131_System_String, local_131_SetPersistentData, local_131_System_Boolean);
+        }
+        bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_128.Out;
+        if (test_5 == true) {
+            Relay_TurnOn_92();
+        }
     }
     void Relay_SelectEvent_132() {
     }
@@ -378,11 +804,33 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_DropEvent_133() {
     }
+    /// <summary>
+    /// A click on the music checkbox reads the stored choice (15), which Relay_In_70 flips.
+    /// </summary>
     void Relay_ClickEvent_133() {
+        Relay_In_15();
     }
     void Relay_DoubleClickEvent_133() {
     }
     void Relay_TooltipEvent_133() {
+    }
+    /// <summary>
+    /// Reads the stored reminders choice when the menu opens; Relay_In_57 sets the check mark from it.
+    /// </summary>
+    void Relay_In_135() {
+        string local_136_System_String = (string)(local_RemindersOff_System_String);
+        string local_137_System_String = (string)("Default");
+        PersistentData.DataType local_137_GetPersistentData = (PersistentData.DataType)(0);
+        bool local_138_System_Boolean = false;
+        bool local_139_System_Boolean = false;
+        {
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_135.In(local_136_System_String, local_137_System_String, local_137_GetPersistentData, local_138_System_Boolean, out local_139_System_Boolean);
+        }
+        local_RemindersOff__System_Boolean = local_139_System_Boolean;
+        bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_135.Out;
+        if (test_1 == true) {
+            Relay_In_57();
+        }
     }
     /// <summary>
     /// Reads the platform into local_Platform, which Relay_In_3 compares next.
@@ -404,6 +852,9 @@ public partial class Settings : uScriptLogic {
     }
     void Relay_ToggleOut_139() {
     }
+    /// <summary>
+    /// The write that follows Relay_In_16: its key and value are lost with the field piece.
+    /// </summary>
     void Relay_In_142() {
     }
     /// <summary>

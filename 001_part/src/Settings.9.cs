@@ -68,9 +68,20 @@ public partial class Settings : uScriptLogic
     /// </summary>
     System.String local_69_System_String = "TutorialOn";
     /// <summary>
-    /// The key Relay_In_16 writes false under. No line tells which flag it is, so it stays empty.
+    /// The key the music writes (Relay_In_16, Relay_In_21) store under: the flag's own name, as the
+    /// read's key local_98.
     /// </summary>
-    System.String local_117_System_String = string.Empty;
+    System.String local_117_System_String = "MusicOff";
+    /// <summary>
+    /// The keys of the sound-effects and reminders flags, which no surviving line names: each flag's
+    /// own name, held by a named key as local_ReplayEnabled holds its own.
+    /// </summary>
+    System.String local_SFXOff_System_String = "SFXOff";
+    System.String local_RemindersOff_System_String = "RemindersOff";
+    System.String local_BundleVersion_System_String = string.Empty;
+    System.String local_BuildDate_System_String = string.Empty;
+    System.String local_BuildTime_System_String = string.Empty;
+    System.String local_BuildInfo_System_String = string.Empty;
     /// <summary>
     /// The privacy page address in the "Settings" collection, named after local_PrivacyURL, which it
     /// fills, in the style of that collection's other keys (MoreGamesURL).
