@@ -592,7 +592,7 @@ public partial class ForceControlHovering : uScriptLogic
 		float local_start = (float)0.0f;
 		float local_below = (float)0.0f;
 		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_214.In( out local_start, out local_below );
-		local_StartTime_System_Single = local_start;
+		local_StartTime_System_Single = local_below;
 		if ( logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_214.Out )
 		{
 			Relay_In_210();

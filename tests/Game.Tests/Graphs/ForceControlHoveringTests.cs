@@ -53,6 +53,10 @@ public class ForceControlHoveringTests : WorldTest
         live.AddRange(Run(body, 30));
         Event("GameOver");
         Engine.Step(1);
+        // A one-second pause between the runs stops the scaled clock only; the ghost keeps to its own start.
+        Time.timeScale = 0f;
+        Engine.Step(60);
+        Time.timeScale = 1f;
 
         new uScriptAct_SendSignalString().SendSignal(owner, "SetGhostDataCollection", "LastSessionRecording");
         Event("HoverStart");
