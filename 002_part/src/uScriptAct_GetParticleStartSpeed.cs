@@ -27,9 +27,9 @@ using System;
 
 			if (particle == null) { startSpeedMin = startSpeedMax = 0; return; }
 
-			// Evaluating the start speed curve at 0 and at 1 gives the two ends of its range; for
+			// Evaluating the start speed curve at time and lerp factor 0 and at 1 gives the two ends of its range; for
 			// a constant speed both outputs are equal.
-			startSpeedMin = particle.main.startSpeed.Evaluate(0);
-			startSpeedMax = particle.main.startSpeed.Evaluate(1);
+			startSpeedMin = particle.main.startSpeed.Evaluate(0, 0);
+			startSpeedMax = particle.main.startSpeed.Evaluate(1, 1);
 		}
 	}

@@ -65,6 +65,19 @@ public class StudioComponentTests : WorldTest
     }
 
     [Fact]
+    public void StartSpeedBetweenTwoConstantsGivesBothEnds()
+    {
+        GameObject sparks = new GameObject("Sparks");
+        ParticleSystem.MainModule main = sparks.AddComponent<ParticleSystem>().main;
+        main.startSpeed = new ParticleSystem.MinMaxCurve(2f, 8f);
+
+        float min, max;
+        new uScriptAct_GetParticleStartSpeed().In(sparks, out min, out max);
+        Assert.Equal(2f, min);
+        Assert.Equal(8f, max);
+    }
+
+    [Fact]
     public void ObjectiveRewardsAreCollectedOnceTheRequirementsAreMet()
     {
         new GameObject("PersistentData").AddComponent<PersistentData>();
