@@ -334,15 +334,15 @@ public partial class ForceControlHovering : uScriptLogic
 	}
 	
 	/// <summary>
-	/// The timestamp is taken from the below-value and then made relative in node 223. For example,
+	/// The timestamp is taken from the unscaled run time and then made relative in node 223. For example,
 	/// a runtime of 12.5 with a start time of 10.0 is recorded as 2.5.
 	/// </summary>
 	private void Relay_In_175()
 	{
-		float local_start = (float)0.0f;
-		float local_below = (float)0.0f;
-		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_175.In( out local_start, out local_below );
-		local_RunTime_System_Single = local_below;
+		float local_RunTime = (float)0.0f;
+		float local_UnscaledRunTime = (float)0.0f;
+		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_175.In( out local_RunTime, out local_UnscaledRunTime );
+		local_RunTime_System_Single = local_UnscaledRunTime;
 		if ( logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_175.Out )
 		{
 			Relay_In_223();
@@ -589,10 +589,10 @@ public partial class ForceControlHovering : uScriptLogic
 	
 	private void Relay_In_214()
 	{
-		float local_start = (float)0.0f;
-		float local_below = (float)0.0f;
-		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_214.In( out local_start, out local_below );
-		local_StartTime_System_Single = local_below;
+		float local_RunTime = (float)0.0f;
+		float local_UnscaledRunTime = (float)0.0f;
+		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_214.In( out local_RunTime, out local_UnscaledRunTime );
+		local_StartTime_System_Single = local_UnscaledRunTime;
 		if ( logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_214.Out )
 		{
 			Relay_In_210();
@@ -605,10 +605,10 @@ public partial class ForceControlHovering : uScriptLogic
 	/// </summary>
 	private void Relay_In_217()
 	{
-		float local_start = (float)0.0f;
-		float local_below = (float)0.0f;
-		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_217.In( out local_start, out local_below );
-		local_RunTime_System_Single = local_below;
+		float local_RunTime = (float)0.0f;
+		float local_UnscaledRunTime = (float)0.0f;
+		logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_217.In( out local_RunTime, out local_UnscaledRunTime );
+		local_RunTime_System_Single = local_UnscaledRunTime;
 		if ( logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_217.Out )
 		{
 			Relay_In_218();
