@@ -291,10 +291,10 @@ public class uScriptAct_FB_GetNextHighestScore : uScriptLogic
         if (FacebookDataManager.Instance != null)
         {
             string localUserId = FacebookDataManager.Instance.LocalUserId;
-            int scoreIndex = 0;
+            int scoreOut = 0;
             
             // The local user's id is passed only when excludeLocalUser is set.
-            id = FacebookDataManager.Instance.Data.GetIdOfUserWithNextHighestScore(score, ((excludeLocalUser == true) ? localUserId : String.Empty), out scoreIndex, out sortedIndex);
+            id = FacebookDataManager.Instance.Data.GetIdOfUserWithNextHighestScore(score, ((excludeLocalUser == true) ? localUserId : String.Empty), out scoreOut, out sortedIndex);
             if (includeRequest == true)
             {
                 int requestIndex = 0;
@@ -306,7 +306,7 @@ public class uScriptAct_FB_GetNextHighestScore : uScriptLogic
                 // with sortedIndex -1 makes the request win.
                 if (requestIndex > -1 &&
                     (sortedIndex < 0 ||
-                        requestValue <= scoreIndex))
+                        requestValue <= scoreOut))
                 {
                     id = requestId;
                     sortedIndex = requestIndex;
