@@ -7,8 +7,9 @@ public class uScriptAct_IntToString : uScriptLogic
     {
         /// <summary>The plain number, e.g. "-1234".</summary>
         General,
-        // The graphs name the plain format three ways: General (ScoreSystem.6), Normal (ScoreSystem.8)
-        // and None (ScoreSystem.9, "no format type"); all three are the same format.
+        // The graphs name the plain format three ways: General (ScoreSystem.ScoringRelays.cs), Normal
+        // (ScoreSystem.LeaderboardAndGameOverRelays.cs) and None (ScoreSystem.CoinAndFuryRelays.cs, "no format
+        // type"); all three are the same format.
         Normal = General,
         None = General,
     }
