@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The hook registration that ForceControlHovering.3.cs undoes: every handler UnregisterEventListeners
+/// The hook registration that ForceControlHovering.EventListeners.cs undoes: every handler UnregisterEventListeners
 /// detaches is attached here, on the same components, adding a component that is missing.
 /// </summary>
 public partial class ForceControlHovering : uScriptLogic
