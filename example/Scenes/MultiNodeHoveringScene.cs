@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// The hover physics scene: the save-game store, the gameplay event root, the object told the platform
 /// info and the hovercraft (a rigidbody, the graph's owner) with its ray-cast node, its force nodes and
-/// the root for allocated thrust nodes. The graph holds only a fragment (see MultiNodeHovering.2.cs): it
+/// the root for allocated thrust nodes. The graph holds only a fragment (see MultiNodeHovering.FieldsAndLifecycle.cs): it
 /// starts, and no event of its reaches a relay.
 /// </summary>
 public static class MultiNodeHoveringScene
