@@ -256,9 +256,9 @@ public partial class CameraTransition : uScriptLogic
         UnityEngine.GameObject gameObject = null;
         int materialIndex = (int)0;
         UnityEngine.Material material = null;
-        // instanceMaterial is true, so the texture change affects only this renderer's material at
-        // index 0 and not other objects that share it.
-        bool instanceMaterial = (bool)true;
+        // sharedMaterial is true, so the texture change goes to the renderer's shared material at
+        // index 0 and affects every other object that shares it.
+        bool sharedMaterial = (bool)true;
         if (local_Face1_UnityEngine_GameObject_previous != local_Face1_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
             local_Face1_UnityEngine_GameObject_previous = local_Face1_UnityEngine_GameObject;
@@ -266,7 +266,7 @@ public partial class CameraTransition : uScriptLogic
 
 
         gameObject = (UnityEngine.GameObject)local_Face1_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_1.In(gameObject, materialIndex, out material, instanceMaterial);
+        logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_1.In(gameObject, materialIndex, out material, sharedMaterial);
         // The material is stored in a field because Relay_In_2 reads local_95_UnityEngine_Material
         // and not this local variable.
         local_95_UnityEngine_Material = material;
@@ -444,7 +444,7 @@ public partial class CameraTransition : uScriptLogic
         int depthBuffer = (int)24;
         UnityEngine.RenderTextureFormat format = UnityEngine.RenderTextureFormat.ARGB32;
         bool antiAliasing = (bool)false;
-        bool sRGB = (bool)true;
+        bool create = (bool)true;
         UnityEngine.RenderTexture returnValue = null;
         width = (int)local_ScreenWidth_System_Int32;
         height = (int)local_ScreenHeight_System_Int32;
@@ -453,7 +453,7 @@ public partial class CameraTransition : uScriptLogic
         // ScreenBuffer1 is created first, then Relay_In_33 creates ScreenBuffer2. The aspect ratio
         // is computed only after that. Reordering this chain would let later steps read a null
         // buffer.
-        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20.In(width, height, depthBuffer, format, antiAliasing, sRGB, out returnValue);
+        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20.In(width, height, depthBuffer, format, antiAliasing, create, out returnValue);
         ScreenBuffer1 = returnValue;
         
         bool logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20_Out = logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20.Out;
@@ -470,10 +470,10 @@ public partial class CameraTransition : uScriptLogic
           Get the dimensions of the device screen or window screen. */
         int width_0 = 0;
         int height_1 = 0;
-        int dpi_2 = 0;
-        // The dpi output is read but never stored. Only the width and height feed the render
-        // textures and the aspect ratio.
-        logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_21.In(out width_0, out height_1, out dpi_2);
+        int refreshRate_2 = 0;
+        // The refresh rate output is read but never stored. Only the width and height feed the
+        // render textures and the aspect ratio.
+        logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_21.In(out width_0, out height_1, out refreshRate_2);
         local_ScreenWidth_System_Int32 = width_0;
         local_ScreenHeight_System_Int32 = height_1;
         
@@ -506,13 +506,13 @@ public partial class CameraTransition : uScriptLogic
         int depthBuffer = (int)24;
         UnityEngine.RenderTextureFormat format = UnityEngine.RenderTextureFormat.ARGB32;
         bool antiAliasing = (bool)false;
-        bool sRGB = (bool)true;
+        bool create = (bool)true;
         UnityEngine.RenderTexture returnValue = null;
         width = (int)local_ScreenWidth_System_Int32;
         height = (int)local_ScreenHeight_System_Int32;
         format = (UnityEngine.RenderTextureFormat)(ScreenBufferFormat);
         antiAliasing = (bool)local_BufferAA_System_Boolean;
-        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_33.In(width, height, depthBuffer, format, antiAliasing, sRGB, out returnValue);
+        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_33.In(width, height, depthBuffer, format, antiAliasing, create, out returnValue);
         ScreenBuffer2 = returnValue;
         
         bool logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_33_Out = logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_33.Out;
@@ -693,16 +693,16 @@ public partial class CameraTransition : uScriptLogic
         /* GetPositionAndRotation 
           Gets the position and rotation of a game object. */
         UnityEngine.GameObject gameObject = null;
-        bool relative = (bool)false;
-        UnityEngine.Vector3 localPos;
-        localPos = new UnityEngine.Vector3();
-        UnityEngine.Quaternion localRot;
-        localRot = new UnityEngine.Quaternion();
-        UnityEngine.Vector3 localScale = new Vector3(0.0f,0.0f,0.0f);
-        UnityEngine.Vector3 WorldDir;
-        WorldDir = new UnityEngine.Vector3();
-        UnityEngine.Vector3 ScreenPos = new Vector3(0.0f,0.0f,0.0f);
-        UnityEngine.Vector3 RefPlanePos = new Vector3(0.0f,0.0f,0.0f);
+        bool getLocal = (bool)false;
+        UnityEngine.Vector3 position;
+        position = new UnityEngine.Vector3();
+        UnityEngine.Quaternion rotation;
+        rotation = new UnityEngine.Quaternion();
+        UnityEngine.Vector3 eulerAngles = new Vector3(0.0f,0.0f,0.0f);
+        UnityEngine.Vector3 scale;
+        scale = new UnityEngine.Vector3();
+        UnityEngine.Vector3 forward = new Vector3(0.0f,0.0f,0.0f);
+        UnityEngine.Vector3 up = new Vector3(0.0f,0.0f,0.0f);
 
         // When RenderObject has changed since the last run, or the graph is not registered for
         // events, the enable, disable and destroy handlers are moved to the new object. The old
@@ -743,13 +743,13 @@ public partial class CameraTransition : uScriptLogic
         }
 
         gameObject = (UnityEngine.GameObject)RenderObject;
-        // The object's world values are read because relative is false. Only the position,
+        // The object's world values are read because getLocal is false. Only the position,
         // rotation and world direction are kept; scale, screen position and reference-plane
         // position are discarded.
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.In(gameObject, relative, out localPos, out localRot, out localScale, out WorldDir, out ScreenPos, out RefPlanePos);
-        local_Position_UnityEngine_Vector3 = localPos;
-        local_WorldRot_UnityEngine_Quaternion = localRot;
-        local_Forward_UnityEngine_Vector3 = WorldDir;
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.In(gameObject, getLocal, out position, out rotation, out eulerAngles, out scale, out forward, out up);
+        local_Position_UnityEngine_Vector3 = position;
+        local_WorldRot_UnityEngine_Quaternion = rotation;
+        local_Forward_UnityEngine_Vector3 = scale;
         
         bool logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49_Out = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.Out;
         

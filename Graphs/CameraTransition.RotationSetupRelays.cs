@@ -550,9 +550,9 @@ public partial class CameraTransition : uScriptLogic
    {
       GameObject local_ObjectA_UnityEngine_GameObject = null;
       GameObject local_ObjectB_UnityEngine_GameObject = null;
-      bool local_ComparisonA_bool = (bool)false;
-      bool local_ComparisonB_bool = (bool)false;
-      bool local_ComparisonC_bool = (bool)false;
+      bool local_CompareByTag_bool = (bool)false;
+      bool local_CompareByLayer_bool = (bool)false;
+      bool local_CompareByName_bool = (bool)false;
       if ( local_SnapShotCam_UnityEngine_GameObject_previous != local_SnapShotCam_UnityEngine_GameObject || m_RegisteredForEvents == false )
       {
          local_SnapShotCam_UnityEngine_GameObject_previous = local_SnapShotCam_UnityEngine_GameObject;
@@ -564,7 +564,7 @@ public partial class CameraTransition : uScriptLogic
       }
       local_ObjectB_UnityEngine_GameObject = local_TargetCam_UnityEngine_GameObject;
 
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_125.In(local_ObjectA_UnityEngine_GameObject, local_ObjectB_UnityEngine_GameObject, local_ComparisonA_bool, local_ComparisonB_bool, local_ComparisonC_bool);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_125.In(local_ObjectA_UnityEngine_GameObject, local_ObjectB_UnityEngine_GameObject, local_CompareByTag_bool, local_CompareByLayer_bool, local_CompareByName_bool);
       bool local_Same_bool = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_125.Same;
       bool local_Different_bool = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_125.Different;
       // When the snapshot camera is the target camera, the target renders into ScreenBuffer2.
@@ -607,7 +607,7 @@ public partial class CameraTransition : uScriptLogic
    private void Relay_In_136()
    {
       GameObject local_GameObject_UnityEngine_GameObject = null;
-      bool local_setPosition_bool = (bool)true;
+      bool local_GetLocal_bool = (bool)true;
       Vector3 local_Position_UnityEngine_Vector3 = new Vector3();
       // All-zero quaternions and vectors are only initial values. The out parameters overwrite
       // them.
@@ -623,9 +623,9 @@ public partial class CameraTransition : uScriptLogic
       }
       local_GameObject_UnityEngine_GameObject = Camera;
 
-      // setPosition is true. Only the world position is kept, as the camera's starting point that
+      // GetLocal is true. Only the local position is kept, as the camera's starting point that
       // Relay_In_152 later restores.
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_136.In(local_GameObject_UnityEngine_GameObject, local_setPosition_bool, out local_Position_UnityEngine_Vector3, out local_Rotation_UnityEngine_Quaternion, out local_LocalPosition_UnityEngine_Vector3, out local_LocalScale_UnityEngine_Vector3, out local_EulerAngles_UnityEngine_Vector3, out local_LocalEulerAngles_UnityEngine_Vector3);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_136.In(local_GameObject_UnityEngine_GameObject, local_GetLocal_bool, out local_Position_UnityEngine_Vector3, out local_Rotation_UnityEngine_Quaternion, out local_LocalPosition_UnityEngine_Vector3, out local_LocalScale_UnityEngine_Vector3, out local_EulerAngles_UnityEngine_Vector3, out local_LocalEulerAngles_UnityEngine_Vector3);
       local_CamPosInitial_UnityEngine_Vector3 = local_Position_UnityEngine_Vector3;
 
       bool local_Out_bool = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_136.Out;
@@ -741,7 +741,7 @@ public partial class CameraTransition : uScriptLogic
    private void Relay_In_149()
    {
       GameObject local_GameObject_UnityEngine_GameObject = null;
-      bool local_setPosition_bool = (bool)false;
+      bool local_GetLocal_bool = (bool)false;
       Vector3 local_Position_UnityEngine_Vector3 = new Vector3();
       Quaternion local_Rotation_UnityEngine_Quaternion = new Quaternion( (float)0, (float)0, (float)0, (float)0 );
       Vector3 local_LocalPosition_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
@@ -787,9 +787,9 @@ public partial class CameraTransition : uScriptLogic
       }
       local_GameObject_UnityEngine_GameObject = RenderObject;
 
-      // setPosition is false here, yet the world position output is still stored as the centre to
-      // rotate around.
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_149.In(local_GameObject_UnityEngine_GameObject, local_setPosition_bool, out local_Position_UnityEngine_Vector3, out local_Rotation_UnityEngine_Quaternion, out local_LocalPosition_UnityEngine_Vector3, out local_LocalScale_UnityEngine_Vector3, out local_EulerAngles_UnityEngine_Vector3, out local_LocalEulerAngles_UnityEngine_Vector3);
+      // GetLocal is false, so the world position output is stored as the centre to rotate
+      // around.
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_149.In(local_GameObject_UnityEngine_GameObject, local_GetLocal_bool, out local_Position_UnityEngine_Vector3, out local_Rotation_UnityEngine_Quaternion, out local_LocalPosition_UnityEngine_Vector3, out local_LocalScale_UnityEngine_Vector3, out local_EulerAngles_UnityEngine_Vector3, out local_LocalEulerAngles_UnityEngine_Vector3);
       local_RotateCenter_UnityEngine_Vector3 = local_Position_UnityEngine_Vector3;
 
       bool local_Out_bool = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_149.Out;
@@ -804,8 +804,8 @@ public partial class CameraTransition : uScriptLogic
    {
       GameObject[] local_Target_UnityEngine_GameObject = new GameObject[0];
       Vector3 local_Position_UnityEngine_Vector3 = new Vector3();
-      bool local_Local_bool = (bool)false;
-      bool local_World_bool = (bool)true;
+      bool local_AsOffset_bool = (bool)false;
+      bool local_LocalSpace_bool = (bool)true;
       int local_targetIndex_System_Int32 = (int)0;
       // Set the local variable(s) defined in the editor.
       if ( Camera_previous != Camera || m_RegisteredForEvents == false )
@@ -818,13 +818,14 @@ public partial class CameraTransition : uScriptLogic
          System.Array.Resize<GameObject>(ref local_Target_UnityEngine_GameObject, local_targetIndex_System_Int32 + 1);
       }
 
-      // The camera is placed back at its captured world position before the target camera is
+      // The camera is placed back at its captured local position before the target camera is
       // cleared and the camera deactivated.
       local_Target_UnityEngine_GameObject[local_targetIndex_System_Int32++] = Camera;
       local_Position_UnityEngine_Vector3 = local_CamPosInitial_UnityEngine_Vector3;
 
-      // Local is false and World is true, so the stored position is treated as a world coordinate.
-      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_152.In(local_Target_UnityEngine_GameObject, local_Position_UnityEngine_Vector3, local_Local_bool, local_World_bool);
+      // AsOffset is false and LocalSpace is true, so the stored position is treated as a local
+      // coordinate.
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_152.In(local_Target_UnityEngine_GameObject, local_Position_UnityEngine_Vector3, local_AsOffset_bool, local_LocalSpace_bool);
       bool local_Out_bool = logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_152.Out;
       if ( local_Out_bool == true )
       {
@@ -922,7 +923,7 @@ public partial class CameraTransition : uScriptLogic
    {
       GameObject local_Target_UnityEngine_GameObject = null;
       string local_Event_System_String = string.Empty;
-      bool local_SendIfDestroyed_bool = (bool)false;
+      bool local_SignalData_bool = (bool)false;
       // Set the local variable(s) defined in the editor.
       if ( StateHandler_previous != StateHandler || m_RegisteredForEvents == false )
       {
@@ -931,8 +932,8 @@ public partial class CameraTransition : uScriptLogic
       local_Target_UnityEngine_GameObject = StateHandler;
       local_Event_System_String = local_Transition_System_String;
 
-      // SendIfDestroyed is false, and the event name comes from local_Transition_String.
-      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_171.SendSignal(local_Target_UnityEngine_GameObject, local_Event_System_String, local_SendIfDestroyed_bool);
+      // The signal data is false, and the event name comes from local_Transition_String.
+      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_171.SendSignal(local_Target_UnityEngine_GameObject, local_Event_System_String, local_SignalData_bool);
    }
    
    
@@ -940,9 +941,9 @@ public partial class CameraTransition : uScriptLogic
    {
       GameObject local_ObjectA_UnityEngine_GameObject = null;
       GameObject local_ObjectB_UnityEngine_GameObject = null;
-      bool local_ComparisonA_bool = (bool)false;
-      bool local_ComparisonB_bool = (bool)false;
-      bool local_ComparisonC_bool = (bool)false;
+      bool local_CompareByTag_bool = (bool)false;
+      bool local_CompareByLayer_bool = (bool)false;
+      bool local_CompareByName_bool = (bool)false;
       if ( StateHandler_previous != StateHandler || m_RegisteredForEvents == false )
       {
          StateHandler_previous = StateHandler;
@@ -951,7 +952,7 @@ public partial class CameraTransition : uScriptLogic
 
       // ObjectB stays null, so Different holds only when a state handler is assigned. This avoids
       // sending a signal to no target.
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_174.In(local_ObjectA_UnityEngine_GameObject, local_ObjectB_UnityEngine_GameObject, local_ComparisonA_bool, local_ComparisonB_bool, local_ComparisonC_bool);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_174.In(local_ObjectA_UnityEngine_GameObject, local_ObjectB_UnityEngine_GameObject, local_CompareByTag_bool, local_CompareByLayer_bool, local_CompareByName_bool);
       bool local_Different_bool = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_174.Different;
       if ( local_Different_bool == true )
       {

@@ -835,7 +835,7 @@ public partial class CameraTransition : uScriptLogic
    {
       UnityEngine.GameObject local_Target_524 = default(UnityEngine.GameObject);
       string local_Name_524 = "";
-      bool local_DispatchToChildren_524 = (bool)true;
+      bool local_SignalData_524 = (bool)true;
 			// Only the last state handler is recorded. The signal goes to whatever StateHandler
 			// holds at call time.
 			if (null == StateHandler_previous || StateHandler_previous != StateHandler || !m_RegisteredForEvents)
@@ -845,7 +845,7 @@ public partial class CameraTransition : uScriptLogic
       local_Target_524 = StateHandler;
       local_Name_524 = local_Transition_System_String;
       
-      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_524.SendSignal(local_Target_524, local_Name_524, local_DispatchToChildren_524);
+      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_524.SendSignal(local_Target_524, local_Name_524, local_SignalData_524);
       bool local_Out_524 = (bool)logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_524.Out;
       if (local_Out_524 == true)
       {
@@ -857,16 +857,16 @@ public partial class CameraTransition : uScriptLogic
    {
       UnityEngine.GameObject local_InputA_525 = default(UnityEngine.GameObject);
       UnityEngine.GameObject local_InputB_525 = default(UnityEngine.GameObject);
-      bool local_IdentifyByName_525 = (bool)false;
-      bool local_IdentifyByTag_525 = (bool)false;
-      bool local_SameObject_525 = (bool)false;
+      bool local_CompareByTag_525 = (bool)false;
+      bool local_CompareByLayer_525 = (bool)false;
+      bool local_CompareByName_525 = (bool)false;
 			if (null == StateHandler_previous || StateHandler_previous != StateHandler || !m_RegisteredForEvents)
 			{
 			   StateHandler_previous = StateHandler;
 			}
       local_InputA_525 = StateHandler;
       
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_525.In(local_InputA_525, local_InputB_525, local_IdentifyByName_525, local_IdentifyByTag_525, local_SameObject_525);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_525.In(local_InputA_525, local_InputB_525, local_CompareByTag_525, local_CompareByLayer_525, local_CompareByName_525);
       bool local_Same_525 = (bool)logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_525.Same;
       bool local_Different_525 = (bool)logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_525.Different;
       if (local_Same_525 == true)
@@ -902,9 +902,9 @@ public partial class CameraTransition : uScriptLogic
    {
       UnityEngine.GameObject local_InputA_533 = default(UnityEngine.GameObject);
       UnityEngine.GameObject local_InputB_533 = default(UnityEngine.GameObject);
-      bool local_IdentifyByName_533 = (bool)false;
-      bool local_IdentifyByTag_533 = (bool)false;
-      bool local_SameObject_533 = (bool)false;
+      bool local_CompareByTag_533 = (bool)false;
+      bool local_CompareByLayer_533 = (bool)false;
+      bool local_CompareByName_533 = (bool)false;
 			// Only the last snapshot camera is recorded. No events are bound to it.
 			if (null == local_SnapShotCam_UnityEngine_GameObject_previous || local_SnapShotCam_UnityEngine_GameObject_previous != local_SnapShotCam_UnityEngine_GameObject || !m_RegisteredForEvents)
 			{
@@ -912,7 +912,7 @@ public partial class CameraTransition : uScriptLogic
 			}
       local_InputA_533 = local_SnapShotCam_UnityEngine_GameObject;
       
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_533.In(local_InputA_533, local_InputB_533, local_IdentifyByName_533, local_IdentifyByTag_533, local_SameObject_533);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_533.In(local_InputA_533, local_InputB_533, local_CompareByTag_533, local_CompareByLayer_533, local_CompareByName_533);
       bool local_Same_533 = (bool)logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_533.Same;
       bool local_Different_533 = (bool)logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_533.Different;
       if (local_Same_533 == true)
@@ -1026,8 +1026,8 @@ public partial class CameraTransition : uScriptLogic
    {
       float local_timeOut_547 = (float)0;
       float local_timeRemainingOut_547 = (float)0;
-      bool local_drivenDelay_547 = (bool)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_547.In(local_timeOut_547, out local_timeRemainingOut_547, local_drivenDelay_547);
+      bool local_IgnoreTimeScale_547 = (bool)true;
+      logic_uScriptAct_Delay_uScriptAct_Delay_547.In(local_timeOut_547, out local_timeRemainingOut_547, local_IgnoreTimeScale_547);
       logic_uScriptAct_Delay_DrivenDelay_547 = true;
       bool local_Immediate_547 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_547.Immediate;
       bool local_AfterDelay_547 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_547.AfterDelay;
@@ -1046,8 +1046,8 @@ public partial class CameraTransition : uScriptLogic
    {
       float local_timeOut_547 = (float)0;
       float local_timeRemainingOut_547 = (float)0;
-      bool local_drivenDelay_547 = (bool)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_547.Stop(local_timeOut_547, out local_timeRemainingOut_547, local_drivenDelay_547);
+      bool local_IgnoreTimeScale_547 = (bool)true;
+      logic_uScriptAct_Delay_uScriptAct_Delay_547.Stop(local_timeOut_547, out local_timeRemainingOut_547, local_IgnoreTimeScale_547);
       logic_uScriptAct_Delay_DrivenDelay_547 = true;
       bool local_Immediate_547 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_547.Immediate;
       bool local_AfterDelay_547 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_547.AfterDelay;
@@ -1066,8 +1066,8 @@ public partial class CameraTransition : uScriptLogic
    {
       float local_timeOut_547 = (float)0;
       float local_timeRemainingOut_547 = (float)0;
-      bool local_drivenDelay_547 = (bool)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_547.Remaining(local_timeOut_547, out local_timeRemainingOut_547, local_drivenDelay_547);
+      bool local_IgnoreTimeScale_547 = (bool)true;
+      logic_uScriptAct_Delay_uScriptAct_Delay_547.Remaining(local_timeOut_547, out local_timeRemainingOut_547, local_IgnoreTimeScale_547);
       logic_uScriptAct_Delay_DrivenDelay_547 = true;
       bool local_Immediate_547 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_547.Immediate;
       bool local_AfterDelay_547 = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_547.AfterDelay;
