@@ -431,15 +431,15 @@ public partial class ScoreSystem : uScriptLogic
    }
    
    /// <summary>
-   /// First reset: tweens are not put back to their start.
+   /// First reset: tweens are put back to their start and left disabled.
    /// </summary>
    private void Relay_In_430()
    {
       GameObject[] local_myTargets_p0 = new GameObject[]{};
-      int local_tweenCount_p1 = (int)0;
-      bool local_reverseTweensOnDisable_p2 = (bool)true;
-      bool local_disableAfterReset_p3 = (bool)false;
-      bool local_resetToBeginning_p4 = (bool)false;
+      int local_tweenGroup_p1 = (int)0;
+      bool local_resetToBeginning_p2 = (bool)true;
+      bool local_toggle_p3 = (bool)false;
+      bool local_enable_p4 = (bool)false;
       int index = 0;
       if ( (FuryLabel_previous != FuryLabel || m_RegisteredForEvents == false) )
       {
@@ -451,7 +451,7 @@ public partial class ScoreSystem : uScriptLogic
       }
       local_myTargets_p0[ index++ ] = this.FuryLabel;
       {
-         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_430.In(local_myTargets_p0, local_tweenCount_p1, local_reverseTweensOnDisable_p2, local_disableAfterReset_p3, local_resetToBeginning_p4);
+         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_430.In(local_myTargets_p0, local_tweenGroup_p1, local_resetToBeginning_p2, local_toggle_p3, local_enable_p4);
          bool test_0 = logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_430.Out;
 
          if ( test_0 == true )
@@ -462,16 +462,16 @@ public partial class ScoreSystem : uScriptLogic
    }
    
    /// <summary>
-   /// Second reset, this time with resetToBeginning true, so the tweens begin again from their
+   /// Second reset, this time with enable true, so the tweens begin again from their
    /// starting state.
    /// </summary>
    private void Relay_In_431()
    {
       GameObject[] local_myTargets_p0 = new GameObject[]{};
-      int local_tweenCount_p1 = (int)0;
-      bool local_reverseTweensOnDisable_p2 = (bool)true;
-      bool local_disableAfterReset_p3 = (bool)false;
-      bool local_resetToBeginning_p4 = (bool)true;
+      int local_tweenGroup_p1 = (int)0;
+      bool local_resetToBeginning_p2 = (bool)true;
+      bool local_toggle_p3 = (bool)false;
+      bool local_enable_p4 = (bool)true;
       int index = 0;
       if ( (FuryLabel_previous != FuryLabel || m_RegisteredForEvents == false) )
       {
@@ -483,7 +483,7 @@ public partial class ScoreSystem : uScriptLogic
       }
       local_myTargets_p0[ index++ ] = this.FuryLabel;
       {
-         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_431.In(local_myTargets_p0, local_tweenCount_p1, local_reverseTweensOnDisable_p2, local_disableAfterReset_p3, local_resetToBeginning_p4);
+         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_431.In(local_myTargets_p0, local_tweenGroup_p1, local_resetToBeginning_p2, local_toggle_p3, local_enable_p4);
       }
    }
    
@@ -786,12 +786,12 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_Value_p0 = default(int);
       uScriptAct_IntToString.FormatType local_FormatType_p1 = uScriptAct_IntToString.FormatType.None;
-      string local_INumberFormatInfo_p2 = string.Empty;
-      string local_Prefix_p3 = string.Empty;
+      string local_CustomFormat_p2 = string.Empty;
+      string local_Culture_p3 = string.Empty;
       string local_IntString_p4 = string.Empty;
       local_Value_p0 = this.local_EndCoins_System_Int32;
       {
-         logic_uScriptAct_IntToString_uScriptAct_IntToString_472.In(local_Value_p0, local_FormatType_p1, local_INumberFormatInfo_p2, local_Prefix_p3, out local_IntString_p4);
+         logic_uScriptAct_IntToString_uScriptAct_IntToString_472.In(local_Value_p0, local_FormatType_p1, local_CustomFormat_p2, local_Culture_p3, out local_IntString_p4);
          this.local_EndCoinTxt_System_String = local_IntString_p4;
          bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_472.Out;
 
@@ -1299,13 +1299,13 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_TotalScore_p0 = default(int);
       int local_HighScore_p1 = default(int);
-      string local_GameVersion_p2 = string.Empty;
+      string local_LeaderboardId_p2 = string.Empty;
       {
          local_TotalScore_p0 = this.local_TotalScoreInt_System_Int32;
          local_HighScore_p1 = this.local_HighScoreInt_System_Int32;
-         local_GameVersion_p2 = this.local_525_System_String;
+         local_LeaderboardId_p2 = this.local_525_System_String;
          {
-            logic_uScriptAct_AGC_PostUserScore_uScriptAct_AGC_PostUserScore_530.In(local_TotalScore_p0, local_HighScore_p1, local_GameVersion_p2);
+            logic_uScriptAct_AGC_PostUserScore_uScriptAct_AGC_PostUserScore_530.In(local_TotalScore_p0, local_HighScore_p1, local_LeaderboardId_p2);
             bool test_0 = logic_uScriptAct_AGC_PostUserScore_uScriptAct_AGC_PostUserScore_530.Out;
 
             if ( test_0 == true )
@@ -1334,13 +1334,13 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_TotalScore_p0 = default(int);
       int local_HighScore_p1 = default(int);
-      string local_GameVersion_p2 = string.Empty;
+      string local_LeaderboardId_p2 = string.Empty;
       {
          local_TotalScore_p0 = this.local_TotalScoreInt_System_Int32;
          local_HighScore_p1 = this.local_HighScoreInt_System_Int32;
-         local_GameVersion_p2 = this.local_528_System_String;
+         local_LeaderboardId_p2 = this.local_528_System_String;
          {
-            logic_uScriptAct_GC_PostUserScore_uScriptAct_GC_PostUserScore_533.In(local_TotalScore_p0, local_HighScore_p1, local_GameVersion_p2);
+            logic_uScriptAct_GC_PostUserScore_uScriptAct_GC_PostUserScore_533.In(local_TotalScore_p0, local_HighScore_p1, local_LeaderboardId_p2);
             bool test_0 = logic_uScriptAct_GC_PostUserScore_uScriptAct_GC_PostUserScore_533.Out;
 
             if ( test_0 == true )
@@ -1371,13 +1371,13 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_TotalScore_p0 = default(int);
       int local_HighScore_p1 = default(int);
-      string local_GameVersion_p2 = string.Empty;
+      string local_LeaderboardId_p2 = string.Empty;
       {
          local_TotalScore_p0 = this.local_TotalScoreInt_System_Int32;
          local_HighScore_p1 = this.local_HighScoreInt_System_Int32;
-         local_GameVersion_p2 = this.local_529_System_String;
+         local_LeaderboardId_p2 = this.local_529_System_String;
          {
-            logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_536.In(local_TotalScore_p0, local_HighScore_p1, local_GameVersion_p2);
+            logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_536.In(local_TotalScore_p0, local_HighScore_p1, local_LeaderboardId_p2);
             bool test_0 = logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_536.Out;
 
             if ( test_0 == true )
@@ -1432,13 +1432,13 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_TotalScore_p0 = default(int);
       int local_HighScore_p1 = default(int);
-      string local_GameVersion_p2 = string.Empty;
+      string local_LeaderboardId_p2 = string.Empty;
       {
          local_TotalScore_p0 = this.local_MultiSessionInt_System_Int32;
          local_HighScore_p1 = this.local_MultiEverInt_System_Int32;
-         local_GameVersion_p2 = this.local_539_System_String;
+         local_LeaderboardId_p2 = this.local_539_System_String;
          {
-            logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_540.In(local_TotalScore_p0, local_HighScore_p1, local_GameVersion_p2);
+            logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_540.In(local_TotalScore_p0, local_HighScore_p1, local_LeaderboardId_p2);
             bool test_0 = logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_540.Out;
 
             if ( test_0 == true )

@@ -3,21 +3,21 @@ using UnityEngine;
 public partial class ScoreSystem : uScriptLogic
 {
    /// <summary>
-   /// This converts the coin count to text with an empty prefix, an empty suffix and the default
+   /// This converts the coin count to text with an empty custom format, an empty culture and the default
    /// format. local_CoinTxt is written before Relay_In_403 runs, so that step sees the new text.
    /// </summary>
    private void Relay_In_153()
    {
       int logic_uScriptAct_IntToString_Value = default( int );
       uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_intFormat = default(uScriptAct_IntToString.FormatType);
-      string logic_uScriptAct_IntToString_Prefix = default( string );
-      string logic_uScriptAct_IntToString_Suffix = default( string );
+      string logic_uScriptAct_IntToString_CustomFormat = default( string );
+      string logic_uScriptAct_IntToString_Culture = default( string );
       string logic_uScriptAct_IntToString_StringOut = default( string );
       //SETUP ACTION:   Convert Int to String 
       logic_uScriptAct_IntToString_Value = local_Coins_System_Int32;
-      logic_uScriptAct_IntToString_Prefix = (string)"";
-      logic_uScriptAct_IntToString_Suffix = (string)"";
-      logic_uScriptAct_IntToString_uScriptAct_IntToString_153.In(logic_uScriptAct_IntToString_Value, logic_uScriptAct_IntToString_intFormat, logic_uScriptAct_IntToString_Prefix, logic_uScriptAct_IntToString_Suffix, out logic_uScriptAct_IntToString_StringOut);
+      logic_uScriptAct_IntToString_CustomFormat = (string)"";
+      logic_uScriptAct_IntToString_Culture = (string)"";
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_153.In(logic_uScriptAct_IntToString_Value, logic_uScriptAct_IntToString_intFormat, logic_uScriptAct_IntToString_CustomFormat, logic_uScriptAct_IntToString_Culture, out logic_uScriptAct_IntToString_StringOut);
       local_CoinTxt_System_String = logic_uScriptAct_IntToString_StringOut;
       bool logic_uScriptAct_IntToString_Out = logic_uScriptAct_IntToString_uScriptAct_IntToString_153.Out;
       //TRIGGER TEST:   Convert Int to String 

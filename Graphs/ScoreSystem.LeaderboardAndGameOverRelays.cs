@@ -6,11 +6,11 @@ public partial class ScoreSystem : uScriptLogic {
 
 private void Relay_In_219()
 {
-float local_TriggerTime = 0f;
-float local_CurTime = 0f;
-bool local_Blocking = false;
-local_TriggerTime = BlinkTime;
-logic_uScriptAct_Delay_uScriptAct_Delay_219.In( local_TriggerTime, out local_CurTime, local_Blocking );
+float local_Duration = 0f;
+float local_TimeRemaining = 0f;
+bool local_IgnoreTimeScale = false;
+local_Duration = BlinkTime;
+logic_uScriptAct_Delay_uScriptAct_Delay_219.In( local_Duration, out local_TimeRemaining, local_IgnoreTimeScale );
 logic_uScriptAct_Delay_DrivenDelay_219 = true;
 if ( logic_uScriptAct_Delay_uScriptAct_Delay_219.AfterDelay  )
 {
@@ -21,11 +21,11 @@ if ( logic_uScriptAct_Delay_uScriptAct_Delay_219.AfterDelay  )
 }
 private void Relay_Stop_219()
 {
-float local_TriggerTime = 0f;
-float local_CurTime = 0f;
-bool local_Blocking = false;
-local_TriggerTime = BlinkTime;
-logic_uScriptAct_Delay_uScriptAct_Delay_219.Stop( local_TriggerTime, out local_CurTime, local_Blocking );
+float local_Duration = 0f;
+float local_TimeRemaining = 0f;
+bool local_IgnoreTimeScale = false;
+local_Duration = BlinkTime;
+logic_uScriptAct_Delay_uScriptAct_Delay_219.Stop( local_Duration, out local_TimeRemaining, local_IgnoreTimeScale );
 // Setting DrivenDelay to true lets Relay_DrivenDelay_219 keep polling the delay. That polling is
 // how the blink chain continues after the time runs out.
 logic_uScriptAct_Delay_DrivenDelay_219 = true;
@@ -38,11 +38,11 @@ if ( logic_uScriptAct_Delay_uScriptAct_Delay_219.AfterDelay  )
 }
 private void Relay_Remaining_219()
 {
-float local_TriggerTime = 0f;
-float local_CurTime = 0f;
-bool local_Blocking = false;
-local_TriggerTime = BlinkTime;
-logic_uScriptAct_Delay_uScriptAct_Delay_219.Remaining( local_TriggerTime, out local_CurTime, local_Blocking );
+float local_Duration = 0f;
+float local_TimeRemaining = 0f;
+bool local_IgnoreTimeScale = false;
+local_Duration = BlinkTime;
+logic_uScriptAct_Delay_uScriptAct_Delay_219.Remaining( local_Duration, out local_TimeRemaining, local_IgnoreTimeScale );
 logic_uScriptAct_Delay_DrivenDelay_219 = true;
 if ( logic_uScriptAct_Delay_uScriptAct_Delay_219.AfterDelay  )
 {
@@ -53,10 +53,10 @@ if ( logic_uScriptAct_Delay_uScriptAct_Delay_219.AfterDelay  )
 }
 private void Relay_DrivenDelay_219()
 {
-float local_CurTime = 0f;
+float local_TimeRemaining = 0f;
 // The delay's result is written back, so polling continues only as long as the node keeps asking
 // for it.
-logic_uScriptAct_Delay_DrivenDelay_219 = logic_uScriptAct_Delay_uScriptAct_Delay_219.DrivenDelay(out local_CurTime );
+logic_uScriptAct_Delay_DrivenDelay_219 = logic_uScriptAct_Delay_uScriptAct_Delay_219.DrivenDelay(out local_TimeRemaining );
 if ( logic_uScriptAct_Delay_DrivenDelay_219 && logic_uScriptAct_Delay_uScriptAct_Delay_219.AfterDelay  )
 {
    {
@@ -88,12 +88,12 @@ private void Relay_In_225()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
-float local_Saved_As_UnityEngine_Float = 0f;
-float local_Output_UnityEngine_Float = 0f;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
+float local_Saved_As_System_Single = 0f;
+float local_Output_System_Single = 0f;
 local_SpecifiedKey_System_String = local_223_System_String;
-logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_225.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Saved_As_UnityEngine_Float, out local_Output_UnityEngine_Float );
-local_HighScore_System_Single = (System.Single)local_Output_UnityEngine_Float;
+logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_225.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Saved_As_System_Single, out local_Output_System_Single );
+local_HighScore_System_Single = (System.Single)local_Output_System_Single;
 if ( logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_225.Out  )
 {
    {
@@ -103,10 +103,10 @@ if ( logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_2
 }
 private void Relay_In_226()
 {
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 int local_Int_System_Int32 = (int)0;
-local_Float_UnityEngine_Float = (System.Single)local_HighScore_System_Single;
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_226.In( local_Float_UnityEngine_Float, out local_Int_System_Int32 );
+local_Float_System_Single = (System.Single)local_HighScore_System_Single;
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_226.In( local_Float_System_Single, out local_Int_System_Int32 );
 local_HighScoreInt_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_226.Out  )
 {
@@ -117,10 +117,10 @@ if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_226.Out  )
 }
 private void Relay_In_230()
 {
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 int local_Int_System_Int32 = (int)0;
-local_Float_UnityEngine_Float = (System.Single)local_TotalScore_System_Single;
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_230.In( local_Float_UnityEngine_Float, out local_Int_System_Int32 );
+local_Float_System_Single = (System.Single)local_TotalScore_System_Single;
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_230.In( local_Float_System_Single, out local_Int_System_Int32 );
 local_TotalScoreInt_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_230.Out  )
 {
@@ -337,11 +337,11 @@ private void Relay_In_255()
 // nor stops the chain, and later steps do not wait for the result.
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
-float local_Value_UnityEngine_Float = 0f;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
+float local_Value_System_Single = 0f;
 local_SpecifiedKey_System_String = (System.String)local_256_System_String;
-local_Value_UnityEngine_Float = (System.Single)local_TotalScore_System_Single;
-logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_255.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Value_UnityEngine_Float );
+local_Value_System_Single = (System.Single)local_TotalScore_System_Single;
+logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_255.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Value_System_Single );
 if ( logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_255.Out  )
 {
    {
@@ -383,14 +383,14 @@ string local_StoreName_System_String = "Default";
 // Reads a stored flag, passing false as the Saved_As argument. The result picks between two
 // routes. True posts through Relay_In_341, Relay_In_333 and Relay_In_340. False goes to
 // Relay_In_524.
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
-float local_Saved_As_UnityEngine_Float = 0f;
-float local_Output_UnityEngine_Float = 0f;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
+float local_Saved_As_System_Single = 0f;
+float local_Output_System_Single = 0f;
 // test_0 and test_1 are both read before either branch runs. Both branches are checked separately,
 // so each one depends only on this comparison.
 local_SpecifiedKey_System_String = local_260_System_String;
-logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_259.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Saved_As_UnityEngine_Float, out local_Output_UnityEngine_Float );
-local_MultiHighEver_System_Single = (System.Single)local_Output_UnityEngine_Float;
+logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_259.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Saved_As_System_Single, out local_Output_System_Single );
+local_MultiHighEver_System_Single = (System.Single)local_Output_System_Single;
 if ( logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_259.Out  )
 {
    {
@@ -431,13 +431,13 @@ private void Relay_In_264()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
 // Gives an int copy of the high score in local_385 for Relay_In_384. It does not change
 // local_HighScoreInt.
-float local_Value_UnityEngine_Float = 0f;
+float local_Value_System_Single = 0f;
 local_SpecifiedKey_System_String = (System.String)local_265_System_String;
-local_Value_UnityEngine_Float = (System.Single)local_MultiHigh_System_Single;
-logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_264.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Value_UnityEngine_Float );
+local_Value_System_Single = (System.Single)local_MultiHigh_System_Single;
+logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_264.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Value_System_Single );
 if ( logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_264.Out  )
 {
    {
@@ -447,10 +447,10 @@ if ( logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_2
 }
 private void Relay_In_266()
 {
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 int local_Int_System_Int32 = (int)0;
-local_Float_UnityEngine_Float = (System.Single)local_MultiHigh_System_Single;
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_266.In( local_Float_UnityEngine_Float, out local_Int_System_Int32 );
+local_Float_System_Single = (System.Single)local_MultiHigh_System_Single;
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_266.In( local_Float_System_Single, out local_Int_System_Int32 );
 local_MultiSessionInt_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_266.Out  )
 {
@@ -463,12 +463,12 @@ private void Relay_In_267()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
-float local_Saved_As_UnityEngine_Float = 0f;
-float local_Output_UnityEngine_Float = 0f;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
+float local_Saved_As_System_Single = 0f;
+float local_Output_System_Single = 0f;
 local_SpecifiedKey_System_String = local_269_System_String;
-logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_267.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Saved_As_UnityEngine_Float, out local_Output_UnityEngine_Float );
-local_MultiHighEver_System_Single = (System.Single)local_Output_UnityEngine_Float;
+logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_267.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Saved_As_System_Single, out local_Output_System_Single );
+local_MultiHighEver_System_Single = (System.Single)local_Output_System_Single;
 if ( logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_267.Out  )
 {
    {
@@ -478,10 +478,10 @@ if ( logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_2
 }
 private void Relay_In_270()
 {
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 int local_Int_System_Int32 = (int)0;
-local_Float_UnityEngine_Float = (System.Single)local_MultiHighEver_System_Single;
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_270.In( local_Float_UnityEngine_Float, out local_Int_System_Int32 );
+local_Float_System_Single = (System.Single)local_MultiHighEver_System_Single;
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_270.In( local_Float_System_Single, out local_Int_System_Int32 );
 local_MultiEverInt_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_270.Out  )
 {
@@ -554,10 +554,10 @@ if ( logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_289.Out  )
 }
 private void Relay_In_294()
 {
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 int local_Int_System_Int32 = (int)0;
-local_Float_UnityEngine_Float = (System.Single)local_CrashTotal_System_Single;
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_294.In( local_Float_UnityEngine_Float, out local_Int_System_Int32 );
+local_Float_System_Single = (System.Single)local_CrashTotal_System_Single;
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_294.In( local_Float_System_Single, out local_Int_System_Int32 );
 local_CrashInt_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_294.Out  )
 {
@@ -694,11 +694,11 @@ private void Relay_In_322()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
 bool local_Saved_As_System_Boolean = (bool)true;
 bool local_Output_System_Boolean = (bool)false;
 local_SpecifiedKey_System_String = (System.String)local_ReplayEnabled_System_String;
-logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_322.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Saved_As_System_Boolean, out local_Output_System_Boolean );
+logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_322.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Saved_As_System_Boolean, out local_Output_System_Boolean );
 local_ReplayOn_System_Boolean = (System.Boolean)local_Output_System_Boolean;
 if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_322.Out  )
 {
@@ -827,11 +827,11 @@ private void Relay_In_343()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)0;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)0;
 bool local_Saved_As_System_Boolean = (bool)false;
 bool local_Output_System_Boolean = (bool)false;
 local_SpecifiedKey_System_String = (System.String)local_344_System_String;
-logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_343.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Saved_As_System_Boolean, out local_Output_System_Boolean );
+logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_343.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Saved_As_System_Boolean, out local_Output_System_Boolean );
 local_345_System_Boolean = (System.Boolean)local_Output_System_Boolean;
 if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_343.Out  )
 {
@@ -974,11 +974,11 @@ private void Relay_In_367()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)1;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)1;
 int local_Value_System_Int32 = (int)0;
 local_SpecifiedKey_System_String = (System.String)local_369_System_String;
 local_Value_System_Int32 = (System.Int32)local_Coins_System_Int32;
-logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_367.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Value_System_Int32 );
+logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_367.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Value_System_Int32 );
 if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_367.Out  )
 {
    {
@@ -990,11 +990,11 @@ private void Relay_In_370()
 {
 string local_SpecifiedKey_System_String = string.Empty;
 string local_StoreName_System_String = "Default";
-PersistentData.DataType local_Type_UnityEngine_DataType = (PersistentData.DataType)1;
+PersistentData.DataType local_Type_PersistentData_DataType = (PersistentData.DataType)1;
 int local_Saved_As_System_Int32 = (int)0;
 int local_Output_System_Int32 = (int)0;
 local_SpecifiedKey_System_String = (System.String)local_371_System_String;
-logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_370.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_UnityEngine_DataType, local_Saved_As_System_Int32, out local_Output_System_Int32 );
+logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_370.In( local_SpecifiedKey_System_String, local_StoreName_System_String, local_Type_PersistentData_DataType, local_Saved_As_System_Int32, out local_Output_System_Int32 );
 local_StartCoins_System_Int32 = (System.Int32)local_Output_System_Int32;
 if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_370.Out  )
 {
@@ -1045,10 +1045,10 @@ private void Relay_In_378()
 int local_Int1_System_Int32 = (int)0;
 int local_Int2_System_Int32 = (int)0;
 int local_Int_System_Int32 = (int)0;
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 local_Int1_System_Int32 = (System.Int32)local_Coins_System_Int32;
 local_Int2_System_Int32 = (System.Int32)local_StartCoins_System_Int32;
-logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_378.In( local_Int1_System_Int32, local_Int2_System_Int32, out local_Int_System_Int32, out local_Float_UnityEngine_Float );
+logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_378.In( local_Int1_System_Int32, local_Int2_System_Int32, out local_Int_System_Int32, out local_Float_System_Single );
 local_EndCoins_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_378.Out  )
 {
@@ -1059,10 +1059,10 @@ if ( logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_378.Out  )
 }
 private void Relay_In_383()
 {
-float local_Float_UnityEngine_Float = 0f;
+float local_Float_System_Single = 0f;
 int local_Int_System_Int32 = (int)0;
-local_Float_UnityEngine_Float = (System.Single)local_HighScore_System_Single;
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_383.In( local_Float_UnityEngine_Float, out local_Int_System_Int32 );
+local_Float_System_Single = (System.Single)local_HighScore_System_Single;
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_383.In( local_Float_System_Single, out local_Int_System_Int32 );
 local_385_System_Int32 = (System.Int32)local_Int_System_Int32;
 if ( logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_383.Out  )
 {

@@ -12,13 +12,13 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_TotalScore_p0 = default(int);
       int local_HighScore_p1 = default(int);
-      string local_GameVersion_p2 = string.Empty;
+      string local_LeaderboardId_p2 = string.Empty;
       {
          local_TotalScore_p0 = this.local_MultiSessionInt_System_Int32;
          local_HighScore_p1 = this.local_MultiEverInt_System_Int32;
-         local_GameVersion_p2 = this.local_544_System_String;
+         local_LeaderboardId_p2 = this.local_544_System_String;
          {
-            logic_uScriptAct_GC_PostUserScore_uScriptAct_GC_PostUserScore_545.In(local_TotalScore_p0, local_HighScore_p1, local_GameVersion_p2);
+            logic_uScriptAct_GC_PostUserScore_uScriptAct_GC_PostUserScore_545.In(local_TotalScore_p0, local_HighScore_p1, local_LeaderboardId_p2);
             bool test_0 = logic_uScriptAct_GC_PostUserScore_uScriptAct_GC_PostUserScore_545.Out;
 
             if ( test_0 == true )
@@ -37,13 +37,13 @@ public partial class ScoreSystem : uScriptLogic
    {
       int local_TotalScore_p0 = default(int);
       int local_HighScore_p1 = default(int);
-      string local_GameVersion_p2 = string.Empty;
+      string local_LeaderboardId_p2 = string.Empty;
       {
          local_TotalScore_p0 = this.local_MultiSessionInt_System_Int32;
          local_HighScore_p1 = this.local_MultiEverInt_System_Int32;
-         local_GameVersion_p2 = this.local_548_System_String;
+         local_LeaderboardId_p2 = this.local_548_System_String;
          {
-            logic_uScriptAct_AGC_PostUserScore_uScriptAct_AGC_PostUserScore_547.In(local_TotalScore_p0, local_HighScore_p1, local_GameVersion_p2);
+            logic_uScriptAct_AGC_PostUserScore_uScriptAct_AGC_PostUserScore_547.In(local_TotalScore_p0, local_HighScore_p1, local_LeaderboardId_p2);
             bool test_0 = logic_uScriptAct_AGC_PostUserScore_uScriptAct_AGC_PostUserScore_547.Out;
 
             if ( test_0 == true )

@@ -369,10 +369,10 @@ public partial class ScoreSystem : uScriptLogic
    /// </summary>
    private void Relay_In_41()
    {
-      System.Single uScriptAct_SetFloat_Target_41 = (System.Single) local_Dist_System_Single;
-      System.Single uScriptAct_SetFloat_Value_41 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.In(uScriptAct_SetFloat_Target_41, out uScriptAct_SetFloat_Value_41);
-      local_PrevDist_System_Single = (System.Single) uScriptAct_SetFloat_Value_41;
+      System.Single uScriptAct_SetFloat_Value_41 = (System.Single) local_Dist_System_Single;
+      System.Single uScriptAct_SetFloat_Target_41 = (System.Single) 0f;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.In(uScriptAct_SetFloat_Value_41, out uScriptAct_SetFloat_Target_41);
+      local_PrevDist_System_Single = (System.Single) uScriptAct_SetFloat_Target_41;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_41.Out)
       {
          Relay_In_61();
@@ -470,10 +470,10 @@ public partial class ScoreSystem : uScriptLogic
 
    private void Relay_In_65()
    {
-      System.Single uScriptAct_SetFloat_Target_65 = (System.Single) 1f;
-      System.Single uScriptAct_SetFloat_Value_65 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(uScriptAct_SetFloat_Target_65, out uScriptAct_SetFloat_Value_65);
-      local_Multi_System_Single = (System.Single) uScriptAct_SetFloat_Value_65;
+      System.Single uScriptAct_SetFloat_Value_65 = (System.Single) 1f;
+      System.Single uScriptAct_SetFloat_Target_65 = (System.Single) 0f;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(uScriptAct_SetFloat_Value_65, out uScriptAct_SetFloat_Target_65);
+      local_Multi_System_Single = (System.Single) uScriptAct_SetFloat_Target_65;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.Out)
       {
          Relay_In_67();
@@ -484,16 +484,16 @@ public partial class ScoreSystem : uScriptLogic
    {
       // HighScore is not cleared here, so the best score carries across resets. MultiHigh drops to
       // 0, and Relay_In_115 only raises it to 1 when the summary is shown.
-      System.Single uScriptAct_SetFloat_Target_67 = (System.Single) 0f;
       System.Single uScriptAct_SetFloat_Value_67 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.In(uScriptAct_SetFloat_Target_67, out uScriptAct_SetFloat_Value_67);
-      local_DeltaDist_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
-      local_DeltaMultied_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
-      local_Dist_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
-      local_PrevDist_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
-      local_TotalScore_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
-      local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
-      local_Fury_System_Single = (System.Single) uScriptAct_SetFloat_Value_67;
+      System.Single uScriptAct_SetFloat_Target_67 = (System.Single) 0f;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.In(uScriptAct_SetFloat_Value_67, out uScriptAct_SetFloat_Target_67);
+      local_DeltaDist_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
+      local_DeltaMultied_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
+      local_Dist_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
+      local_PrevDist_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
+      local_TotalScore_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
+      local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
+      local_Fury_System_Single = (System.Single) uScriptAct_SetFloat_Target_67;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_67.Out)
       {
          Relay_In_74();
@@ -540,10 +540,10 @@ public partial class ScoreSystem : uScriptLogic
 
    private void Relay_In_79()
    {
-      System.Single uScriptAct_SetFloat_Target_79 = (System.Single) local_Multi_System_Single;
-      System.Single uScriptAct_SetFloat_Value_79 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(uScriptAct_SetFloat_Target_79, out uScriptAct_SetFloat_Value_79);
-      local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Value_79;
+      System.Single uScriptAct_SetFloat_Value_79 = (System.Single) local_Multi_System_Single;
+      System.Single uScriptAct_SetFloat_Target_79 = (System.Single) 0f;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.In(uScriptAct_SetFloat_Value_79, out uScriptAct_SetFloat_Target_79);
+      local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Target_79;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_79.Out)
       {
          Relay_In_85();
@@ -677,10 +677,10 @@ public partial class ScoreSystem : uScriptLogic
 
    private void Relay_In_98()
    {
-      System.Single uScriptAct_SetFloat_Target_98 = (System.Single) local_TotalScore_System_Single;
-      System.Single uScriptAct_SetFloat_Value_98 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.In(uScriptAct_SetFloat_Target_98, out uScriptAct_SetFloat_Value_98);
-      local_HighScore_System_Single = (System.Single) uScriptAct_SetFloat_Value_98;
+      System.Single uScriptAct_SetFloat_Value_98 = (System.Single) local_TotalScore_System_Single;
+      System.Single uScriptAct_SetFloat_Target_98 = (System.Single) 0f;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.In(uScriptAct_SetFloat_Value_98, out uScriptAct_SetFloat_Target_98);
+      local_HighScore_System_Single = (System.Single) uScriptAct_SetFloat_Target_98;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98.Out)
       {
          Relay_In_101();
@@ -791,10 +791,10 @@ public partial class ScoreSystem : uScriptLogic
 
    private void Relay_In_117()
    {
-      System.Single uScriptAct_SetFloat_Target_117 = (System.Single) 1f;
-      System.Single uScriptAct_SetFloat_Value_117 = (System.Single) 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(uScriptAct_SetFloat_Target_117, out uScriptAct_SetFloat_Value_117);
-      local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Value_117;
+      System.Single uScriptAct_SetFloat_Value_117 = (System.Single) 1f;
+      System.Single uScriptAct_SetFloat_Target_117 = (System.Single) 0f;
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(uScriptAct_SetFloat_Value_117, out uScriptAct_SetFloat_Target_117);
+      local_MultiHigh_System_Single = (System.Single) uScriptAct_SetFloat_Target_117;
       if (true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.Out)
       {
          Relay_In_104();
