@@ -17,10 +17,10 @@ public partial class GarageMenu : uScriptLogic
         // name react.
         string[] uGroupFilter = new string[]
             { "iap in progress message", "iap in progress"};
-        uScriptCustomEvent.SendGroup uReceiverGroupType = (uScriptCustomEvent.SendGroup)2;
-        GameObject uReceiverTarget = null;
+        uScriptCustomEvent.SendGroup uReceiverGroupType = uScriptCustomEvent.SendGroup.All;
+        GameObject uEventSender = null;
         
-        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_62.SendCustomEvent( uReceiverEventName, uGroupFilter, uReceiverGroupType, uReceiverTarget );
+        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_62.SendCustomEvent( uReceiverEventName, uGroupFilter, uReceiverGroupType, uEventSender );
     }
     
     /// <summary>
@@ -32,10 +32,10 @@ public partial class GarageMenu : uScriptLogic
         string uReceiverEventName = "Display Prompt";
         string[] uGroupFilter = new string[]
             { "iap no connectivity message", "iap no connectivity"};
-        uScriptCustomEvent.SendGroup uReceiverGroupType = (uScriptCustomEvent.SendGroup)2;
-        GameObject uReceiverTarget = null;
+        uScriptCustomEvent.SendGroup uReceiverGroupType = uScriptCustomEvent.SendGroup.All;
+        GameObject uEventSender = null;
         
-        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_63.SendCustomEvent( uReceiverEventName, uGroupFilter, uReceiverGroupType, uReceiverTarget );
+        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_63.SendCustomEvent( uReceiverEventName, uGroupFilter, uReceiverGroupType, uEventSender );
     }
     
     /// <summary>
@@ -47,10 +47,10 @@ public partial class GarageMenu : uScriptLogic
         string uReceiverEventName = "Display Prompt";
         string[] uGroupFilter = new string[]
             { "iap unavailable message", "iap unavailable"};
-        uScriptCustomEvent.SendGroup uReceiverGroupType = (uScriptCustomEvent.SendGroup)2;
-        GameObject uReceiverTarget = null;
+        uScriptCustomEvent.SendGroup uReceiverGroupType = uScriptCustomEvent.SendGroup.All;
+        GameObject uEventSender = null;
         
-        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_64.SendCustomEvent( uReceiverEventName, uGroupFilter, uReceiverGroupType, uReceiverTarget );
+        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_64.SendCustomEvent( uReceiverEventName, uGroupFilter, uReceiverGroupType, uEventSender );
     }
     
     /// <summary>
@@ -62,9 +62,9 @@ public partial class GarageMenu : uScriptLogic
     private void Relay_In_65()
     {
         {
-            bool Values = false;
-            bool bproceed = false;
-            logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_65.In(out Values, out bproceed);
+            bool carrierNetReachable = false;
+            bool localAreaNetReachable = false;
+            logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_65.In(out carrierNetReachable, out localAreaNetReachable);
             bool logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_65ReachableState = logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_65.True;
             bool logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_65UnreachableState = logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_65.False;
             // Reachable branch: control moves on to the next purchase step only here.
@@ -88,12 +88,12 @@ public partial class GarageMenu : uScriptLogic
     private void Relay_In_66()
     {
         string uValue = string.Empty;
-        bool uPersist = false;
-        bool uPersistEachSession = false;
-        bool uOut = false;
+        bool uIgnoreCase = false;
+        bool uTrimStart = false;
+        bool uTrimEnd = false;
         string logic_uScriptAct_SetString_uScriptAct_SetString_66Out = string.Empty;
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_66.In( uValue, uPersist, uPersistEachSession, uOut, out logic_uScriptAct_SetString_uScriptAct_SetString_66Out );
+        logic_uScriptAct_SetString_uScriptAct_SetString_66.In( uValue, uIgnoreCase, uTrimStart, uTrimEnd, out logic_uScriptAct_SetString_uScriptAct_SetString_66Out );
         
         // One output feeds both locals, so a later step that reads either of them sees the cleared
         // value.
@@ -1059,12 +1059,12 @@ public partial class GarageMenu : uScriptLogic
     private void Relay_In_103()
     {
         string uValue = string.Empty;
-        bool uPersist = false;
-        bool uPersistEachSession = false;
-        bool uOut = false;
+        bool uIgnoreCase = false;
+        bool uTrimStart = false;
+        bool uTrimEnd = false;
         string logic_uScriptAct_SetString_uScriptAct_SetString_103Out = string.Empty;
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_103.In( uValue, uPersist, uPersistEachSession, uOut, out logic_uScriptAct_SetString_uScriptAct_SetString_103Out );
+        logic_uScriptAct_SetString_uScriptAct_SetString_103.In( uValue, uIgnoreCase, uTrimStart, uTrimEnd, out logic_uScriptAct_SetString_uScriptAct_SetString_103Out );
         
         local_Title_System_String = logic_uScriptAct_SetString_uScriptAct_SetString_103Out;
     }

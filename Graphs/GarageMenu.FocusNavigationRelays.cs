@@ -122,11 +122,11 @@ public partial class GarageMenu : uScriptLogic
    {
       System.String local_448_System_String = (System.String) "";
       // The event goes out with send group value 1 and no source object.
-      uScriptCustomEvent.SendGroup local_452_CustomEventsuScriptCustomEvent = (uScriptCustomEvent.SendGroup)1;
+      uScriptCustomEvent.SendGroup local_452_uScriptCustomEvent_SendGroup = uScriptCustomEvent.SendGroup.Children;
       UnityEngine.GameObject local_450_UnityEngine_GameObject = null;
       local_448_System_String = local_449_System_String;
       local_450_UnityEngine_GameObject = null;
-      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_448.SendCustomEvent(local_448_System_String, local_452_CustomEventsuScriptCustomEvent, local_450_UnityEngine_GameObject);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_448.SendCustomEvent(local_448_System_String, local_452_uScriptCustomEvent_SendGroup, local_450_UnityEngine_GameObject);
    }
    
    /// <summary>

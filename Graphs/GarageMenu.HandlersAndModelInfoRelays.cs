@@ -938,11 +938,11 @@ public partial class GarageMenu : uScriptLogic
         // Both prompt strings are passed in this order, and the receiver reads them by position.
         System.String eventName = "Display Prompt";
         System.String[] stringValues = new System.String[]{"iap disabled message", "iap disabled"};
-        // The send group is given as the raw enum value 2, with a null group identity.
-        uScriptCustomEvent.SendGroup group = (uScriptCustomEvent.SendGroup)2;
-        UnityEngine.GameObject groupIdent = (UnityEngine.GameObject) null;
+        // The event goes to every object, with no sender object.
+        uScriptCustomEvent.SendGroup group = uScriptCustomEvent.SendGroup.All;
+        UnityEngine.GameObject eventSender = (UnityEngine.GameObject) null;
 
-        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_61.SendCustomEvent( eventName, stringValues, group, groupIdent );
+        logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_61.SendCustomEvent( eventName, stringValues, group, eventSender );
         
     }
 }

@@ -3,15 +3,15 @@ using UnityEngine;
 public partial class GarageMenu : uScriptLogic
 {
    /// <summary>
-   /// Relays the menu-open signal to the owner connection. Only when that send reports Out does it
-   /// go on to signal the currency display through Relay_SendSignal_338, so the display is never
-   /// told to appear if the first send does not complete.
+   /// Sends the menu-open signal, with the owner connection as its data. Only when that send
+   /// reports Out does it go on to signal the currency display through Relay_SendSignal_338, so
+   /// the display is never told to appear if the first send does not complete.
    /// </summary>
    private void Relay_SendSignal_306()
    {
-      UnityEngine.GameObject SentObject = null; 
+      UnityEngine.GameObject SignalTarget = null; 
       System.String SignalName = System.String.Empty; 
-      UnityEngine.GameObject RecipientGO = null; 
+      UnityEngine.GameObject SignalData = null; 
       {
          // The cached previous value is refreshed when the reference has changed or before event
          // registration has happened. Nothing else in this method reads it, so the send below
@@ -20,10 +20,10 @@ public partial class GarageMenu : uScriptLogic
          {
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
          }
-         SentObject = local_SignalObj_UnityEngine_GameObject;
+         SignalTarget = local_SignalObj_UnityEngine_GameObject;
          SignalName = local_MenuOpen_System_String;
-         RecipientGO = owner_Connection_307;
-         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_306.SendSignal( SentObject, SignalName, RecipientGO );
+         SignalData = owner_Connection_307;
+         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_306.SendSignal( SignalTarget, SignalName, SignalData );
          {
             bool Out = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_306.Out;
             if ( Out == true )
@@ -266,22 +266,22 @@ public partial class GarageMenu : uScriptLogic
    /// </summary>
    private void Relay_SendSignal_338()
    {
-      UnityEngine.GameObject SentObject = null; 
+      UnityEngine.GameObject SignalTarget = null; 
       System.String SignalName = System.String.Empty; 
-      UnityEngine.GameObject RecipientGO = null; 
+      UnityEngine.GameObject SignalData = null; 
       {
          if (CurrencyHUD_previous != CurrencyHUD || !m_RegisteredForEvents)
          {
             CurrencyHUD_previous = CurrencyHUD;
          }
-         SentObject = CurrencyHUD;
+         SignalTarget = CurrencyHUD;
          SignalName = local_EnableHUD_System_String;
          if (local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
          }
-         RecipientGO = local_SignalObj_UnityEngine_GameObject;
-         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_338.SendSignal( SentObject, SignalName, RecipientGO );
+         SignalData = local_SignalObj_UnityEngine_GameObject;
+         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_338.SendSignal( SignalTarget, SignalName, SignalData );
       }
    }
    
@@ -315,18 +315,18 @@ public partial class GarageMenu : uScriptLogic
    /// </summary>
    private void Relay_SendSignal_348()
    {
-      UnityEngine.GameObject SentObject = null; 
+      UnityEngine.GameObject SignalTarget = null; 
       System.String SignalName = System.String.Empty; 
-      UnityEngine.GameObject RecipientGO = null; 
+      UnityEngine.GameObject SignalData = null; 
       {
          if (WeaponLoadoutManager_previous != WeaponLoadoutManager || !m_RegisteredForEvents)
          {
             WeaponLoadoutManager_previous = WeaponLoadoutManager;
          }
-         SentObject = WeaponLoadoutManager;
+         SignalTarget = WeaponLoadoutManager;
          SignalName = local_GetCount_System_String;
-         RecipientGO = owner_Connection_342;
-         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_348.SendSignal( SentObject, SignalName, RecipientGO );
+         SignalData = owner_Connection_342;
+         logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_348.SendSignal( SignalTarget, SignalName, SignalData );
          {
             bool Out = logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_348.Out;
             if ( Out == true )
@@ -599,16 +599,16 @@ public partial class GarageMenu : uScriptLogic
    }
    
    /// <summary>
-   /// Duration is 0, so the delay fires on the next drive tick and then requests the weapon count.
-   /// AutoReset lets the delay fire again on later triggers.
+   /// Duration is 0, so the delay fires on In itself and requests the weapon count straight away.
+   /// IgnoreTimeScale is true, so the delay counts unscaled time.
    /// </summary>
    private void Relay_In_379()
    {
       System.Single Duration = (float)0.0; 
-      System.Single ElapsedTime = (float)0.0; 
-      System.Boolean AutoReset = (bool)true; 
+      System.Single TimeRemaining = (float)0.0; 
+      System.Boolean IgnoreTimeScale = (bool)true; 
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_379.In( Duration, out ElapsedTime, AutoReset );
+         logic_uScriptAct_Delay_uScriptAct_Delay_379.In( Duration, out TimeRemaining, IgnoreTimeScale );
          logic_uScriptAct_Delay_DrivenDelay_379 = true;
          {
             bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_379.AfterDelay;
@@ -623,10 +623,10 @@ public partial class GarageMenu : uScriptLogic
    private void Relay_Stop_379()
    {
       System.Single Duration = (float)0.0; 
-      System.Single ElapsedTime = (float)0.0; 
-      System.Boolean AutoReset = (bool)true; 
+      System.Single TimeRemaining = (float)0.0; 
+      System.Boolean IgnoreTimeScale = (bool)true; 
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_379.Stop( Duration, out ElapsedTime, AutoReset );
+         logic_uScriptAct_Delay_uScriptAct_Delay_379.Stop( Duration, out TimeRemaining, IgnoreTimeScale );
          logic_uScriptAct_Delay_DrivenDelay_379 = true;
          {
             bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_379.AfterDelay;
@@ -641,10 +641,10 @@ public partial class GarageMenu : uScriptLogic
    private void Relay_Remaining_379()
    {
       System.Single Duration = (float)0.0; 
-      System.Single ElapsedTime = (float)0.0; 
-      System.Boolean AutoReset = (bool)true; 
+      System.Single TimeRemaining = (float)0.0; 
+      System.Boolean IgnoreTimeScale = (bool)true; 
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_379.Remaining( Duration, out ElapsedTime, AutoReset );
+         logic_uScriptAct_Delay_uScriptAct_Delay_379.Remaining( Duration, out TimeRemaining, IgnoreTimeScale );
          logic_uScriptAct_Delay_DrivenDelay_379 = true;
          {
             bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_379.AfterDelay;
@@ -662,8 +662,8 @@ public partial class GarageMenu : uScriptLogic
    /// </summary>
    private void Relay_DrivenDelay_379()
    {
-      System.Single ElapsedTime = (float)0.0; 
-      logic_uScriptAct_Delay_DrivenDelay_379 = logic_uScriptAct_Delay_uScriptAct_Delay_379.DrivenDelay( out ElapsedTime );
+      System.Single TimeRemaining = (float)0.0; 
+      logic_uScriptAct_Delay_DrivenDelay_379 = logic_uScriptAct_Delay_uScriptAct_Delay_379.DrivenDelay( out TimeRemaining );
       if (logic_uScriptAct_Delay_DrivenDelay_379 && logic_uScriptAct_Delay_uScriptAct_Delay_379.AfterDelay)
       {
          Relay_SendSignal_348();
