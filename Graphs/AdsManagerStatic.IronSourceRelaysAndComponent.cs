@@ -9,8 +9,8 @@ public partial class AdsManagerStatic : uScriptLogic
       
       #region Target: Set GameObject
       {
+         UnityEngine.GameObject SetGameObject_826_Value_p = default(UnityEngine.GameObject);
          UnityEngine.GameObject SetGameObject_826_Target_p = default(UnityEngine.GameObject);
-         UnityEngine.GameObject SetGameObject_826_ValueFinal_p = default(UnityEngine.GameObject);
 
          // Remember the listener assigned in the inspector, so a later change of AdEventListener
          // can be detected against this copy.
@@ -18,11 +18,11 @@ public partial class AdsManagerStatic : uScriptLogic
          {
             AdEventListener_previous = AdEventListener;
          }
-         SetGameObject_826_Target_p = AdEventListener;
+         SetGameObject_826_Value_p = AdEventListener;
          
-         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_826.In(SetGameObject_826_Target_p, out SetGameObject_826_ValueFinal_p);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_826.In(SetGameObject_826_Value_p, out SetGameObject_826_Target_p);
          
-         local_EventListener_UnityEngine_GameObject = (UnityEngine.GameObject)SetGameObject_826_ValueFinal_p;
+         local_EventListener_UnityEngine_GameObject = (UnityEngine.GameObject)SetGameObject_826_Target_p;
          // Rewiring runs only when the listener object has changed or on the first pass. Re-adding
          // the same handlers on every call would stack duplicate delegates, and each ad event
          // would then reach its handler once per extra call.

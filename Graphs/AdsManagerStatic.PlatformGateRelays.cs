@@ -43,9 +43,9 @@ public partial class AdsManagerStatic : uScriptLogic
       // Time scale is ignored, so this wait is not stretched or frozen when the game changes its
       // time scale.
       float local_Duration_System_Single = (float) 0;
-      float local_ElapsedTime_System_Single = (float) 0;
+      float local_TimeRemaining_System_Single = (float) 0;
       bool local_IgnoreTimeScale_System_Boolean = (bool) true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_205.In(local_Duration_System_Single, out local_ElapsedTime_System_Single, local_IgnoreTimeScale_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_205.In(local_Duration_System_Single, out local_TimeRemaining_System_Single, local_IgnoreTimeScale_System_Boolean);
       // Setting this flag lets Relay_DrivenDelay_205 keep polling the same delay node.
       // Relay_In_790 runs from whichever call first sees AfterDelay true, which need not be this
       // one.
@@ -59,10 +59,10 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Relay_Stop_205 ()
    {
       float local_Duration_System_Single = (float) 0;
-      float local_ElapsedTime_System_Single = (float) 0;
+      float local_TimeRemaining_System_Single = (float) 0;
       bool local_IgnoreTimeScale_System_Boolean = (bool) true;
       // Stopping can still reach Relay_In_790 if the node reports AfterDelay afterwards.
-      logic_uScriptAct_Delay_uScriptAct_Delay_205.Stop(local_Duration_System_Single, out local_ElapsedTime_System_Single, local_IgnoreTimeScale_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_205.Stop(local_Duration_System_Single, out local_TimeRemaining_System_Single, local_IgnoreTimeScale_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_205 = true;
       if (logic_uScriptAct_Delay_uScriptAct_Delay_205.AfterDelay == true)
       {
@@ -73,9 +73,9 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Relay_Remaining_205 ()
    {
       float local_Duration_System_Single = (float) 0;
-      float local_ElapsedTime_System_Single = (float) 0;
+      float local_TimeRemaining_System_Single = (float) 0;
       bool local_IgnoreTimeScale_System_Boolean = (bool) true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_205.Remaining(local_Duration_System_Single, out local_ElapsedTime_System_Single, local_IgnoreTimeScale_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_205.Remaining(local_Duration_System_Single, out local_TimeRemaining_System_Single, local_IgnoreTimeScale_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_205 = true;
       if (logic_uScriptAct_Delay_uScriptAct_Delay_205.AfterDelay == true)
       {
@@ -85,10 +85,10 @@ public partial class AdsManagerStatic : uScriptLogic
 
    private void Relay_DrivenDelay_205 ()
    {
-      float local_ElapsedTime_System_Single = (float) 0;
+      float local_TimeRemaining_System_Single = (float) 0;
       // The poll result is stored back into the flag, so the next poll and the Stop and Remaining
       // relays share it.
-      logic_uScriptAct_Delay_DrivenDelay_205 = logic_uScriptAct_Delay_uScriptAct_Delay_205.DrivenDelay(out local_ElapsedTime_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_205 = logic_uScriptAct_Delay_uScriptAct_Delay_205.DrivenDelay(out local_TimeRemaining_System_Single);
       // Relay_In_790 runs only when the poll result and AfterDelay are both true.
       if (logic_uScriptAct_Delay_DrivenDelay_205 == true && logic_uScriptAct_Delay_uScriptAct_Delay_205.AfterDelay == true)
       {

@@ -26,7 +26,7 @@ public partial class AdsManagerStatic : uScriptLogic
          if (null != local_EventListener_UnityEngine_GameObject_previous)
          {
             {
-                //  ChartBoost UniScript Plugin
+                //  ChartBoost uScript Plugin
 
                 uScript_ChartboostInterstitial component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_ChartboostInterstitial>();
                 // The old object is only inspected, never given components. If it lacks this
@@ -54,7 +54,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  ChartBoost UniScript Plugin
+                //  ChartBoost uScript Plugin
 
                 uScript_ChartboostInterstitial component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_ChartboostInterstitial>();
                 // GetComponent returns the first component of this type, so this finds the same
@@ -71,7 +71,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  GoogleMobileAdsCSharp UniScript Plugin
+                //  GoogleMobileAdsCSharp uScript Plugin
 
                 uScript_GoogleMobileAds component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_GoogleMobileAds>();
                 // Google Mobile Ads exposes six interstitial events, and each handler removed here
@@ -97,7 +97,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  GoogleMobileAdsCSharp UniScript Plugin
+                //  GoogleMobileAdsCSharp uScript Plugin
 
                 uScript_GoogleMobileAds component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_GoogleMobileAds>();
                 // This is the second Google Mobile Ads handler set (_171) on the same component as
@@ -113,7 +113,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript FacebookAudienceNetwork UniScript Plugin
+                //  uScript FacebookAudienceNetwork uScript Plugin
 
                 uScript_FacebookAudienceNetwork component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_FacebookAudienceNetwork>();
                 if (null != component)
@@ -135,7 +135,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript FacebookAudienceNetwork UniScript Plugin
+                //  uScript FacebookAudienceNetwork uScript Plugin
 
                 uScript_FacebookAudienceNetwork component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_FacebookAudienceNetwork>();
                 // This is the second Audience Network handler set (_94) on the component shared
@@ -151,7 +151,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript AppLovin UniScript Plugin
+                //  uScript AppLovin uScript Plugin
 
                 uScript_AppLovin component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_AppLovin>();
                 // AppLovin handlers cover both interstitial and rewarded ads. All eight must be
@@ -178,7 +178,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript AppLovin UniScript Plugin
+                //  uScript AppLovin uScript Plugin
 
                 uScript_AppLovin component =  local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_AppLovin>();
                 // This is the second AppLovin handler set (_234), covering the same eight
@@ -205,7 +205,7 @@ public partial class AdsManagerStatic : uScriptLogic
          if (null != local_EventListener_UnityEngine_GameObject)
          {
             {
-                //  ChartBoost UniScript Plugin
+                //  ChartBoost uScript Plugin
 
                 uScript_ChartboostInterstitial component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_ChartboostInterstitial>();
                 // The listener must carry each plugin component for its events to exist. A missing
@@ -244,7 +244,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  ChartBoost UniScript Plugin
+                //  ChartBoost uScript Plugin
 
                 uScript_ChartboostInterstitial component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_ChartboostInterstitial>();
                 // The block above has already added a Chartboost component if there was none, so
@@ -265,7 +265,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  GoogleMobileAdsCSharp UniScript Plugin
+                //  GoogleMobileAdsCSharp uScript Plugin
 
                 uScript_GoogleMobileAds component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_GoogleMobileAds>();
                 if (null == component)
@@ -298,7 +298,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  GoogleMobileAdsCSharp UniScript Plugin
+                //  GoogleMobileAdsCSharp uScript Plugin
 
                 uScript_GoogleMobileAds component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_GoogleMobileAds>();
                 if (null == component)
@@ -316,7 +316,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript FacebookAudienceNetwork UniScript Plugin
+                //  uScript FacebookAudienceNetwork uScript Plugin
 
                 uScript_FacebookAudienceNetwork component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_FacebookAudienceNetwork>();
                 if (null == component)
@@ -346,7 +346,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript FacebookAudienceNetwork UniScript Plugin
+                //  uScript FacebookAudienceNetwork uScript Plugin
 
                 uScript_FacebookAudienceNetwork component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_FacebookAudienceNetwork>();
                 if (null == component)
@@ -363,7 +363,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript AppLovin UniScript Plugin
+                //  uScript AppLovin uScript Plugin
 
                 uScript_AppLovin component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_AppLovin>();
                 if (null == component)
@@ -396,7 +396,7 @@ public partial class AdsManagerStatic : uScriptLogic
                 }
             }
             {
-                //  uScript AppLovin UniScript Plugin
+                //  uScript AppLovin uScript Plugin
 
                 uScript_AppLovin component =  local_EventListener_UnityEngine_GameObject.GetComponent<uScript_AppLovin>();
                 // If the first AppLovin block added the component, this lookup returns it, so the

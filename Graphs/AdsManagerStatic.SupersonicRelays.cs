@@ -94,9 +94,9 @@ using System.ComponentModel;
 			// A zero-second delay, so AfterDelay can be true on the first evaluation. Raising it
 			// pushes the placement write and the next step later by that many seconds.
 			float Seconds = (float)0;
-			float ScaleValue = (float)0;
-			bool bool_uScriptAct_Delay_Seconds = true;
-			this.logic_uScriptAct_Delay_uScriptAct_Delay_701.In(Seconds, out ScaleValue, bool_uScriptAct_Delay_Seconds);
+			float TimeRemaining = (float)0;
+			bool bool_uScriptAct_Delay_IgnoreTimeScale = true;
+			this.logic_uScriptAct_Delay_uScriptAct_Delay_701.In(Seconds, out TimeRemaining, bool_uScriptAct_Delay_IgnoreTimeScale);
 			// Setting this flag makes the per-frame DrivenDelay_701 poll the node. If the delay
 			// has not expired yet, that poll is what finally calls node 770.
 			logic_uScriptAct_Delay_DrivenDelay_701 = true;
@@ -110,12 +110,12 @@ using System.ComponentModel;
 		private void Relay_Stop_701()
 		{
 			float Seconds = (float)0;
-			float ScaleValue = (float)0;
-			bool bool_uScriptAct_Delay_Seconds = true;
+			float TimeRemaining = (float)0;
+			bool bool_uScriptAct_Delay_IgnoreTimeScale = true;
 			// Stop and Remaining follow the same path as In: each reuses the zero seconds, re-arms
 			// the poll, and calls node 770 if AfterDelay is already set. Stopping can therefore
 			// still advance the flow.
-			this.logic_uScriptAct_Delay_uScriptAct_Delay_701.Stop(Seconds, out ScaleValue, bool_uScriptAct_Delay_Seconds);
+			this.logic_uScriptAct_Delay_uScriptAct_Delay_701.Stop(Seconds, out TimeRemaining, bool_uScriptAct_Delay_IgnoreTimeScale);
 			logic_uScriptAct_Delay_DrivenDelay_701 = true;
 			bool bool_AfterDelay_uScriptAct_Delay_701 = this.logic_uScriptAct_Delay_uScriptAct_Delay_701.AfterDelay;
 			if ( bool_AfterDelay_uScriptAct_Delay_701 == true )
@@ -127,9 +127,9 @@ using System.ComponentModel;
 		private void Relay_Remaining_701()
 		{
 			float Seconds = (float)0;
-			float ScaleValue = (float)0;
-			bool bool_uScriptAct_Delay_Seconds = true;
-			this.logic_uScriptAct_Delay_uScriptAct_Delay_701.Remaining(Seconds, out ScaleValue, bool_uScriptAct_Delay_Seconds);
+			float TimeRemaining = (float)0;
+			bool bool_uScriptAct_Delay_IgnoreTimeScale = true;
+			this.logic_uScriptAct_Delay_uScriptAct_Delay_701.Remaining(Seconds, out TimeRemaining, bool_uScriptAct_Delay_IgnoreTimeScale);
 			logic_uScriptAct_Delay_DrivenDelay_701 = true;
 			bool bool_AfterDelay_uScriptAct_Delay_701 = this.logic_uScriptAct_Delay_uScriptAct_Delay_701.AfterDelay;
 			if ( bool_AfterDelay_uScriptAct_Delay_701 == true )
@@ -291,11 +291,11 @@ using System.ComponentModel;
 		private void Relay_In_719()
 		{
 			float Seconds = (float)0;
-			float ScaleValue = (float)0;
-			bool bool_uScriptAct_Delay_Seconds = true;
+			float TimeRemaining = (float)0;
+			bool bool_uScriptAct_Delay_IgnoreTimeScale = true;
 			// Same zero-second delay pattern as node 701. The DrivenDelay_719 flag lets the
 			// per-frame poll finish it if it has not expired yet.
-			this.logic_uScriptAct_Delay_uScriptAct_Delay_719.In(Seconds, out ScaleValue, bool_uScriptAct_Delay_Seconds);
+			this.logic_uScriptAct_Delay_uScriptAct_Delay_719.In(Seconds, out TimeRemaining, bool_uScriptAct_Delay_IgnoreTimeScale);
 			logic_uScriptAct_Delay_DrivenDelay_719 = true;
 			bool bool_AfterDelay_uScriptAct_Delay_719 = this.logic_uScriptAct_Delay_uScriptAct_Delay_719.AfterDelay;
 			if ( bool_AfterDelay_uScriptAct_Delay_719 == true )
@@ -307,9 +307,9 @@ using System.ComponentModel;
 		private void Relay_Stop_719()
 		{
 			float Seconds = (float)0;
-			float ScaleValue = (float)0;
-			bool bool_uScriptAct_Delay_Seconds = true;
-			this.logic_uScriptAct_Delay_uScriptAct_Delay_719.Stop(Seconds, out ScaleValue, bool_uScriptAct_Delay_Seconds);
+			float TimeRemaining = (float)0;
+			bool bool_uScriptAct_Delay_IgnoreTimeScale = true;
+			this.logic_uScriptAct_Delay_uScriptAct_Delay_719.Stop(Seconds, out TimeRemaining, bool_uScriptAct_Delay_IgnoreTimeScale);
 			logic_uScriptAct_Delay_DrivenDelay_719 = true;
 			bool bool_AfterDelay_uScriptAct_Delay_719 = this.logic_uScriptAct_Delay_uScriptAct_Delay_719.AfterDelay;
 			if ( bool_AfterDelay_uScriptAct_Delay_719 == true )
@@ -321,9 +321,9 @@ using System.ComponentModel;
 		private void Relay_Remaining_719()
 		{
 			float Seconds = (float)0;
-			float ScaleValue = (float)0;
-			bool bool_uScriptAct_Delay_Seconds = true;
-			this.logic_uScriptAct_Delay_uScriptAct_Delay_719.Remaining(Seconds, out ScaleValue, bool_uScriptAct_Delay_Seconds);
+			float TimeRemaining = (float)0;
+			bool bool_uScriptAct_Delay_IgnoreTimeScale = true;
+			this.logic_uScriptAct_Delay_uScriptAct_Delay_719.Remaining(Seconds, out TimeRemaining, bool_uScriptAct_Delay_IgnoreTimeScale);
 			logic_uScriptAct_Delay_DrivenDelay_719 = true;
 			bool bool_AfterDelay_uScriptAct_Delay_719 = this.logic_uScriptAct_Delay_uScriptAct_Delay_719.AfterDelay;
 			if ( bool_AfterDelay_uScriptAct_Delay_719 == true )

@@ -31,20 +31,20 @@ public partial class AdsManagerVideo : uScriptLogic
 
     private void Relay_TurnOn_16()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_16.TurnOn(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_16.TurnOn(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_TurnOff_16()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_16.TurnOff(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_16.TurnOff(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_Toggle_16()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_16.Toggle(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_16.Toggle(SoundManagerTargets(), includeChildren);
     }
 
     /// <summary>
@@ -383,20 +383,20 @@ public partial class AdsManagerVideo : uScriptLogic
 
     private void Relay_TurnOn_51()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_51.TurnOn(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_51.TurnOn(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_TurnOff_51()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_51.TurnOff(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_51.TurnOff(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_Toggle_51()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_51.Toggle(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_51.Toggle(SoundManagerTargets(), includeChildren);
     }
 
     /// <summary>
@@ -732,20 +732,20 @@ public partial class AdsManagerVideo : uScriptLogic
 
     private void Relay_TurnOn_90()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_90.TurnOn(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_90.TurnOn(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_TurnOff_90()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_90.TurnOff(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_90.TurnOff(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_Toggle_90()
     {
-        bool ignoreChildren = false;
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_90.Toggle(SoundManagerTargets(), ignoreChildren);
+        bool includeChildren = false;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_90.Toggle(SoundManagerTargets(), includeChildren);
     }
 
     private void Relay_In_94()

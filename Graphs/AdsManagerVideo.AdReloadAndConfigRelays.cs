@@ -595,7 +595,7 @@ private void Relay_In_240()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -604,7 +604,7 @@ private void Relay_In_240()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_240.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_240.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -626,7 +626,7 @@ private void Relay_In_248()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -635,7 +635,7 @@ private void Relay_In_248()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_248.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_248.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -652,7 +652,7 @@ private void Relay_In_257()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -661,7 +661,7 @@ private void Relay_In_257()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -683,7 +683,7 @@ private void Relay_In_258()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -692,7 +692,7 @@ private void Relay_In_258()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -714,7 +714,7 @@ private void Relay_In_259()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -723,7 +723,7 @@ private void Relay_In_259()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -745,7 +745,7 @@ private void Relay_In_260()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -754,7 +754,7 @@ private void Relay_In_260()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -776,7 +776,7 @@ private void Relay_In_263()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -785,7 +785,7 @@ private void Relay_In_263()
     local_Collection_System_String = local_AdColony_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -807,7 +807,7 @@ private void Relay_In_265()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -816,7 +816,7 @@ private void Relay_In_265()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -838,7 +838,7 @@ private void Relay_In_282()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -847,7 +847,7 @@ private void Relay_In_282()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_282.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_282.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -863,7 +863,7 @@ private void Relay_In_284()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -872,7 +872,7 @@ private void Relay_In_284()
     local_Collection_System_String = local_Unity_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -894,7 +894,7 @@ private void Relay_In_293()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -905,7 +905,7 @@ private void Relay_In_293()
     local_Collection_System_String = local_Chartboost_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -927,7 +927,7 @@ private void Relay_In_295()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -936,7 +936,7 @@ private void Relay_In_295()
     local_Collection_System_String = local_Applovin_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -960,7 +960,7 @@ private void Relay_In_301()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -971,7 +971,7 @@ private void Relay_In_301()
     local_Collection_System_String = local_AdMob_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -993,7 +993,7 @@ private void Relay_In_302()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -1002,7 +1002,7 @@ private void Relay_In_302()
     local_Collection_System_String = local_AdMob_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_302.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_302.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -1126,7 +1126,7 @@ private void Relay_In_320()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     bool local_DefaultValue_System_Boolean = (bool) false;
     bool local_Value_System_Boolean_1 = (bool) false;
 
@@ -1137,7 +1137,7 @@ private void Relay_In_320()
     local_Collection_System_String = local_AdsCollection_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Boolean, out local_Value_System_Boolean_1);
+    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_Boolean, out local_Value_System_Boolean_1);
 
     // Set Local Variables
     {
@@ -1159,7 +1159,7 @@ private void Relay_In_339()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     string local_DefaultValue_System_String = (string) string.Empty;
     string local_Value_System_String_1 = (string) string.Empty;
 
@@ -1168,7 +1168,7 @@ private void Relay_In_339()
     local_Collection_System_String = local_Supersonic_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_339.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_String, out local_Value_System_String_1);
+    logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_339.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String_1);
 
     // Set Local Variables
     {
@@ -1295,7 +1295,7 @@ private void Relay_In_345()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     // This clears the flag under the same key and collection that Relay_In_347 sets to true. The
     // two must use the same pair, or the flag set by one is never cleared by the other.
     bool local_Value_System_Boolean = (bool) false;
@@ -1305,7 +1305,7 @@ private void Relay_In_345()
     local_Collection_System_String = local_AdActiveCollection_System_String;
 
     // Call Action Node
-    logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_345.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_Value_System_Boolean);
+    logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_345.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_Value_System_Boolean);
 }
 
 // Relay_In over a single link
@@ -1314,7 +1314,7 @@ private void Relay_In_347()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) string.Empty;
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     bool local_Value_System_Boolean = (bool) true;
 
     // Get Parameter Values
@@ -1322,7 +1322,7 @@ private void Relay_In_347()
     local_Collection_System_String = local_AdActiveCollection_System_String;
 
     // Call Action Node
-    logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_347.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_Value_System_Boolean);
+    logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_347.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_Value_System_Boolean);
 
     // Check Each Relay for Fire
     bool test = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_347.Out;
@@ -1344,7 +1344,7 @@ private void Relay_In_352()
     // seconds are read from "Ads" with data type 1. Code that reads this timer back must use the
     // "Default" pair. The stored int value is always 0 here; only the minutes and seconds vary.
     string local_Collection_System_String = (string) "Default";
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 0;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 0;
     int local_Value_System_Int32 = (int) 0;
     int Minutes_System_Int32 = (int) 0;
     int Seconds_System_Int32 = (int) 0;
@@ -1357,7 +1357,7 @@ private void Relay_In_352()
     Seconds_System_Int32 = local_TimerSecs_System_Int32;
 
     // Call Action Node
-    logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_352.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_Value_System_Int32, Minutes_System_Int32, Seconds_System_Int32);
+    logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_352.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_Value_System_Int32, Minutes_System_Int32, Seconds_System_Int32);
 
     // Check Each Relay for Fire
     bool test = logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_352.Out;
@@ -1375,7 +1375,7 @@ private void Relay_In_353()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) "Ads";
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     int local_DefaultValue_System_Int32 = (int) 0;
     int local_Value_System_Int32 = (int) 0;
 
@@ -1383,7 +1383,7 @@ private void Relay_In_353()
     local_Key_System_String = local_VidTimerMins_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Int32, out local_Value_System_Int32);
+    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
 
     // Set Local Variables
     {
@@ -1609,7 +1609,7 @@ private void Relay_In_366()
     // Node Parameters
     string local_Key_System_String = (string) string.Empty;
     string local_Collection_System_String = (string) "Ads";
-    PersistentData.DataType local_DataType_uScriptAct_SetVariablePersistentData_System_Object = (PersistentData.DataType) 1;
+    PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
     int local_DefaultValue_System_Int32 = (int) 0;
     int local_Value_System_Int32 = (int) 0;
 
@@ -1617,7 +1617,7 @@ private void Relay_In_366()
     local_Key_System_String = local_VidTimerSecs_System_String;
 
     // Call Action Node
-    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.In(local_Key_System_String, local_Collection_System_String, local_DataType_uScriptAct_SetVariablePersistentData_System_Object, local_DefaultValue_System_Int32, out local_Value_System_Int32);
+    logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
 
     // Set Local Variables
     {

@@ -6,16 +6,16 @@ public partial class AdsManagerVideo : uScriptLogic
 {
       void Relay_In_374()
       {
-         UnityEngine.GameObject SetGameObject_Target_process = default(UnityEngine.GameObject);
+         UnityEngine.GameObject SetGameObject_Value_process = default(UnityEngine.GameObject);
             
          
-         UnityEngine.GameObject SetGameObject_Value = default(UnityEngine.GameObject);
+         UnityEngine.GameObject SetGameObject_Target = default(UnityEngine.GameObject);
          
-				// The listener object comes from the SetGameObject node. Its target here is always
+				// The listener object comes from the SetGameObject node. Its value here is always
 				// a default (null) GameObject, so the result depends only on how that node treats
 				// its input.
-				logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_374.In(	SetGameObject_Target_process, out  SetGameObject_Value );
-				local_EventListener_UnityEngine_GameObject = SetGameObject_Value;
+				logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_374.In(	SetGameObject_Value_process, out  SetGameObject_Target );
+				local_EventListener_UnityEngine_GameObject = SetGameObject_Target;
 				
 			// Rebinding runs only when the listener object has changed or events are not
 			// registered yet. This keeps a repeat call with the same object from re-wiring
@@ -489,13 +489,13 @@ public partial class AdsManagerVideo : uScriptLogic
       {
          System.String GetPersistentDataBool_Key = default(System.String);
          System.String GetPersistentDataBool_Group = "Default";
-         PersistentData.DataType GetPersistentDataBool_BingTypeChoice = PersistentData.DataType.Bool;
+         PersistentData.DataType GetPersistentDataBool_DataType = PersistentData.DataType.Bool;
          // The constant expression always evaluates to false. A missing key therefore reads as
          // false.
          System.Boolean GetPersistentDataBool_Default = (1==0)?(true):(false);
          System.Boolean GetPersistentDataBool_Value = default(System.Boolean);
          GetPersistentDataBool_Key = local_392_System_String;
-         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_386.In(GetPersistentDataBool_Key, GetPersistentDataBool_Group, GetPersistentDataBool_BingTypeChoice, GetPersistentDataBool_Default, out GetPersistentDataBool_Value);
+         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_386.In(GetPersistentDataBool_Key, GetPersistentDataBool_Group, GetPersistentDataBool_DataType, GetPersistentDataBool_Default, out GetPersistentDataBool_Value);
          
          // The value is copied before Out is checked, so local_Double_ is overwritten even on a
          // path that goes no further.
@@ -542,12 +542,12 @@ public partial class AdsManagerVideo : uScriptLogic
       {
          System.String GetPersistentDataBool_Key = default(System.String);
          System.String GetPersistentDataBool_Group = "Ads";
-         PersistentData.DataType GetPersistentDataBool_BingTypeChoice = PersistentData.DataType.Bool;
+         PersistentData.DataType GetPersistentDataBool_DataType = PersistentData.DataType.Bool;
          // Always false, so an absent key reads as false.
          System.Boolean GetPersistentDataBool_Default = (1==0)?(true):(false);
          System.Boolean GetPersistentDataBool_Value = default(System.Boolean);
          GetPersistentDataBool_Key = local_399_System_String;
-         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_388.In(GetPersistentDataBool_Key, GetPersistentDataBool_Group, GetPersistentDataBool_BingTypeChoice, GetPersistentDataBool_Default, out GetPersistentDataBool_Value);
+         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_388.In(GetPersistentDataBool_Key, GetPersistentDataBool_Group, GetPersistentDataBool_DataType, GetPersistentDataBool_Default, out GetPersistentDataBool_Value);
          
          local_Double__System_Boolean = GetPersistentDataBool_Value;
          
@@ -569,13 +569,13 @@ public partial class AdsManagerVideo : uScriptLogic
       {
          System.String GetPersistentDataInt_Key = default(System.String);
          System.String GetPersistentDataInt_Group = "Ads";
-         PersistentData.DataType GetPersistentDataInt_BingTypeChoice = PersistentData.DataType.Int;
+         PersistentData.DataType GetPersistentDataInt_DataType = PersistentData.DataType.Int;
          // An absent key gives a reward of 0. For example, if nothing has been saved yet,
          // local_Reward_ becomes 0.
          System.Int32 GetPersistentDataInt_Default = (int)0;
          System.Int32 GetPersistentDataInt_Value = default(System.Int32);
          GetPersistentDataInt_Key = local_393_System_String;
-         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_398.In(GetPersistentDataInt_Key, GetPersistentDataInt_Group, GetPersistentDataInt_BingTypeChoice, GetPersistentDataInt_Default, out GetPersistentDataInt_Value);
+         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_398.In(GetPersistentDataInt_Key, GetPersistentDataInt_Group, GetPersistentDataInt_DataType, GetPersistentDataInt_Default, out GetPersistentDataInt_Value);
          
          // The reward is stored before Out is tested, so it is updated even if the chain to 388
          // does not run.
