@@ -323,10 +323,10 @@ public partial class ForceControlHovering : uScriptLogic
 	/// </summary>
 	private void Relay_In_172()
 	{
-		int local_value = (int)1;
-		int local_applied = (int)0;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_172.In( local_value, out local_applied );
-		local_RecordCode_System_Int32 = local_applied;
+		int local_Value = (int)1;
+		int local_Target = (int)0;
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_172.In( local_Value, out local_Target );
+		local_RecordCode_System_Int32 = local_Target;
 		if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_172.Out )
 		{
 			Relay_In_307();
@@ -351,10 +351,10 @@ public partial class ForceControlHovering : uScriptLogic
 	
 	private void Relay_In_179()
 	{
-		int local_value = (int)2;
-		int local_applied = (int)0;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_179.In( local_value, out local_applied );
-		local_RecordCode_System_Int32 = local_applied;
+		int local_Value = (int)2;
+		int local_Target = (int)0;
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_179.In( local_Value, out local_Target );
+		local_RecordCode_System_Int32 = local_Target;
 		if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_179.Out )
 		{
 			Relay_In_307();
@@ -439,10 +439,10 @@ public partial class ForceControlHovering : uScriptLogic
 	
 	private void Relay_In_187()
 	{
-		int local_value = (int)3;
-		int local_applied = (int)0;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_187.In( local_value, out local_applied );
-		local_RecordCode_System_Int32 = local_applied;
+		int local_Value = (int)3;
+		int local_Target = (int)0;
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_187.In( local_Value, out local_Target );
+		local_RecordCode_System_Int32 = local_Target;
 		if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_187.Out )
 		{
 			Relay_In_307();
@@ -473,10 +473,10 @@ public partial class ForceControlHovering : uScriptLogic
 	
 	private void Relay_In_193()
 	{
-		int local_value = (int)4;
-		int local_applied = (int)0;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_193.In( local_value, out local_applied );
-		local_RecordCode_System_Int32 = local_applied;
+		int local_Value = (int)4;
+		int local_Target = (int)0;
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_193.In( local_Value, out local_Target );
+		local_RecordCode_System_Int32 = local_Target;
 		if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_193.Out )
 		{
 			Relay_In_307();
