@@ -20,7 +20,7 @@ public class uScriptAct_ClientSendCustomMessage : uScriptLogic {
         //_ Make sure the first value is within the custom message range and that the rest are within the range valid values for short integers.
         if ( ( messageId > MsgType.Highest ) && ( messageId <= Int16.MaxValue ) ) {
             //_ Get the byte array from the provided object
-            byte[] byteData = ( bytes != null ) ? bytes as byte[] : null;
+            byte[] byteData = bytes as byte[];
             if ( byteData == null ) {
                 // The shared empty array is sent instead of null, so the message always carries a
                 // payload.

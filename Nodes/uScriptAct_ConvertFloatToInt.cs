@@ -21,7 +21,6 @@ public class uScriptAct_ConvertFloatToInt : uScriptLogic
                  out int result
                  )
    {
-      // The zero branch gives the same result as Convert, so both paths give 0.
-      result = ( value == 0.0f? 0 : Convert.ToInt32(value) );
+      result = Convert.ToInt32(value);
    }
 }

@@ -20,7 +20,6 @@ public class uScriptAct_ConvertIntToFloat : uScriptLogic
                  out float result
                  )
    {
-      // The zero check gives the same result as Convert.ToSingle.
-      result = ( value == 0 ? 0.0f : Convert.ToSingle(value) );
+      result = Convert.ToSingle(value);
    }
 }

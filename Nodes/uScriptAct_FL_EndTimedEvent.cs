@@ -18,7 +18,7 @@ public class uScriptAct_FL_EndTimedEvent : uScriptLogic
         {
             return;
         }
-        bool flag = false;
+        bool hasParams = false;
         // Parameters are used only when the key and value arrays have the same non-zero length;
         // otherwise the event ends without parameters.
         if (((eventParamKeys != null) && (eventParamKeys.Length > 0)))
@@ -27,8 +27,7 @@ public class uScriptAct_FL_EndTimedEvent : uScriptLogic
             {
                 // The dictionary is reused between calls, so it must be cleared before filling.
                 this.eventParams.Clear();
-                int index = 0;
-                for (; (index < eventParamKeys.Length); index++)
+                for (int index = 0; index < eventParamKeys.Length; index++)
                 {
                     // Pairs with an empty key or a null value are skipped, for example keys
                     // ["a",""] with values [1,2] send just a=1.
@@ -42,10 +41,10 @@ public class uScriptAct_FL_EndTimedEvent : uScriptLogic
                 }
                 // If every pair was skipped, the call without parameters is used instead of
                 // sending an empty dictionary.
-                flag = (this.eventParams.Count > 0);
+                hasParams = (this.eventParams.Count > 0);
             }
         }
-        if (flag)
+        if (hasParams)
         {
             Prime31.FlurryAnalytics.endTimedEvent(eventName, this.eventParams);
         }

@@ -18,7 +18,7 @@ public class uScriptAct_FL_LogEvent : uScriptLogic
         {
             return;
         }
-        bool flag = false;
+        bool hasParams = false;
         // Parameters are sent only when the key and value arrays are non-empty and the same
         // length.
         if (((eventParamKeys != null) && (eventParamKeys.Length > 0)))
@@ -27,8 +27,7 @@ public class uScriptAct_FL_LogEvent : uScriptLogic
             {
                 // The dictionary is reused across calls, so it is cleared before it is rebuilt.
                 this.eventParams.Clear();
-                int index = 0;
-                for (; (index < eventParamKeys.Length); index++)
+                for (int index = 0; index < eventParamKeys.Length; index++)
                 {
                     // Skips pairs with an empty key or a null value; the other pairs are still
                     // sent.
@@ -40,10 +39,10 @@ public class uScriptAct_FL_LogEvent : uScriptLogic
                     this.eventParams.Add(eventParamKeys[index], eventParamValues[index].ToString());
                 }
                 // If nothing usable remains, the call without parameters is used.
-                flag = (this.eventParams.Count > 0);
+                hasParams = (this.eventParams.Count > 0);
             }
         }
-        if (flag)
+        if (hasParams)
         {
             Prime31.FlurryAnalytics.logEvent(eventName, this.eventParams, isTimed);
         }

@@ -8,7 +8,7 @@ public class uScriptAct_GetPersistentDataFloat : uScriptLogic
 {
 	private PersistentData.DataBase<float> dataElement;
 	private string cachedKey;
-	private string cachedColleciton;
+	private string cachedCollection;
 	private PersistentData.DataType cachedType;
 	
 	public bool Out { get { return true; } }
@@ -19,11 +19,11 @@ public class uScriptAct_GetPersistentDataFloat : uScriptLogic
 	valueData = defaultValue;
 	
 	// The cached element belongs to one key, collection and type.
-	if (keyName != cachedKey || collection != cachedColleciton || type != cachedType)
+	if (keyName != cachedKey || collection != cachedCollection || type != cachedType)
 	{
 		dataElement = null;
 		cachedKey = keyName;
-		cachedColleciton = collection;
+		cachedCollection = collection;
 		cachedType = type;
 	}
 

@@ -80,7 +80,7 @@ public class uScriptAct_NetworkReaderReadPrimitives : uScriptLogic
         }
 
         // A byte value of 200 is returned as the int 200.
-        byteValue = (int) reader.ReadByte();
+        byteValue = reader.ReadByte();
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ public class uScriptAct_NetworkReaderReadPrimitives : uScriptLogic
         }
 
         // Sign extension is kept: a short of -5 is returned as the int -5.
-        shortValue = (int) reader.ReadInt16();
+        shortValue = reader.ReadInt16();
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class uScriptAct_NetworkReaderReadPrimitives : uScriptLogic
             return;
         }
 
-        intValue = (int) reader.ReadInt32();
+        intValue = reader.ReadInt32();
     }
 
     /// <summary>
@@ -183,6 +183,6 @@ public class uScriptAct_NetworkReaderReadPrimitives : uScriptLogic
             return;
         }
 
-        floatValue = (float) reader.ReadSingle();
+        floatValue = reader.ReadSingle();
     }
 }

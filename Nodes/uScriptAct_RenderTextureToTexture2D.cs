@@ -26,7 +26,7 @@ public class uScriptAct_RenderTextureToTexture2D : uScriptLogic
 
         // Source is typed as object. Anything that is not a RenderTexture counts as absent, and
         // the currently active target is used.
-        var rt = ((renderTex != null) ? renderTex as RenderTexture : null);
+        var rt = renderTex as RenderTexture;
 
         if (rt != null)
         {

@@ -12,7 +12,7 @@ public class uScriptAct_SetPersistentDataInt : uScriptLogic
    /// element.
    /// </summary>
    private string cachedKey = null;
-   private string cachedColleciton = null;
+   private string cachedCollection = null;
    private PersistentData.DataBase<int>[] dataElements = new PersistentData.DataBase<int>[(int)PersistentData.DataType.All];
 
    public bool Out { get { return true; } }
@@ -22,7 +22,7 @@ public class uScriptAct_SetPersistentDataInt : uScriptLogic
                      [SocketState(false, false)][FriendlyNameAttribute("Data Type", "The Persistent Data Type of the desired data.")] PersistentData.DataType type,
                      [FriendlyNameAttribute("Value", "The value to associate with the Key.")] int value)
    {
-      if (keyName != cachedKey || collection != cachedColleciton)
+      if (keyName != cachedKey || collection != cachedCollection)
       {
          for (PersistentData.DataType index = PersistentData.DataType.Persistent; index < PersistentData.DataType.All; ++index)
          {
@@ -30,7 +30,7 @@ public class uScriptAct_SetPersistentDataInt : uScriptLogic
          }
 
          cachedKey = keyName;
-         cachedColleciton = collection;
+         cachedCollection = collection;
       }
 
       if (PersistentData.InstanceExists)

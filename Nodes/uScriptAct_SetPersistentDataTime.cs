@@ -14,7 +14,7 @@ public class uScriptAct_SetPersistentDataTime : uScriptLogic
    /// element.
    /// </summary>
    private string cachedKey = null;
-   private string cachedColleciton = null;
+   private string cachedCollection = null;
    /// <summary>
    /// One slot per data type, indexed by the enum value. DataType.All is the slot count, not a
    /// slot.
@@ -34,7 +34,7 @@ public class uScriptAct_SetPersistentDataTime : uScriptLogic
    {
       // String equality compares by value, so a graph that repeats the same key and collection
       // keeps its cache.
-      if (keyName != cachedKey || collection != cachedColleciton)
+      if (keyName != cachedKey || collection != cachedCollection)
       {
          for (PersistentData.DataType index = PersistentData.DataType.Persistent; index < PersistentData.DataType.All; ++index)
          {
@@ -42,7 +42,7 @@ public class uScriptAct_SetPersistentDataTime : uScriptLogic
          }
 
          cachedKey = keyName;
-         cachedColleciton = collection;
+         cachedCollection = collection;
       }
 
       if (PersistentData.InstanceExists)

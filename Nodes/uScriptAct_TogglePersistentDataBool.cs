@@ -12,7 +12,7 @@ public class uScriptAct_TogglePersistentDataBool : uScriptLogic
    /// Key and collection whose elements sit in dataElements. A change to either clears the cache.
    /// </summary>
    private string cachedKey = null;
-   private string cachedColleciton = null;
+   private string cachedCollection = null;
    private PersistentData.DataBase<bool>[] dataElements = new PersistentData.DataBase<bool>[(int)PersistentData.DataType.All];
 
    public bool Out { get { return true; } }
@@ -24,7 +24,7 @@ public class uScriptAct_TogglePersistentDataBool : uScriptLogic
                      [DefaultValue(false)][SocketState(false, false)][FriendlyNameAttribute("Default Value", "(optional) Allows you to specify a value to return if the actual value is not found. Will return false if not specified.")] bool      defaultValue)
    {
       // A new key or collection would otherwise toggle an element that belongs to another key.
-      if (keyName != cachedKey || collection != cachedColleciton)
+      if (keyName != cachedKey || collection != cachedCollection)
       {
          for (PersistentData.DataType index = PersistentData.DataType.Persistent; index < PersistentData.DataType.All; ++index)
          {
@@ -32,7 +32,7 @@ public class uScriptAct_TogglePersistentDataBool : uScriptLogic
          }
 
          cachedKey = keyName;
-         cachedColleciton = collection;
+         cachedCollection = collection;
       }
 
       if (PersistentData.InstanceExists)

@@ -10,7 +10,7 @@ using MiniJSON;
 [NodeCopyright("Copyright 2017 by Example Games")]
 public class uScriptCon_CompareAudioClips : uScriptLogic
 {
-   private bool m_CompareValue = (bool)false;
+   private bool m_CompareValue = false;
 
     // events
 
@@ -23,7 +23,7 @@ public class uScriptCon_CompareAudioClips : uScriptLogic
     /// </summary>
     public void In([FriendlyName("A", "The first Audio Clip.")] AudioClip A, [FriendlyName("B", "The second Audio Clip.")] AudioClip B, [FriendlyName("Report Null", "Whether or not to report null Audio Clips in the console.")][SocketState(false, false)][DefaultValue(true)] bool ReportNull)
     {
-        m_CompareValue = (bool)false;
+        m_CompareValue = false;
 
         if (ReportNull)
         {
@@ -38,12 +38,12 @@ public class uScriptCon_CompareAudioClips : uScriptLogic
 
         if ((null == A) && (null == B))
         {
-            m_CompareValue = (bool)true;
+            m_CompareValue = true;
         }
         else if ((null != A) && (null != B))
         {
             // Instance ids are unique per loaded object, so equal ids mean the same asset.
-            m_CompareValue = (bool)((A.GetInstanceID() == B.GetInstanceID()));
+            m_CompareValue = A.GetInstanceID() == B.GetInstanceID();
         }
     }
 }

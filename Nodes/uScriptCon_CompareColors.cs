@@ -9,7 +9,7 @@ using MiniJSON;
 [NodePath("Conditions/Comparison")]
 public class uScriptCon_CompareColors : uScriptLogic
 {
-   private bool m_EqualTo = (bool)false;
+   private bool m_EqualTo = false;
 
     // events
     [FriendlyName("(Equal To)   =")]
@@ -23,11 +23,11 @@ public class uScriptCon_CompareColors : uScriptLogic
     /// </summary>
     public void In([FriendlyName("A", "First value to compare.")] Color A, [FriendlyName("B", "Second value to compare.")] Color B)
     {
-        m_EqualTo = (bool)false;
+        m_EqualTo = false;
 
         if ((A == B))
         {
-            m_EqualTo = (bool)true;
+            m_EqualTo = true;
         }
     }
 }

@@ -9,7 +9,7 @@ using MiniJSON;
 [NodePath("Conditions/Comparison")]
 public class uScriptCon_CompareFloatEquality : uScriptLogic
 {
-   private bool m_EqualTo = (bool)false;
+   private bool m_EqualTo = false;
 
     // events
     [FriendlyName("(Equal To)   =")]
@@ -24,11 +24,11 @@ public class uScriptCon_CompareFloatEquality : uScriptLogic
     /// </summary>
     public void In([FriendlyName("A", "First value to compare.")] float A, [FriendlyName("B", "Second value to compare.")] float B)
     {
-        m_EqualTo = (bool)false;
+        m_EqualTo = false;
 
         if ((A == B))
         {
-            m_EqualTo = (bool)true;
+            m_EqualTo = true;
         }
     }
 }

@@ -10,7 +10,7 @@ using UnityEngine.Networking;
 [NodeToolTip("Compares the Network Instance Id objects to determine if they represent the same or different Game Objects.")]
 public class uScriptCon_CompareNetworkInstanceIds : uScriptLogic
 {
-   private bool m_CompareValue = (bool)false;
+   private bool m_CompareValue = false;
 
     // events
 

@@ -9,7 +9,7 @@ using MiniJSON;
 [FriendlyName("Compare Platform Equality", "Fires the appropriate output link(s) depending on the comparison of the attached Unity Platform variables.")]
 public class uScriptCon_ComparePlatformEquality : uScriptLogic
 {
-   private bool m_EqualTo = (bool)false;
+   private bool m_EqualTo = false;
 
     // events
     [FriendlyName("(Equal To)   =")]
@@ -23,11 +23,11 @@ public class uScriptCon_ComparePlatformEquality : uScriptLogic
     /// </summary>
     public void In([FriendlyName("A", "First value to compare.")] RuntimePlatform A, [FriendlyName("B", "Second value to compare.")] RuntimePlatform B)
     {
-        m_EqualTo = (bool)false;
+        m_EqualTo = false;
 
         if ((A == B))
         {
-            m_EqualTo = (bool)true;
+            m_EqualTo = true;
         }
     }
 }

@@ -9,7 +9,7 @@ using MiniJSON;
 [NodeCopyright("Copyright 2014 by Example Games")]
 public class uScriptCon_CompareStringIgnoreCase : uScriptLogic
 {
-   private bool m_CompareValue = (bool)false;
+   private bool m_CompareValue = false;
 
     // events
 

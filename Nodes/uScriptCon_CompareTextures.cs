@@ -10,7 +10,7 @@ using MiniJSON;
 [NodeCopyright("Copyright 2014 by Example Games")]
 public class uScriptCon_CompareTextures : uScriptLogic
 {
-   private bool m_CompareValue = (bool)false;
+   private bool m_CompareValue = false;
 
     // events
 
@@ -23,7 +23,7 @@ public class uScriptCon_CompareTextures : uScriptLogic
     /// </summary>
     public void In([FriendlyName("A", "The first Texture.")] Texture2D A, [FriendlyName("B", "The second Texture.")] Texture2D B, [FriendlyName("Report Null", "Whether or not to report null Texture in the console.")][SocketState(false, false)][DefaultValue(true)] bool ReportNull)
     {
-        m_CompareValue = (bool)false;
+        m_CompareValue = false;
 
         if (ReportNull)
         {
@@ -38,12 +38,12 @@ public class uScriptCon_CompareTextures : uScriptLogic
 
         if ((null == A) && (null == B))
         {
-            m_CompareValue = (bool)true;
+            m_CompareValue = true;
         }
         else if ((null != A) && (null != B))
         {
             // Equal instance ids mean the same texture object, not merely identical pixels.
-            m_CompareValue = (bool)((A.GetInstanceID() == B.GetInstanceID()));
+            m_CompareValue = A.GetInstanceID() == B.GetInstanceID();
         }
     }
 }

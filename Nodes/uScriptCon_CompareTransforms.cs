@@ -10,7 +10,7 @@ using MiniJSON;
 [FriendlyName("Compare Transforms", "Compares the unique InstanceID of the attached Transform variables and outputs accordingly.")]
 public class uScriptCon_CompareTransforms : uScriptLogic
 {
-   private bool m_CompareValue = (bool)false;
+   private bool m_CompareValue = false;
 
     // events
 
@@ -23,7 +23,7 @@ public class uScriptCon_CompareTransforms : uScriptLogic
     /// </summary>
     public void In([FriendlyName("A", "The first Transform.")] Transform A, [FriendlyName("B", "The second Transform.")] Transform B, [FriendlyName("Report Null", "Whether or not to report null Transform in the console.")][SocketState(false, false)][DefaultValue(true)] bool ReportNull)
     {
-        m_CompareValue = (bool)false;
+        m_CompareValue = false;
 
         if (ReportNull)
         {
@@ -38,12 +38,12 @@ public class uScriptCon_CompareTransforms : uScriptLogic
 
         if ((null == A) && (null == B))
         {
-            m_CompareValue = (bool)true;
+            m_CompareValue = true;
         }
         else if ((null != A) && (null != B))
         {
             // Equal ids mean the same Transform component.
-            m_CompareValue = (bool)((A.GetInstanceID() == B.GetInstanceID()));
+            m_CompareValue = A.GetInstanceID() == B.GetInstanceID();
         }
     }
 }

@@ -12,16 +12,16 @@ public class uScriptCon_HasReceivedLocalNotification : uScriptLogic
 	/// <summary>
 	/// Nothing here ever sets this, so both outputs always report the field's default.
 	/// </summary>
-	private bool recevied;
+	private bool received;
 
 	public bool True
 	{
-		get { return this.recevied; }
+		get { return this.received; }
 	}
 
 	public bool False
 	{
-		get { return !this.recevied; }
+		get { return !this.received; }
 	}
 
 	/// <summary>

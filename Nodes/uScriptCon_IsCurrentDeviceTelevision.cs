@@ -16,8 +16,7 @@ public class uScriptCon_IsCurrentDeviceTelevision : uScriptLogic
 	{
 		get
 		{
-			bool test = true;
-			return WELTAREXNativeUtilities.IsTelevisionDevice()==test;
+			return WELTAREXNativeUtilities.IsTelevisionDevice();
 		}
 	}
 

@@ -16,8 +16,7 @@ public class uScriptCon_IsDebugBuild : uScriptLogic
 	{
 		get
 		{
-			bool test = true;
-			return Debug.isDebugBuild==test;
+			return Debug.isDebugBuild;
 		}
 	}
 

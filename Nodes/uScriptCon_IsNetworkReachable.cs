@@ -34,7 +34,6 @@ public class uScriptCon_IsNetworkReachable : uScriptLogic
 	public void In([SocketState(false,false)] [FriendlyName("Carrier Network" , "True if the application has access to a carrier (cell) network.")]out bool carrierNetReachable,
 					[SocketState(false,false)] [FriendlyName("Local Area Network" , "True if the application has access to a local area network.")]out bool localAreaNetReachable)
 	{
-        bool test = true;
 		carrierNetReachable = localAreaNetReachable = false;
 		if (Application.internetReachability == NetworkReachability.ReachableViaCarrierDataNetwork)
 		{
@@ -48,7 +47,7 @@ public class uScriptCon_IsNetworkReachable : uScriptLogic
 
 		// Reachable means either carrier data or local area network. NotReachable leaves this
 		// false.
-		this.isNetworkReachable = (carrierNetReachable || localAreaNetReachable) == test;
+		this.isNetworkReachable = carrierNetReachable || localAreaNetReachable;
 	}
 
 }

@@ -13,8 +13,7 @@ public class uScriptCon_IsTouchInputSupported : uScriptLogic
 	{
 		get
 		{
-			bool test = true;
-			return WELTAREXNativeUtilities.IsTouchInputSupported()==test;
+			return WELTAREXNativeUtilities.IsTouchInputSupported();
 		}
 	}
 

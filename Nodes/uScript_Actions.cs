@@ -26,11 +26,11 @@ public class uScriptAct_ServerSendCustomMessage : uScriptLogic
 	// Ids at or below MsgType.Highest would collide with built-in message types. Ids above
 	// short.MaxValue cannot survive the (short) cast further down. Either way the node does
 	// nothing and still fires Out.
-	if (messageId <= ((short)MsgType.Highest) || messageId > short.MaxValue)
+	if (messageId <= MsgType.Highest || messageId > short.MaxValue)
 		return;
 	
 	// A payload that is not a byte[] is sent as an empty array rather than failing the node.
-	byte[] stream = (bytes != null) ? bytes as byte[] : null;
+	byte[] stream = bytes as byte[];
 
 	if (stream == null)
 		stream = emptyStream;
@@ -93,10 +93,10 @@ public class uScriptAct_ServerSendCustomMessageAll : uScriptLogic
 	{
 	// Same id rule as the single-client node: above MsgType.Highest and within short range.
 	// Otherwise no client is messaged.
-	if (messageId <= ((short)MsgType.Highest) || messageId > short.MaxValue)
+	if (messageId <= MsgType.Highest || messageId > short.MaxValue)
 		return;
 	
-	byte[] stream = (bytes != null) ? bytes as byte[] : null;
+	byte[] stream = bytes as byte[];
 	
 	if (stream == null)
 		stream = emptyStream;
@@ -274,7 +274,7 @@ public class uScriptAct_AddToPersistentDataFloat : uScriptLogic
 	/// slot.
 	/// </summary>
 	private string cachedKey;
-	private string cachedColleciton;
+	private string cachedCollection;
 	/// <summary>
 	/// One slot per data type below All, indexed by the enum value. Slots are filled lazily and
 	/// refilled when the cached element reports Removed.
@@ -287,14 +287,14 @@ public class uScriptAct_AddToPersistentDataFloat : uScriptLogic
 	{
 	// Invalidation happens before the instance check, so the cache is cleared even when no
 	// PersistentData exists.
-	if (keyName != cachedKey || collection != cachedColleciton)
+	if (keyName != cachedKey || collection != cachedCollection)
 	{
 		// Clears every typed slot, not only the one for the requested type.
 		for (PersistentData.DataType dt = PersistentData.DataType.Persistent; dt < PersistentData.DataType.All; dt ++)
 			dataElements [(int)dt] = null;
 
 		cachedKey = keyName;
-		cachedColleciton = collection;
+		cachedCollection = collection;
 	}
 	
 	// Without a PersistentData instance nothing is read or written.
@@ -354,7 +354,7 @@ public class uScriptAct_AddToPersistentDataInt : uScriptLogic
 	/// Same caching rules as the float node: the slots are tied to one key and collection pair.
 	/// </summary>
 	private string cachedKey;
-	private string cachedColleciton;
+	private string cachedCollection;
 	/// <summary>
 	/// One int slot per data type below All, indexed by the enum value.
 	/// </summary>
@@ -365,13 +365,13 @@ public class uScriptAct_AddToPersistentDataInt : uScriptLogic
 	public void In([FriendlyName("Key", "The string Key associated with the desired data.")] string keyName, [SocketState(false, false)]  [DefaultValue("Default")] [FriendlyName("Collection", "The Persistent Data Collection associated with the desired data.")] string collection, [SocketState(false, false)] [FriendlyName("Data Type", "The Persistent Data Type of the desired data.")] PersistentData.DataType type, [FriendlyName("Value To Add", "The value to add to the value associated with the Key.")] int valueToAdd, [SocketState(false, false)] [DefaultValue(0)] [FriendlyName("Default Value", "(optional) Allows you to specify a value to return if the actual value is not found. Will return 0 if not specified.")] int defaultValue) 
 	{
 	// A key or collection change clears every typed slot before anything is looked up.
-	if (keyName != cachedKey || collection != cachedColleciton)
+	if (keyName != cachedKey || collection != cachedCollection)
 	{
 		for (PersistentData.DataType dt = PersistentData.DataType.Persistent; dt < PersistentData.DataType.All; dt ++)
 			dataElements [(int)dt] = null;
 		
 		cachedKey = keyName;
-		cachedColleciton = collection;
+		cachedCollection = collection;
 	}
 	
 	// Without a PersistentData instance nothing is read or written.
@@ -622,7 +622,7 @@ public class uScriptAct_GetPersistentDataBool : uScriptLogic
 {
 	private PersistentData.DataBase<bool> dataElement;
 	private string cachedKey;
-	private string cachedColleciton;
+	private string cachedCollection;
 	
 	public bool Out { get { return true; } }
 	
@@ -633,11 +633,11 @@ public class uScriptAct_GetPersistentDataBool : uScriptLogic
 	
 	// The cached element is tied to one key and collection pair and is dropped when either
 	// changes.
-	if (keyName != cachedKey || collection != cachedColleciton)
+	if (keyName != cachedKey || collection != cachedCollection)
 	{
 		dataElement = null;
 		cachedKey = keyName;
-		cachedColleciton = collection;
+		cachedCollection = collection;
 	}
 
 	if (PersistentData.InstanceExists)
