@@ -1342,10 +1342,10 @@ private void Relay_In_352()
     string local_Key_System_String = (string) string.Empty;
     // The timer is written to the "Default" collection with data type 0, while the minutes and
     // seconds are read from "Ads" with data type 1. Code that reads this timer back must use the
-    // "Default" pair. The stored int value is always 0 here; only the minutes and seconds vary.
+    // "Default" pair. The hours are always 0 here; only the minutes and seconds vary.
     string local_Collection_System_String = (string) "Default";
     PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 0;
-    int local_Value_System_Int32 = (int) 0;
+    int local_Hours_System_Int32 = (int) 0;
     int Minutes_System_Int32 = (int) 0;
     int Seconds_System_Int32 = (int) 0;
 
@@ -1357,7 +1357,7 @@ private void Relay_In_352()
     Seconds_System_Int32 = local_TimerSecs_System_Int32;
 
     // Call Action Node
-    logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_352.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_Value_System_Int32, Minutes_System_Int32, Seconds_System_Int32);
+    logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_352.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_Hours_System_Int32, Minutes_System_Int32, Seconds_System_Int32);
 
     // Check Each Relay for Fire
     bool test = logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_352.Out;
