@@ -611,13 +611,13 @@ public class CrossPromoSystem : uScriptLogic
     (
     )
     {
-        GameObject local_UnityEngine_GameObject = null;
-        GameObject local_UnityEngine_GameObject_previous = null;
-        GameObject local_UnityEngine_GameObject_1 = null;
-        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_3.In(out local_UnityEngine_GameObject, out local_UnityEngine_GameObject_previous, out local_UnityEngine_GameObject_1);
-        // Only the "previous" output of the input-objects query is kept. That output is the object
+        GameObject local_Hovered_UnityEngine_GameObject = null;
+        GameObject local_Selected_UnityEngine_GameObject = null;
+        GameObject local_Controller_UnityEngine_GameObject = null;
+        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_3.In(out local_Hovered_UnityEngine_GameObject, out local_Selected_UnityEngine_GameObject, out local_Controller_UnityEngine_GameObject);
+        // Only the Selected output of the input-objects query is kept. That output is the object
         // selected before the panel took focus, and it is the one to restore later.
-        local_PreviousSelection_UnityEngine_GameObject = local_UnityEngine_GameObject_previous;
+        local_PreviousSelection_UnityEngine_GameObject = local_Selected_UnityEngine_GameObject;
         if ( local_PreviousSelection_UnityEngine_GameObject_previous != local_PreviousSelection_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
             //assign new value
@@ -685,8 +685,9 @@ public class CrossPromoSystem : uScriptLogic
     )
     {
         GameObject local_GO_UnityEngine_GameObject;
-        bool local_Current_System_Boolean = (bool) true;
-        // Focus is restored under the controller scheme, with the current-object flag set to true.
+        bool local_Navigation_System_Boolean = (bool) true;
+        // Focus is restored under the controller scheme, with the controller-navigation flag set
+        // to true.
         UICamera.ControlScheme local_Scheme_UICamera_ControlScheme = UICamera.ControlScheme.Controller;
         if ( local_PreviousSelection_UnityEngine_GameObject_previous != local_PreviousSelection_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
@@ -694,7 +695,7 @@ public class CrossPromoSystem : uScriptLogic
             local_PreviousSelection_UnityEngine_GameObject_previous = local_PreviousSelection_UnityEngine_GameObject;
         }
         local_GO_UnityEngine_GameObject = local_PreviousSelection_UnityEngine_GameObject;
-        logic_uScriptAct_NGUI_Set_SelectedInputObject_uScriptAct_NGUI_Set_SelectedInputObject_7.In(local_GO_UnityEngine_GameObject, local_Current_System_Boolean, local_Scheme_UICamera_ControlScheme);
+        logic_uScriptAct_NGUI_Set_SelectedInputObject_uScriptAct_NGUI_Set_SelectedInputObject_7.In(local_GO_UnityEngine_GameObject, local_Navigation_System_Boolean, local_Scheme_UICamera_ControlScheme);
     }
     
     void
@@ -768,11 +769,11 @@ public class CrossPromoSystem : uScriptLogic
         // All link reads use the Session data type from the "Settings" container, with an empty
         // default. A missing key leaves the link empty.
         PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Session;
-        string local_Value_System_String = (string) string.Empty;
-        string local_ValueOut_System_String = string.Empty;
+        string local_DefaultValue_System_String = (string) string.Empty;
+        string local_Value_System_String = string.Empty;
         local_Name_System_String = (string) local_24_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
-        local_Promo1_System_String = (string) local_ValueOut_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String);
+        local_Promo1_System_String = (string) local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.Out;
         if ( test_0 == true )
         {
@@ -853,11 +854,11 @@ public class CrossPromoSystem : uScriptLogic
         string local_Name_System_String = (string) string.Empty;
         string local_Container_System_String = (string) "Settings";
         PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Session;
-        string local_Value_System_String = (string) string.Empty;
-        string local_ValueOut_System_String = string.Empty;
+        string local_DefaultValue_System_String = (string) string.Empty;
+        string local_Value_System_String = string.Empty;
         local_Name_System_String = (string) local_26_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
-        local_Promo1_System_String = (string) local_ValueOut_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String);
+        local_Promo1_System_String = (string) local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.Out;
         if ( test_0 == true )
         {
@@ -873,11 +874,11 @@ public class CrossPromoSystem : uScriptLogic
         string local_Name_System_String = (string) string.Empty;
         string local_Container_System_String = (string) "Settings";
         PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Session;
-        string local_Value_System_String = (string) string.Empty;
-        string local_ValueOut_System_String = string.Empty;
+        string local_DefaultValue_System_String = (string) string.Empty;
+        string local_Value_System_String = string.Empty;
         local_Name_System_String = (string) local_28_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_27.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
-        local_Promo1_System_String = (string) local_ValueOut_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_27.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String);
+        local_Promo1_System_String = (string) local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_27.Out;
         if ( test_0 == true )
         {
@@ -897,11 +898,11 @@ public class CrossPromoSystem : uScriptLogic
         string local_Name_System_String = (string) string.Empty;
         string local_Container_System_String = (string) "Settings";
         PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Session;
-        string local_Value_System_String = (string) string.Empty;
-        string local_ValueOut_System_String = string.Empty;
+        string local_DefaultValue_System_String = (string) string.Empty;
+        string local_Value_System_String = string.Empty;
         local_Name_System_String = (string) local_31_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_30.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
-        local_Promo2_System_String = (string) local_ValueOut_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_30.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String);
+        local_Promo2_System_String = (string) local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_30.Out;
         if ( test_0 == true )
         {
@@ -917,11 +918,11 @@ public class CrossPromoSystem : uScriptLogic
         string local_Name_System_String = (string) string.Empty;
         string local_Container_System_String = (string) "Settings";
         PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Session;
-        string local_Value_System_String = (string) string.Empty;
-        string local_ValueOut_System_String = string.Empty;
+        string local_DefaultValue_System_String = (string) string.Empty;
+        string local_Value_System_String = string.Empty;
         local_Name_System_String = (string) local_34_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
-        local_Promo2_System_String = (string) local_ValueOut_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String);
+        local_Promo2_System_String = (string) local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.Out;
         if ( test_0 == true )
         {
@@ -937,11 +938,11 @@ public class CrossPromoSystem : uScriptLogic
         string local_Name_System_String = (string) string.Empty;
         string local_Container_System_String = (string) "Settings";
         PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Session;
-        string local_Value_System_String = (string) string.Empty;
-        string local_ValueOut_System_String = string.Empty;
+        string local_DefaultValue_System_String = (string) string.Empty;
+        string local_Value_System_String = string.Empty;
         local_Name_System_String = (string) local_32_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_35.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_Value_System_String, out local_ValueOut_System_String);
-        local_Promo2_System_String = (string) local_ValueOut_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_35.In(local_Name_System_String, local_Container_System_String, local_Type_PersistentData_DataType, local_DefaultValue_System_String, out local_Value_System_String);
+        local_Promo2_System_String = (string) local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_35.Out;
         if ( test_0 == true )
         {
@@ -978,14 +979,14 @@ public class CrossPromoSystem : uScriptLogic
     (
     )
     {
-        string local_InValue_System_String = (string) string.Empty;
-        bool local_True_System_Boolean = (bool) false;
-        bool local_ToNull_System_Boolean = (bool) false;
-        bool local_ToEmpty_System_Boolean = (bool) false;
-        string local_OutValue_System_String = string.Empty;
-        local_InValue_System_String = (string) local_Promo1_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_41.In(local_InValue_System_String, local_True_System_Boolean, local_ToNull_System_Boolean, local_ToEmpty_System_Boolean, out local_OutValue_System_String);
-        local_CrossPromo1_System_String = (string) local_OutValue_System_String;
+        string local_Value_System_String = (string) string.Empty;
+        bool local_IgnoreCase_System_Boolean = (bool) false;
+        bool local_TrimStart_System_Boolean = (bool) false;
+        bool local_TrimEnd_System_Boolean = (bool) false;
+        string local_Target_System_String = string.Empty;
+        local_Value_System_String = (string) local_Promo1_System_String;
+        logic_uScriptAct_SetString_uScriptAct_SetString_41.In(local_Value_System_String, local_IgnoreCase_System_Boolean, local_TrimStart_System_Boolean, local_TrimEnd_System_Boolean, out local_Target_System_String);
+        local_CrossPromo1_System_String = (string) local_Target_System_String;
         bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_41.Out;
         if ( test_0 == true )
         {
@@ -998,14 +999,14 @@ public class CrossPromoSystem : uScriptLogic
     (
     )
     {
-        string local_InValue_System_String = (string) string.Empty;
-        bool local_True_System_Boolean = (bool) false;
-        bool local_ToNull_System_Boolean = (bool) false;
-        bool local_ToEmpty_System_Boolean = (bool) false;
-        string local_OutValue_System_String = string.Empty;
-        local_InValue_System_String = (string) local_Promo2_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_43.In(local_InValue_System_String, local_True_System_Boolean, local_ToNull_System_Boolean, local_ToEmpty_System_Boolean, out local_OutValue_System_String);
-        local_CrossPromo2_System_String = (string) local_OutValue_System_String;
+        string local_Value_System_String = (string) string.Empty;
+        bool local_IgnoreCase_System_Boolean = (bool) false;
+        bool local_TrimStart_System_Boolean = (bool) false;
+        bool local_TrimEnd_System_Boolean = (bool) false;
+        string local_Target_System_String = string.Empty;
+        local_Value_System_String = (string) local_Promo2_System_String;
+        logic_uScriptAct_SetString_uScriptAct_SetString_43.In(local_Value_System_String, local_IgnoreCase_System_Boolean, local_TrimStart_System_Boolean, local_TrimEnd_System_Boolean, out local_Target_System_String);
+        local_CrossPromo2_System_String = (string) local_Target_System_String;
     }
     
     /// <summary>
@@ -1078,7 +1079,7 @@ public class CrossPromoSystem : uScriptLogic
         GameObject local_Target_UnityEngine_GameObject = default(GameObject);
         Texture local_Texture_UnityEngine_Texture = default(Texture);
         Material local_Material_UnityEngine_Material = default(Material);
-        bool local_Inherit_System_Boolean = (bool) false;
+        bool local_MakePixelPerfect_System_Boolean = (bool) false;
         if ( PromoTextureWidget2_previous != PromoTextureWidget2 || m_RegisteredForEvents == false )
         {
             //assign new value
@@ -1086,7 +1087,7 @@ public class CrossPromoSystem : uScriptLogic
         }
         local_Target_UnityEngine_GameObject = PromoTextureWidget2;
         local_Texture_UnityEngine_Texture = (Texture) local_PromoTexture2_UnityEngine_Texture2D;
-        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_61.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_Inherit_System_Boolean);
+        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_61.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_MakePixelPerfect_System_Boolean);
     }
     
     /// <summary>
@@ -1101,7 +1102,7 @@ public class CrossPromoSystem : uScriptLogic
         GameObject local_Target_UnityEngine_GameObject = default(GameObject);
         Texture local_Texture_UnityEngine_Texture = default(Texture);
         Material local_Material_UnityEngine_Material = default(Material);
-        bool local_Inherit_System_Boolean = (bool) false;
+        bool local_MakePixelPerfect_System_Boolean = (bool) false;
         if ( PromoTextureWidget1_previous != PromoTextureWidget1 || m_RegisteredForEvents == false )
         {
             //assign new value
@@ -1109,7 +1110,7 @@ public class CrossPromoSystem : uScriptLogic
         }
         local_Target_UnityEngine_GameObject = PromoTextureWidget1;
         local_Texture_UnityEngine_Texture = (Texture) local_PromoTexture1_UnityEngine_Texture2D;
-        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_64.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_Inherit_System_Boolean);
+        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_64.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_MakePixelPerfect_System_Boolean);
         bool test_0 = logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_64.Out;
         if ( test_0 == true )
         {
@@ -1279,14 +1280,14 @@ public class CrossPromoSystem : uScriptLogic
         GameObject local_Target_UnityEngine_GameObject = default(GameObject);
         Texture local_Texture_UnityEngine_Texture = default(Texture);
         Material local_Material_UnityEngine_Material = default(Material);
-        bool local_Inherit_System_Boolean = (bool) false;
+        bool local_MakePixelPerfect_System_Boolean = (bool) false;
         if ( PromoTextureWidget1_previous != PromoTextureWidget1 || m_RegisteredForEvents == false )
         {
             //assign new value
             PromoTextureWidget1_previous = PromoTextureWidget1;
         }
         local_Target_UnityEngine_GameObject = PromoTextureWidget1;
-        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_83.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_Inherit_System_Boolean);
+        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_83.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_MakePixelPerfect_System_Boolean);
         bool test_0 = logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_83.Out;
         if ( test_0 == true )
         {
@@ -1302,14 +1303,14 @@ public class CrossPromoSystem : uScriptLogic
         GameObject local_Target_UnityEngine_GameObject = default(GameObject);
         Texture local_Texture_UnityEngine_Texture = default(Texture);
         Material local_Material_UnityEngine_Material = default(Material);
-        bool local_Inherit_System_Boolean = (bool) false;
+        bool local_MakePixelPerfect_System_Boolean = (bool) false;
         if ( PromoTextureWidget2_previous != PromoTextureWidget2 || m_RegisteredForEvents == false )
         {
             //assign new value
             PromoTextureWidget2_previous = PromoTextureWidget2;
         }
         local_Target_UnityEngine_GameObject = PromoTextureWidget2;
-        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_84.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_Inherit_System_Boolean);
+        logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_84.In(local_Target_UnityEngine_GameObject, local_Texture_UnityEngine_Texture, local_Material_UnityEngine_Material, local_MakePixelPerfect_System_Boolean);
         bool test_0 = logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_84.Out;
         if ( test_0 == true )
         {
@@ -1326,10 +1327,10 @@ public class CrossPromoSystem : uScriptLogic
     (
     )
     {
-        Texture2D local_Texture_UnityEngine_Texture2D = default(Texture2D);
-        Texture2D local_LoadedTexture_UnityEngine_Texture2D = default(Texture2D);
-        logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_86.In(local_Texture_UnityEngine_Texture2D, ref local_LoadedTexture_UnityEngine_Texture2D);
-        local_PromoTexture1_UnityEngine_Texture2D = (Texture2D) local_LoadedTexture_UnityEngine_Texture2D;
+        Texture2D local_Value_UnityEngine_Texture2D = default(Texture2D);
+        Texture2D local_Target_UnityEngine_Texture2D = default(Texture2D);
+        logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_86.In(local_Value_UnityEngine_Texture2D, ref local_Target_UnityEngine_Texture2D);
+        local_PromoTexture1_UnityEngine_Texture2D = (Texture2D) local_Target_UnityEngine_Texture2D;
         bool test_0 = logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_86.Out;
         if ( test_0 == true )
         {
@@ -1345,9 +1346,9 @@ public class CrossPromoSystem : uScriptLogic
     (
     )
     {
-        Texture2D local_Texture_UnityEngine_Texture2D = default(Texture2D);
-        Texture2D local_LoadedTexture_UnityEngine_Texture2D = default(Texture2D);
-        logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_87.In(local_Texture_UnityEngine_Texture2D, ref local_LoadedTexture_UnityEngine_Texture2D);
-        local_PromoTexture2_UnityEngine_Texture2D = (Texture2D) local_LoadedTexture_UnityEngine_Texture2D;
+        Texture2D local_Value_UnityEngine_Texture2D = default(Texture2D);
+        Texture2D local_Target_UnityEngine_Texture2D = default(Texture2D);
+        logic_uScriptAct_SetTexture2D_uScriptAct_SetTexture2D_87.In(local_Value_UnityEngine_Texture2D, ref local_Target_UnityEngine_Texture2D);
+        local_PromoTexture2_UnityEngine_Texture2D = (Texture2D) local_Target_UnityEngine_Texture2D;
     }
 }
