@@ -11,10 +11,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_21() {
         string local_22_System_String = (string)(local_117_System_String);
         string local_23_System_String = (string)("Default");
-        PersistentData.DataType local_23_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_23_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_24_System_Boolean = true;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_21.In(local_22_System_String, local_23_System_String, local_23_SetPersistentData, local_24_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_21.In(local_22_System_String, local_23_System_String, local_23_PersistentData_DataType, local_24_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_21.Out;
         if (test_5 == true) {
@@ -278,11 +278,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_63() {
         string local_64_System_String = (string)(local_98_System_String);
         string local_65_System_String = (string)("Default");
-        PersistentData.DataType local_65_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_65_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_66_System_Boolean = false;
         bool local_67_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_63.In(local_64_System_String, local_65_System_String, local_65_GetPersistentData, local_66_System_Boolean, out local_67_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_63.In(local_64_System_String, local_65_System_String, local_65_PersistentData_DataType, local_66_System_Boolean, out local_67_System_Boolean);
         }
         local_MusicOff__System_Boolean = local_67_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_63.Out;
@@ -333,10 +333,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_75() {
         string local_76_System_String = (string)(local_69_System_String);
         string local_77_System_String = (string)("Default");
-        PersistentData.DataType local_77_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_77_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_78_System_Boolean = false;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_75.In(local_76_System_String, local_77_System_String, local_77_SetPersistentData, local_78_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_75.In(local_76_System_String, local_77_System_String, local_77_PersistentData_DataType, local_78_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_75.Out;
         if (test_5 == true) {
@@ -456,11 +456,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_90() {
         string local_91_System_String = (string)(local_SFXOff_System_String);
         string local_92_System_String = (string)("Default");
-        PersistentData.DataType local_92_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_92_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_93_System_Boolean = false;
         bool local_94_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_90.In(local_91_System_String, local_92_System_String, local_92_GetPersistentData, local_93_System_Boolean, out local_94_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_90.In(local_91_System_String, local_92_System_String, local_92_PersistentData_DataType, local_93_System_Boolean, out local_94_System_Boolean);
         }
         local_SFXOff__System_Boolean = local_94_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_90.Out;
@@ -515,10 +515,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_95() {
         string local_96_System_String = (string)(local_SFXOff_System_String);
         string local_97_System_String = (string)("Default");
-        PersistentData.DataType local_97_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_97_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_98_System_Boolean = true;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95.In(local_96_System_String, local_97_System_String, local_97_SetPersistentData, local_98_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95.In(local_96_System_String, local_97_System_String, local_97_PersistentData_DataType, local_98_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95.Out;
         if (test_5 == true) {
@@ -532,11 +532,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_96() {
         string local_97_System_String = (string)(local_SFXOff_System_String);
         string local_99_System_String = (string)("Default");
-        PersistentData.DataType local_99_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_99_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_99_System_Boolean = false;
         bool local_100_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_96.In(local_97_System_String, local_99_System_String, local_99_GetPersistentData, local_99_System_Boolean, out local_100_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_96.In(local_97_System_String, local_99_System_String, local_99_PersistentData_DataType, local_99_System_Boolean, out local_100_System_Boolean);
         }
         local_SFXOff__System_Boolean = local_100_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_96.Out;
@@ -550,10 +550,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_100() {
         string local_101_System_String = (string)(local_RemindersOff_System_String);
         string local_102_System_String = (string)("Default");
-        PersistentData.DataType local_102_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_102_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_103_System_Boolean = false;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_100.In(local_101_System_String, local_102_System_String, local_102_SetPersistentData, local_103_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_100.In(local_101_System_String, local_102_System_String, local_102_PersistentData_DataType, local_103_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_100.Out;
         if (test_5 == true) {
@@ -566,11 +566,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_103() {
         string local_104_System_String = (string)(local_69_System_String);
         string local_105_System_String = (string)("Default");
-        PersistentData.DataType local_105_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_105_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_106_System_Boolean = false;
         bool local_107_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.In(local_104_System_String, local_105_System_String, local_105_GetPersistentData, local_106_System_Boolean, out local_107_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.In(local_104_System_String, local_105_System_String, local_105_PersistentData_DataType, local_106_System_Boolean, out local_107_System_Boolean);
         }
         local_TutorialOn__System_Boolean = local_107_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.Out;
@@ -625,11 +625,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_111() {
         string local_112_System_String = (string)(local_RemindersOff_System_String);
         string local_113_System_String = (string)("Default");
-        PersistentData.DataType local_113_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_113_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_114_System_Boolean = false;
         bool local_115_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.In(local_112_System_String, local_113_System_String, local_113_GetPersistentData, local_114_System_Boolean, out local_115_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.In(local_112_System_String, local_113_System_String, local_113_PersistentData_DataType, local_114_System_Boolean, out local_115_System_Boolean);
         }
         local_RemindersOff__System_Boolean = local_115_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111.Out;
@@ -643,10 +643,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_114() {
         string local_115_System_String = (string)(local_RemindersOff_System_String);
         string local_116_System_String = (string)("Default");
-        PersistentData.DataType local_116_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_116_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_117_System_Boolean = true;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_114.In(local_115_System_String, local_116_System_String, local_116_SetPersistentData, local_117_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_114.In(local_115_System_String, local_116_System_String, local_116_PersistentData_DataType, local_117_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_114.Out;
         if (test_5 == true) {
@@ -714,10 +714,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_121() {
         string local_122_System_String = (string)(local_69_System_String);
         string local_123_System_String = (string)("Default");
-        PersistentData.DataType local_123_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_123_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_124_System_Boolean = true;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_121.In(local_122_System_String, local_123_System_String, local_123_SetPersistentData, local_124_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_121.In(local_122_System_String, local_123_System_String, local_123_PersistentData_DataType, local_124_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_121.Out;
         if (test_5 == true) {
@@ -735,10 +735,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_128() {
         string local_129_System_String = (string)(local_SFXOff_System_String);
         string local_131_System_String = (string)("Default");
-        PersistentData.DataType local_131_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_131_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_131_System_Boolean = false;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_128.In(local_129_System_String, local_131_System_String, local_131_SetPersistentData, local_131_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_128.In(local_129_System_String, local_131_System_String, local_131_PersistentData_DataType, local_131_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_128.Out;
         if (test_5 == true) {
@@ -820,11 +820,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_135() {
         string local_136_System_String = (string)(local_RemindersOff_System_String);
         string local_137_System_String = (string)("Default");
-        PersistentData.DataType local_137_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_137_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_138_System_Boolean = false;
         bool local_139_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_135.In(local_136_System_String, local_137_System_String, local_137_GetPersistentData, local_138_System_Boolean, out local_139_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_135.In(local_136_System_String, local_137_System_String, local_137_PersistentData_DataType, local_138_System_Boolean, out local_139_System_Boolean);
         }
         local_RemindersOff__System_Boolean = local_139_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_135.Out;
@@ -836,7 +836,7 @@ public partial class Settings : uScriptLogic {
     /// Reads the platform into local_Platform, which Relay_In_3 compares next.
     /// </summary>
     void Relay_In_136() {
-        UnityEngine.RuntimePlatform local_137_UnityEngine_RuntimePlatform = (UnityEngine.RuntimePlatform)0;
+        UnityEngine.RuntimePlatform local_137_UnityEngine_RuntimePlatform = UnityEngine.RuntimePlatform.OSXEditor;
         {
             logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_136.In(out local_137_UnityEngine_RuntimePlatform);
         }
@@ -890,11 +890,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_156() {
         string local_157_System_String = (string)(local_ReplayEnabled_System_String);
         string local_160_System_String = (string)("Default");
-        PersistentData.DataType local_160_GetPersistentData = PersistentData.DataType.LOCAL;
+        PersistentData.DataType local_160_PersistentData_DataType = PersistentData.DataType.LOCAL;
         bool local_162_System_Boolean = true;
         bool local_164_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_156.In(local_157_System_String, local_160_System_String, local_160_GetPersistentData, local_162_System_Boolean, out local_164_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_156.In(local_157_System_String, local_160_System_String, local_160_PersistentData_DataType, local_162_System_Boolean, out local_164_System_Boolean);
         }
         local_ReplayOn_System_Boolean = local_164_System_Boolean;
         bool test_1 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_156.Out;

@@ -173,9 +173,7 @@ public partial class Settings : uScriptLogic
 				}
 			}
 		}
-		// Asks whether replays are supported here and shows or hides the replay checkbox to match.
-		// Both outputs are checked on their own, so if the node raised both flags, the show path
-		// would run first and the hide path would run after it.
+		// Hides the replay checkbox.
 		SetInActive_Target = (GameObject)CheckboxReplay;
 		logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_159.SetInActive( SetInActive_Target );
 		// Hiding still follows the node's own Out and Active flags. Whether 136 or 156 runs
@@ -277,15 +275,15 @@ public partial class Settings : uScriptLogic
 	/// </summary>
 	private void Relay_In_169()
 	{
-		string Data = (string)string.Empty;
-		string DataName = "Default";
+		string Key = (string)string.Empty;
+		string Collection = "Default";
 		PersistentData.DataType DataType = PersistentData.DataType.LOCAL;
 		// When nothing is saved yet, replay counts as on. So the first click on a fresh install
 		// saves false and hides the check mark.
 		bool DefaultValue = (bool)true;
 		bool ReturnValue = (bool)false;
-		Data = local_ReplayEnabled_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_169.In( Data, DataName, DataType, DefaultValue, out ReturnValue );
+		Key = local_ReplayEnabled_System_String;
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_169.In( Key, Collection, DataType, DefaultValue, out ReturnValue );
 		local_ReplayOn_System_Boolean = ReturnValue;
 		bool Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_169.Out;
 		
@@ -369,13 +367,13 @@ public partial class Settings : uScriptLogic
 	/// </summary>
 	private void Relay_In_173()
 	{
-		string Data = (string)string.Empty;
-		string DataName = "Default";
+		string Key = (string)string.Empty;
+		string Collection = "Default";
 		PersistentData.DataType DataType = PersistentData.DataType.LOCAL;
 		// This is false because Relay_In_163 sends here only when the stored value was true.
 		bool DataValue = (bool)false;
-		Data = local_ReplayEnabled_System_String;
-		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_173.In( Data, DataName, DataType, DataValue );
+		Key = local_ReplayEnabled_System_String;
+		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_173.In( Key, Collection, DataType, DataValue );
 		bool Out = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_173.Out;
 		
 		if (Out == true)
@@ -391,12 +389,12 @@ public partial class Settings : uScriptLogic
 	/// </summary>
 	private void Relay_In_174()
 	{
-		string Data = (string)string.Empty;
-		string DataName = "Default";
+		string Key = (string)string.Empty;
+		string Collection = "Default";
 		PersistentData.DataType DataType = PersistentData.DataType.LOCAL;
 		bool DataValue = (bool)true;
-		Data = local_ReplayEnabled_System_String;
-		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_174.In( Data, DataName, DataType, DataValue );
+		Key = local_ReplayEnabled_System_String;
+		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_174.In( Key, Collection, DataType, DataValue );
 		bool Out = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_174.Out;
 		
 		if (Out == true)

@@ -488,8 +488,8 @@ public partial class Settings : uScriptLogic {
     /// in local_188.
     /// </summary>
     void Relay_In_3() {
-        UnityEngine.RuntimePlatform local_2_UnityEngine_RuntimePlatform = (UnityEngine.RuntimePlatform)0;
-        UnityEngine.RuntimePlatform local_3_UnityEngine_RuntimePlatform = (UnityEngine.RuntimePlatform)0;
+        UnityEngine.RuntimePlatform local_2_UnityEngine_RuntimePlatform = UnityEngine.RuntimePlatform.OSXEditor;
+        UnityEngine.RuntimePlatform local_3_UnityEngine_RuntimePlatform = UnityEngine.RuntimePlatform.OSXEditor;
         local_2_UnityEngine_RuntimePlatform = (UnityEngine.RuntimePlatform)(local_Platform_UnityEngine_RuntimePlatform);
         local_3_UnityEngine_RuntimePlatform = (UnityEngine.RuntimePlatform)(local_188_UnityEngine_RuntimePlatform);
         {
@@ -509,21 +509,21 @@ public partial class Settings : uScriptLogic {
         }
     }
     /// <summary>
-    /// Loads the saved privacy page address, stored under the uid in local_130 and the object name
+    /// Loads the saved privacy page address, stored under the key in local_130 and the collection
     /// "Settings".
     /// </summary>
     void Relay_In_6() {
-        string local_Uid_System_String = (string)(local_130_System_String);
-        string local_ObjectName_System_String = (string)("Settings");
-        // The data type is passed as the raw enum value 1. The read in Relay_In_15 passes 0, so
+        string local_Key_System_String = (string)(local_130_System_String);
+        string local_Collection_System_String = (string)("Settings");
+        // The data type is passed as Session. The read in Relay_In_15 passes Persistent, so
         // the two reads use different data types.
-        PersistentData.DataType local_DataType_GetPersistentData = (PersistentData.DataType)(1);
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Session;
         string local_Default_System_String = (string)(string.Empty);
         string local_Value_System_String = (string)(string.Empty);
         {
             // The value is returned through out, and the default string is supplied for the case
             // where nothing is stored.
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_Uid_System_String, local_ObjectName_System_String, local_DataType_GetPersistentData, local_Default_System_String, out local_Value_System_String);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_Key_System_String, local_Collection_System_String, local_DataType_PersistentData_DataType, local_Default_System_String, out local_Value_System_String);
         }
         // The field is assigned before Out is checked, so it is overwritten even when Out is
         // false.
@@ -699,17 +699,17 @@ public partial class Settings : uScriptLogic {
     void Relay_TooltipEvent_13() {
     }
     /// <summary>
-    /// Reads the saved music choice under the key in local_98 and the object name "Default", with
+    /// Reads the saved music choice under the key in local_98 and the collection "Default", with
     /// false as the default value.
     /// </summary>
     void Relay_In_15() {
         string local_19_System_String = (string)(local_98_System_String);
         string local_20_System_String = (string)("Default");
-        PersistentData.DataType local_20_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_20_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_23_System_Boolean = false;
         bool local_26_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_19_System_String, local_20_System_String, local_20_GetPersistentData, local_23_System_Boolean, out local_26_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_19_System_String, local_20_System_String, local_20_PersistentData_DataType, local_23_System_Boolean, out local_26_System_Boolean);
         }
         // The value read is stored in MusicOff before Out is checked, so the field changes even
         // when Out is false.
@@ -727,10 +727,10 @@ public partial class Settings : uScriptLogic {
     void Relay_In_16() {
         string local_72_System_String = (string)(local_117_System_String);
         string local_74_System_String = (string)("Default");
-        PersistentData.DataType local_74_SetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_74_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_77_System_Boolean = false;
         {
-            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_16.In(local_72_System_String, local_74_System_String, local_74_SetPersistentData, local_77_System_Boolean);
+            logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_16.In(local_72_System_String, local_74_System_String, local_74_PersistentData_DataType, local_77_System_Boolean);
         }
         bool test_5 = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_16.Out;
         // Node 142 runs only after the write reports Out.
@@ -744,11 +744,11 @@ public partial class Settings : uScriptLogic {
     void Relay_In_17() {
         string local_68_System_String = (string)(local_69_System_String);
         string local_71_System_String = (string)("Default");
-        PersistentData.DataType local_71_GetPersistentData = (PersistentData.DataType)(0);
+        PersistentData.DataType local_71_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_73_System_Boolean = false;
         bool local_75_System_Boolean = false;
         {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(local_68_System_String, local_71_System_String, local_71_GetPersistentData, local_73_System_Boolean, out local_75_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(local_68_System_String, local_71_System_String, local_71_PersistentData_DataType, local_73_System_Boolean, out local_75_System_Boolean);
         }
         // TutorialOn is assigned before the Out check, so it is updated even when Out is false.
         local_TutorialOn__System_Boolean = local_75_System_Boolean;
