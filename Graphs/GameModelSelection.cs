@@ -511,7 +511,7 @@ public class GameModelSelection : uScriptLogic
       
 		System.String StringInput_232 = string.Empty;
 		System.String StringInput_233 = (string)"PurchasedModels";
-		PersistentData.DataType InputDataType_234 = (PersistentData.DataType)0;
+		PersistentData.DataType InputDataType_234 = PersistentData.DataType.Persistent;
 		bool BoolInput_235 = (bool)false;
 		bool BoolOutput_236 = (bool)false;
 		StringInput_232 = (System.String)local_File_System_String;
@@ -718,7 +718,7 @@ public class GameModelSelection : uScriptLogic
    {
       
 		System.String StringInput_231 = string.Empty;
-		PersistentData.DataType InputDataType_234 = (PersistentData.DataType)1;
+		PersistentData.DataType InputDataType_234 = PersistentData.DataType.Session;
 		System.String[] StringOutput_235 = new System.String[]{};
 		StringInput_231 = (System.String)ModelCollectionGame;
 		logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_27.In( StringInput_231 , InputDataType_234 , out StringOutput_235 );
@@ -738,9 +738,9 @@ public class GameModelSelection : uScriptLogic
    {
    }
    /// <summary>
-   /// The loop counts from 0 up to local_GameFileCount as it is when the loop starts. The logic
-   /// node's own Iterate and Finally relays are empty, and progress arrives through the component
-   /// handlers instead.
+   /// The loop runs in reverse, counting down from local_GameFileCount - 1 to 0, with the count
+   /// taken as it is when the loop starts. The logic node's own Iterate and Finally relays are
+   /// empty, and progress arrives through the component handlers instead.
    /// </summary>
    private void Relay_In_31()
    {
@@ -960,7 +960,7 @@ public class GameModelSelection : uScriptLogic
       
 		System.String StringInput_230 = string.Empty;
 		System.String StringInput_231 = string.Empty;
-		PersistentData.DataType InputDataType_232 = (PersistentData.DataType)1;
+		PersistentData.DataType InputDataType_232 = PersistentData.DataType.Session;
 		System.String StringInput_233 = string.Empty;
 		System.String StringOutput_234 = string.Empty;
 		StringInput_230 = (System.String)local_47_System_String;

@@ -259,9 +259,9 @@ public class MoreGames : uScriptLogic
     {
 		string local_Variable_Key_System_String = string.Empty;
 		string local_Section_System_String = @"Settings";
-		// Data type 1 is used here and for ShowMoreGames. The saw keys use 0, so both indices may
-		// come from different stores.
-		PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
+		// The Session data type is used here and for ShowMoreGames. The saw keys use
+		// Persistent, so both indices may come from different stores.
+		PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Session;
 		string local_Default_System_String = string.Empty;
 		string local_Value_System_String = string.Empty;
         local_Variable_Key_System_String = local_2_System_String;
@@ -355,7 +355,7 @@ public class MoreGames : uScriptLogic
     {
 		string local_Variable_Key_System_String = string.Empty;
 		string local_Section_System_String = @"Default";
-		PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 1;
+		PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Session;
 		int local_Default_System_Int32 = (int)0;
 		int local_Value_System_Int32 = (int)0;
         local_Variable_Key_System_String = local_14_System_String;
@@ -399,7 +399,7 @@ public class MoreGames : uScriptLogic
     {
 		string local_Variable_Key_System_String = string.Empty;
 		string local_Section_System_String = @"Default";
-		PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 0;
+		PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
 		int local_Default_System_Int32 = (int)0;
 		int local_Value_System_Int32 = (int)0;
         local_Variable_Key_System_String = local_19_System_String;
@@ -421,7 +421,7 @@ public class MoreGames : uScriptLogic
     {
 		string local_Variable_Key_System_String = string.Empty;
 		string local_Section_System_String = @"Default";
-		PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 0;
+		PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
 		int local_Value_System_Int32 = (int)0;
         local_Variable_Key_System_String = local_23_System_String;
 local_Value_System_Int32 = local_ShowIndex_System_Int32;
@@ -525,7 +525,7 @@ local_Value_System_Int32 = local_ShowIndex_System_Int32;
     {
 		string local_Variable_Key_System_String = string.Empty;
 		string local_Section_System_String = @"Default";
-		PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 0;
+		PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
 		bool local_Default_System_Boolean = (bool)false;
 		bool local_Value_System_Boolean = (bool)false;
         local_Variable_Key_System_String = local_57_System_String;
@@ -562,7 +562,7 @@ local_Value_System_Int32 = local_ShowIndex_System_Int32;
     {
 		string local_Variable_Key_System_String = string.Empty;
 		string local_Section_System_String = @"Default";
-		PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) 0;
+		PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
 		bool local_Value_System_Boolean = (bool)false;
         local_Variable_Key_System_String = local_65_System_String;
 // The flag is always written as true. Nothing shown here clears it.
