@@ -922,31 +922,31 @@ public class IAPHandler : uScriptLogic
 
     void Relay_In_31()
     {
-        int info0;
-        int info1;
-        string info2;
-        bool info3;
-        bool info4;
-        bool info5;
-        bool info6;
-        int info7;
-        RuntimePlatform info8;
-        string info9;
-        string info10;
-        string info11;
-        string info12;
-        string info13;
-        string info14;
-        SystemLanguage info15;
-        NetworkReachability info16;
-        bool info17;
-        string info18;
-        bool info19;
-        int info20;
-        UnityEngine.ThreadPriority info21;
-        string info22;
-        logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_31.In(out info0, out info1, out info2, out info3, out info4, out info5, out info6, out info7, out info8, out info9, out info10, out info11, out info12, out info13, out info14, out info15, out info16, out info17, out info18, out info19, out info20, out info21, out info22);
-        local_30_System_Boolean = info3;
+        int levelCount;
+        int loadedLevel;
+        string loadedLevelName;
+        bool isPlaying;
+        bool isEditor;
+        bool isFocused;
+        bool isMobilePlatform;
+        int targetFrameRate;
+        RuntimePlatform platform;
+        string dataPath;
+        string persistentDataPath;
+        string temporaryCachePath;
+        string streamingAssetsPath;
+        string companyName;
+        string productName;
+        SystemLanguage systemLanguage;
+        NetworkReachability internetReachability;
+        bool runInBackground;
+        string identifier;
+        bool debugBuild;
+        int refreshRate;
+        UnityEngine.ThreadPriority backgroundLoadingPriority;
+        string version;
+        logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_31.In(out levelCount, out loadedLevel, out loadedLevelName, out isPlaying, out isEditor, out isFocused, out isMobilePlatform, out targetFrameRate, out platform, out dataPath, out persistentDataPath, out temporaryCachePath, out streamingAssetsPath, out companyName, out productName, out systemLanguage, out internetReachability, out runInBackground, out identifier, out debugBuild, out refreshRate, out backgroundLoadingPriority, out version);
+        local_30_System_Boolean = isPlaying;
         {
             bool test = logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_31.Out;
             if (test == true)

@@ -20,11 +20,11 @@ if ( local_Track_UnityEngine_GameObject_previous != local_Track_UnityEngine_Game
 {
     local_Track_UnityEngine_GameObject_previous = local_Track_UnityEngine_GameObject;
 }
-    UnityEngine.GameObject set = (UnityEngine.GameObject)local_Track_UnityEngine_GameObject;
+    UnityEngine.GameObject track = (UnityEngine.GameObject)local_Track_UnityEngine_GameObject;
     logic_TrackDistanceSegment_TrackDistanceSegment_455.Reset(targetObject,
         splineParam,
         predictRange,
-        set); 
+        track); 
 }
 
 /// <summary>
@@ -37,10 +37,10 @@ if ( local_SurfaceSpline_UnityEngine_GameObject_previous != local_SurfaceSpline_
 {
     local_SurfaceSpline_UnityEngine_GameObject_previous = local_SurfaceSpline_UnityEngine_GameObject;
 }
-    UnityEngine.GameObject gameObject = (UnityEngine.GameObject)local_SurfaceSpline_UnityEngine_GameObject;
-    UnityEngine.GameObject go;
-    logic_uScriptAct_GetParent_uScriptAct_GetParent_462.In(gameObject, out go);
-local_Track_UnityEngine_GameObject = go;
+    UnityEngine.GameObject target = (UnityEngine.GameObject)local_SurfaceSpline_UnityEngine_GameObject;
+    UnityEngine.GameObject parent;
+    logic_uScriptAct_GetParent_uScriptAct_GetParent_462.In(target, out parent);
+local_Track_UnityEngine_GameObject = parent;
 if ( local_Track_UnityEngine_GameObject_previous != local_Track_UnityEngine_GameObject || !m_RegisteredForEvents )
 {
     local_Track_UnityEngine_GameObject_previous = local_Track_UnityEngine_GameObject;
@@ -122,10 +122,10 @@ if ( local_PlatformCollider_UnityEngine_GameObject_previous != local_PlatformCol
 {
     local_PlatformCollider_UnityEngine_GameObject_previous = local_PlatformCollider_UnityEngine_GameObject;
 }
-    UnityEngine.GameObject gameObject = (UnityEngine.GameObject)local_PlatformCollider_UnityEngine_GameObject;
-    UnityEngine.GameObject value;
-    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_473.In(gameObject, out value);
-local_SurfaceSpline_UnityEngine_GameObject = value;
+    UnityEngine.GameObject value = (UnityEngine.GameObject)local_PlatformCollider_UnityEngine_GameObject;
+    UnityEngine.GameObject target;
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_473.In(value, out target);
+local_SurfaceSpline_UnityEngine_GameObject = target;
 if ( local_SurfaceSpline_UnityEngine_GameObject_previous != local_SurfaceSpline_UnityEngine_GameObject || !m_RegisteredForEvents )
 {
     local_SurfaceSpline_UnityEngine_GameObject_previous = local_SurfaceSpline_UnityEngine_GameObject;
