@@ -248,8 +248,8 @@ public partial class SoundManager : uScriptLogic {
    /// </summary>
    public void Start() {
       SyncUnityHooks();
-      // This flag is set in both Start and OnEnable, and it stays true after either one runs. The
-      // code shown here never resets it.
+      // This flag is set in both Start and OnEnable. It stays true until OnDisable clears it, and
+      // the next OnEnable sets it again.
       m_RegisteredForEvents = true;
    }
    /// <summary>
