@@ -11,9 +11,9 @@ public partial class AdsManagerVideo : uScriptLogic
          
          UnityEngine.GameObject SetGameObject_Target = default(UnityEngine.GameObject);
          
-				// The listener object comes from the SetGameObject node. Its value here is always
-				// a default (null) GameObject, so the result depends only on how that node treats
-				// its input.
+				// The listener object is AdEventListener, passed through the SetGameObject node, as
+				// in Relay_In_372.
+				SetGameObject_Value_process = AdEventListener;
 				logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_374.In(	SetGameObject_Value_process, out  SetGameObject_Target );
 				local_EventListener_UnityEngine_GameObject = SetGameObject_Target;
 				

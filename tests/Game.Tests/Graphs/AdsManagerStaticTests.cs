@@ -47,6 +47,21 @@ public class AdsManagerStaticTests : WorldTest
     }
 
     [Fact]
+    public void WithMediationOnTheAdCallbacksStillReachTheGraph()
+    {
+        GameObject owner = Build();
+        // Mediation is turned on while the manager is away; it reads the setting when it is enabled again.
+        PersistentData.Instance.SetBool("SupersonicEnabled", "Ads", PersistentData.DataType.Session, true);
+        owner.SetActive(false);
+        owner.SetActive(true);
+        new uScriptAct_SendSignal().SendSignal(owner, "LoadCompleteChartboost");
+        Engine.Step(3);
+        new uScriptAct_SendSignal().SendSignal(owner, "MainMenuChartboost");
+        Engine.Step(2);
+        Assert.Contains("MainMenuDone Chartboost", m_Signals);
+    }
+
+    [Fact]
     public void DoneWithoutANetworkTurnsToAdStaticFallback()
     {
         GameObject owner = Build();

@@ -53,6 +53,17 @@ public class AdsManagerVideoTests : WorldTest
     }
 
     [Fact]
+    public void WithMediationOnTheAdCallbacksStillReachTheGraph()
+    {
+        // Mediation is turned on while the manager is away; it reads the setting when it is enabled again.
+        PersistentData.Instance.SetBool("SupersonicEnabled", "Ads", PersistentData.DataType.Session, true);
+        m_Owner.SetActive(false);
+        m_Owner.SetActive(true);
+        Watch();
+        Assert.Contains("VidWatched 25", m_Signals);
+    }
+
+    [Fact]
     public void DoubledAdsRewardDoublesOnlyWithTheCoinDoubler()
     {
         PersistentData.Instance.SetBool("DoubleAdsReward", "Ads", PersistentData.DataType.Persistent, true);

@@ -12,9 +12,9 @@ public partial class AdsManagerStatic : uScriptLogic
 	void Relay_In_824()
 	{
 		{
-			// The node is fed null here. The listener used below is whatever the node hands back
-			// through setValue.
-			UnityEngine.GameObject getValue = null;
+			// The node is fed AdEventListener, as in Relay_In_826. The listener used below is
+			// whatever the node hands back through setValue.
+			UnityEngine.GameObject getValue = AdEventListener;
 			UnityEngine.GameObject setValue;
 			logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_824.In(getValue, out setValue );
 			local_EventListener_UnityEngine_GameObject = (UnityEngine.GameObject)setValue;
