@@ -50,9 +50,6 @@ public class uScriptAct_CameraForceRenderToTexture2D : uScriptLogic
       // Force the capture of the rendering result.
       RenderTexture.active = tgtCamera.targetTexture;
 
-      // Restore the Camera's Render Target.
-      tgtCamera.targetTexture = tempRenderTex;
-
       // Create a new Texture2D based on the rendering result using the same dimensions as the output of the Camera.
       outputTex = new Texture2D( Mathf.RoundToInt(tgtCamera.pixelWidth), Mathf.RoundToInt(tgtCamera.pixelHeight), TextureFormat.ARGB32, false );
       // Read the result from the Render Target into the created Texture2D.
@@ -60,6 +57,8 @@ public class uScriptAct_CameraForceRenderToTexture2D : uScriptLogic
       // Update the Texture2D without mipmaps.
       outputTex.Apply(false);
 
+      // Restore the Camera's Render Target, once its size has been read.
+      tgtCamera.targetTexture = tempRenderTex;
       // Restore the previously active Render Texture.
       RenderTexture.active = tempActiveRenderTex;
    }

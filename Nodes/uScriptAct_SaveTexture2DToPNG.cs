@@ -39,6 +39,10 @@ public class uScriptAct_SaveTexture2DToPNG : uScriptLogic
         // "shot.png".
         savePath = Path.ChangeExtension(savePath, ".png");
 
+        // Encoding runs before the file is opened, so a texture that cannot be encoded leaves an
+        // existing file as it was. If no bytes come back, the file is left at zero length.
+        var bytes = texture.EncodeToPNG();
+
         FileStream stream = null;
 
         try
@@ -58,16 +62,17 @@ public class uScriptAct_SaveTexture2DToPNG : uScriptLogic
             return;
         }
 
-        // Encoding runs after the file is opened. If no bytes come back, the file is left at zero
-        // length.
-        var bytes = texture.EncodeToPNG();
-
-        if (bytes != null && bytes.Length > 0)
+        try
         {
-            stream.Write(bytes, 0, bytes.Length);
+            if (bytes != null && bytes.Length > 0)
+            {
+                stream.Write(bytes, 0, bytes.Length);
+            }
         }
-
-        stream.Close();
+        finally
+        {
+            stream.Close();
+        }
     }
 
     #endregion

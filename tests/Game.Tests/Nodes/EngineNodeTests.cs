@@ -119,6 +119,12 @@ public class EngineNodeTests : WorldTest
         Assert.Null(RenderTexture.active);
         Assert.Equal(4, captured.width);
         Assert.Equal(new Color(1f, 0f, 0f, 1f), captured.GetPixel(3, 1));
+        // A render texture handed to a camera without one sets the capture's size.
+        cam.targetTexture = null;
+        new uScriptAct_CameraForceRenderToTexture2D().In(camObj, rt, out captured);
+        Assert.Null(cam.targetTexture);
+        Assert.Equal(4, captured.width);
+        cam.targetTexture = rt;
 
         RenderTexture target;
         new uScriptAct_GetCameraRenderTarget().In(camObj, out target);
